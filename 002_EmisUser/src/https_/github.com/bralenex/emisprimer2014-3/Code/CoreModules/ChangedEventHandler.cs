@@ -1,0 +1,7 @@
+using System;
+
+namespace EmisUser.CoreModules
+{
+    public delegate void ChangedEventHandler(object sender, EventArgs e);
+
+}
