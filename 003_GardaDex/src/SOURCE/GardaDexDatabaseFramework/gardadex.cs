@@ -1,5 +1,6 @@
 using System;
 using System.Data.Objects;
+using System.Data.Metadata.Edm;
 using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;

@@ -132,9 +132,9 @@ namespace Shared
             this.FIELDS_SCHOOLBRANCH  = this.bdd.getTableFields("school_branch");
             this.CUSTOM_fIELDS_SCHOOLBRANCH = this.bdd.getCustomFields("school_branch", 14);
             this.FIELDS_STUDENT = this.bdd.getTableFields("i_student");
-            this.CUSTOM_fIELDS_STUDENT = this.bdd.getCustomFields("i_student",20);
+            this.CUSTOM_fIELDS_STUDENT = this.bdd.getCustomFields("i_student",21);
             this.FIELDS_TEACHER = this.bdd.getTableFields("i_teacher");
-            this.CUSTOM_fIELDS_TEACHER = this.bdd.getCustomFields("i_teacher",10);
+            this.CUSTOM_fIELDS_TEACHER = this.bdd.getCustomFields("i_teacher",11);
             this.FIELDS_STAFF = this.bdd.getTableFields("i_staff");
             this.CUSTOM_fIELDS_STAFF= this.bdd.getCustomFields("i_staff", 10);
             
