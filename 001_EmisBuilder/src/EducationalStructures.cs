@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.Data.Objects;
 using WeifenLuo.WinFormsUI.Docking;
-using EmisBuilder.Synthese;
 
 namespace EmisBuilder
 {

@@ -95,7 +95,7 @@ namespace EmisBuilder
 
 
 
-            using (IEnumerator<Es_grade_subject> tmp = MainForm.context.Es_grade_subject_set.Where("it.es_grade_id==" + grade.id + " and it.es_subject.id==" + subject.id).GetEnumerator())
+            using (IEnumerator<Es_grade_subject> tmp = MainForm.context.Es_grade_subject_set.Where("it.es_grade_id==" + grade.id + " and it.es_subject.id==" + subject.id).AsEnumerable().GetEnumerator())
             {
                 while (tmp.MoveNext())
                 {

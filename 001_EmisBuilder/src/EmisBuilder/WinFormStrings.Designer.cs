@@ -665,6 +665,12 @@ namespace EmisBuilder {
             }
         }
         
+        internal static string NewSubject {
+            get {
+                return ResourceManager.GetString("NewSubject", resourceCulture);
+            }
+        }
+        
         internal static string Niveau {
             get {
                 return ResourceManager.GetString("Niveau", resourceCulture);
