@@ -7,25 +7,12 @@ using Xunit;
 
 namespace EMIS.Tests.Shared
 {
-    /// <summary>A database made the way EmisBuilder makes one: CreateDatabase, then the schema file through Parser.</summary>
-    public class SharedDatabase : IDisposable
+    public class SharedDatabase : SchemaDatabase
     {
         public const string Name = "emis_test_shared";
-        public readonly DBBuilderWriter Db = new DBBuilderWriter();
 
-        public SharedDatabase()
+        public SharedDatabase() : base(Name)
         {
-            Assert.Equal(-1, Db.Login(TestDb.DevartConnectionString()));
-            new MySqlCommand("DROP DATABASE IF EXISTS " + Name, Db.CONN).ExecuteNonQuery();
-            Db.CreateDatabase(Name);
-            Db.SelectDatabase(Name);
-            new Parser(TestDb.SchemaFile, Db).Execute();
-        }
-
-        public void Dispose()
-        {
-            new MySqlCommand("DROP DATABASE IF EXISTS " + Name, Db.CONN).ExecuteNonQuery();
-            Db.Logout();
         }
     }
 
