@@ -34,6 +34,7 @@ namespace EmisBuilder
         private ContextMenu contextMenu2;
 
         public static string languecourante;
+        private static readonly string languageConfig = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Unesco", "GardaDexBuilder", "Language.config");
         private MenuStrip menuStrip1;
         private ToolStripMenuItem fichierToolStripMenuItem;
         private ToolStripMenuItem connectionToolStripMenuItem;
@@ -91,9 +92,14 @@ namespace EmisBuilder
                 string codeLangue = "";
                 locRM = new System.Resources.ResourceManager("EmisBuilder.WinFormStrings", typeof(MainForm).Assembly);
 
+                if (!System.IO.File.Exists(languageConfig))
+                {
+                    System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(languageConfig));
+                    System.IO.File.Copy(System.IO.Path.Combine(Application.StartupPath, "Language.config"), languageConfig);
+                }
                 try
                 {
-                    ds.ReadXml(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\Unesco\GardaDexBuilder\Language.config");
+                    ds.ReadXml(languageConfig);
                 }
                 catch (System.Xml.XmlException wsze)
                 {
@@ -595,10 +601,10 @@ namespace EmisBuilder
 
             using (DataSet ds = new DataSet())
             {
-                ds.ReadXml(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\Unesco\GardaDexBuilder\Language.config");
+                ds.ReadXml(languageConfig);
                 foreach (DataRow dr in ds.Tables[0].Rows)
                     dr["Langue"] = langue;
-                ds.WriteXml(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\Unesco\GardaDexBuilder\Language.config");
+                ds.WriteXml(languageConfig);
             }
 
             MessageBox.Show(this, locRM.GetString("restartApp"), locRM.GetString("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);

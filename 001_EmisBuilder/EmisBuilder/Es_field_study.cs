@@ -1,0 +1,142 @@
+namespace EmisBuilder
+{
+    using System;
+    using System.ComponentModel;
+    using System.Data.Objects.DataClasses;
+    using System.Runtime.Serialization;
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="gardadexModel", Name="Es_field_study")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Es_field_study : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new Es_field_study object.
+        /// </summary>
+        /// <param name="id">Initial value of the id property.</param>
+        /// <param name="name">Initial value of the name property.</param>
+        public static Es_field_study CreateEs_field_study(long id, string name)
+        {
+            Es_field_study es_field_study = new Es_field_study();
+            es_field_study.id = id;
+            es_field_study.name = name;
+            return es_field_study;
+        }
+
+        #endregion
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public long id
+        {
+            get
+            {
+                return this._id;
+            }
+            set
+            {
+                this.ReportPropertyChanging("id");
+                this._id = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("id");
+            }
+        }
+        private long _id;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(IsNullable=false)]
+        [DataMemberAttribute()]
+        public string name
+        {
+            get
+            {
+                return this._name;
+            }
+            set
+            {
+                this.ReportPropertyChanging("name");
+                this._name = StructuralObject.SetValidValue(value, false);
+                this.ReportPropertyChanged("name");
+            }
+        }
+        private string _name;
+
+        #endregion
+
+
+        #region Navigation Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [XmlIgnore]
+        [SoapIgnore]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("gardadexModel", "fk_es_educ_programme_es_field_study1", "es_educ_programme")]
+        public EntityCollection<Es_educ_programme> es_educ_programmes
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Es_educ_programme>("gardadexModel.fk_es_educ_programme_es_field_study1", "es_educ_programme");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Es_educ_programme>("gardadexModel.fk_es_educ_programme_es_field_study1", "es_educ_programme", value);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [XmlIgnore]
+        [SoapIgnore]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("gardadexModel", "fk_es_field_study_es_prog_orientation1", "es_prog_orientation")]
+        public Es_prog_orientation es_prog_orientation
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Es_prog_orientation>("gardadexModel.fk_es_field_study_es_prog_orientation1", "es_prog_orientation").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Es_prog_orientation>("gardadexModel.fk_es_field_study_es_prog_orientation1", "es_prog_orientation").Value = value;
+            }
+        }
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<Es_prog_orientation> es_prog_orientationReference
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Es_prog_orientation>("gardadexModel.fk_es_field_study_es_prog_orientation1", "es_prog_orientation");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Es_prog_orientation>("gardadexModel.fk_es_field_study_es_prog_orientation1", "es_prog_orientation", value);
+                }
+            }
+        }
+
+        #endregion
+    }
+}
