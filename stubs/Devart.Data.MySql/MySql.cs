@@ -1,7 +1,8 @@
 // Stand-in for Devart dotConnect for MySQL (Devart.Data.MySql), which no package registry serves.
 // Only the members the project calls, written from its callers; the work is handed on to MySqlConnector.
-// Devart SQL marks parameters as :name; they are passed on as @name.
+// Devart SQL marks parameters as :name; they are passed on as @name. MySqlDump hands its work on to MySqlBackup.NET.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Text;
@@ -316,6 +317,72 @@ namespace Devart.Data.MySql
             {
                 using (var adapter = new Real.MySqlDataAdapter(SelectCommand.Prepared()))
                     return adapter.Fill(dataSet, srcTable);
+            }
+            catch (Real.MySqlException e)
+            {
+                throw MySqlException.From(e);
+            }
+        }
+
+        public void Dispose()
+        {
+        }
+    }
+
+    public enum DumpMode
+    {
+        FullDumpStructureOnly,
+        FullDumpWithData,
+        PartialDumpWithData
+    }
+
+    /// <summary>Dumps the tables of the connection's database to SQL text or a file, and runs such a dump back.</summary>
+    public class MySqlDump : IDisposable
+    {
+        public MySqlConnection Connection { get; set; }
+        public bool IncludeDrop { get; set; }
+        public bool GenerateHeader { get; set; }
+        /// <summary>Rows are always written as multi-row INSERTs.</summary>
+        public bool UseExtSyntax { get; set; }
+        /// <summary>The tables of a partial dump, separated by ';'.</summary>
+        public string Tables { get; set; }
+        public DumpMode Mode { get; set; }
+        public string DumpText { get; set; }
+
+        public void Backup()
+        {
+            DumpText = Run(backup => backup.ExportToString());
+        }
+
+        public void Backup(string fileName)
+        {
+            Run(backup => { backup.ExportToFile(fileName); return null; });
+        }
+
+        public void Restore()
+        {
+            Run(backup => { backup.ImportFromString(DumpText); return null; });
+        }
+
+        public void Restore(string fileName)
+        {
+            Run(backup => { backup.ImportFromFile(fileName); return null; });
+        }
+
+        string Run(Func<Real.MySqlBackup, string> work)
+        {
+            try
+            {
+                using (var cmd = Connection.Inner.CreateCommand())
+                using (var backup = new Real.MySqlBackup(cmd))
+                {
+                    backup.ExportInfo.AddDropTable = IncludeDrop;
+                    backup.ExportInfo.EnableComment = GenerateHeader;
+                    backup.ExportInfo.ExportRows = Mode != DumpMode.FullDumpStructureOnly;
+                    if (Mode == DumpMode.PartialDumpWithData)
+                        backup.ExportInfo.TablesToBeExportedList = new List<string>(Tables.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries));
+                    return work(backup);
+                }
             }
             catch (Real.MySqlException e)
             {

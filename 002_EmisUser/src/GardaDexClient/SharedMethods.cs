@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using OfficeOpenXml;
 using System.IO;
 using System.Drawing;
-using ZedGraph;
 using System.Text.RegularExpressions;
 using MySql.Data.MySqlClient;
 

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using System.Threading;
 using System.Linq;
 using System.Data.Entity;
-using EmisUser.DataEntry.CollectionDataSheet;
 
 namespace EmisUser.DataAggregation
 {

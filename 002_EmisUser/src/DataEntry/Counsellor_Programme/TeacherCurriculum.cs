@@ -6,8 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using GardaDexDatabaseFramework;
 using BrightIdeasSoftware;
-using EmisUser.SchoolModules.SchoolYear;
-using EmisUser.CustomTools;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using EmisUser.SchoolModules;
 

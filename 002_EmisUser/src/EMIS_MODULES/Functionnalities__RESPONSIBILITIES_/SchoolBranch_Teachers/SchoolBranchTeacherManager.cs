@@ -6,10 +6,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Linq;
 using GardaDexDatabaseFramework;
-using Emis;
 using WeifenLuo.WinFormsUI.Docking;
 using BrightIdeasSoftware;
-using EmisUser.ToolsAndControls;
 
 namespace EmisUser.SchoolModules
 {

@@ -93,7 +93,7 @@ namespace EmisUser.DataEntry.IndividualData
             }
             else
             {
-                SharedMethods.CreateCustomControls(pnlAddedInfo, _newStaffMode, "i_staff");
+                SharedMethods.CreateCustomControls(pnlAddedInfo, _newStaffMode, "i_staff", 0);
             }
         }
 

@@ -9,7 +9,6 @@ using System.Drawing.Printing;
 using GardaDexDatabaseFramework;
 using BrightIdeasSoftware;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
-using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 
 namespace EmisUser.EducationModule
 {

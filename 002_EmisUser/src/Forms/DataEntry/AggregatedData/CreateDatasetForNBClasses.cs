@@ -7,7 +7,6 @@ using System.Data.Entity;
 using System.Windows.Forms;
 using GardaDexDatabaseFramework;
 using System.Collections.Generic;
-using EmisUser.MainResources;
 
 namespace EmisUser.DataEntry.AggregatedData
 {

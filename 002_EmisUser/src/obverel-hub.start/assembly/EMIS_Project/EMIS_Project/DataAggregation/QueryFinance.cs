@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using GardaDexDatabaseFramework;
-using EmisUser.GardaDexFramework;
 using System.Xml.Serialization;
 using EmisUser.Monitoring;
 

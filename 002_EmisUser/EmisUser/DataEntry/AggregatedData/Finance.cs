@@ -1,0 +1,26 @@
+using System;
+using System.Windows.Forms;
+using GardaDexDatabaseFramework;
+using WeifenLuo.WinFormsUI.Docking;
+
+namespace EmisUser.DataEntry.AggregatedData
+{
+    /// <summary>
+    /// Data entry of the finance operations (f_operation) of a school branch (SchoolBranchManager). Its job belongs to a later issue: only the members its callers use are written here.
+    /// </summary>
+    public partial class Finance : DockContent
+    {
+        private school_branch _schoolBranch;
+        private bool _enabledDataEntry;
+
+        /// <summary>
+        /// Data entry for schoolBranch; enabledDataEntry allows editing.
+        /// </summary>
+        public Finance(school_branch schoolBranch, bool enabledDataEntry)
+        {
+            InitializeComponent();
+            _schoolBranch = schoolBranch;
+            _enabledDataEntry = enabledDataEntry;
+        }
+    }
+}
