@@ -2,6 +2,9 @@ using System;
 using System.IO;
 using Devart.Data.MySql;
 
+// The programs' forms keep static state (MainForm's connection, context, user): their tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace EMIS.Tests
 {
     /// <summary>The private test server that scripts/db.sh starts; EMIS_DB_* override where it is.</summary>
