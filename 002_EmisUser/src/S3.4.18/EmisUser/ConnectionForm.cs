@@ -52,7 +52,7 @@ namespace EmisUser
         /// <param name="e"></param>
         private void btnOk_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return && this.btnOk.Enabled)
                 this.btnOk_Click(null, null);   
         }
 
@@ -105,6 +105,7 @@ namespace EmisUser
                                         break;
 
                                     case "User Id":
+                                    case "user id":
                                         tbUsername.Text = val;
                                         break;
 
@@ -438,7 +439,7 @@ namespace EmisUser
         /// <param name="e"></param>
         private void btnClose_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
 
         private void cboDatabase_SelectedIndexChanged(object sender, EventArgs e)

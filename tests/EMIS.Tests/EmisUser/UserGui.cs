@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace EMIS.Tests.User
+{
+    /// <summary>
+    /// Answers EmisUser's modal windows (ConnectionForm at start, CreatePassword, message boxes) in the order a user meets
+    /// them, from a timer that ticks inside their modal loops. Only windows of the test's own thread are looked at.
+    /// A window no step expects is closed after a while and reported.
+    /// </summary>
+    sealed class UserGui : IDisposable
+    {
+        sealed class Step
+        {
+            public string Name;
+            public Func<Form, bool> Matches;
+            public Action<Form> Act;
+        }
+
+        const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        static readonly TimeSpan Patience = TimeSpan.FromSeconds(20);
+
+        readonly Timer timer = new Timer { Interval = 50 };
+        readonly Queue<Step> steps = new Queue<Step>();
+        public readonly List<string> Messages = new List<string>();
+        public readonly List<string> Failures = new List<string>();
+        bool pending;
+        Form unexpected;
+        DateTime unexpectedSince;
+
+        public UserGui()
+        {
+            timer.Tick += Tick;
+            timer.Start();
+        }
+
+        /// <summary>The next modal window is the connection form: act on it.</summary>
+        public UserGui OnConnection(Action<global::EmisUser.ConnectionForm> act)
+        {
+            return Expect("ConnectionForm", f => f is global::EmisUser.ConnectionForm, f => act((global::EmisUser.ConnectionForm)f));
+        }
+
+        /// <summary>The next modal window is CreatePassword: type the password twice and press OK.</summary>
+        public UserGui OnCreatePassword(string password)
+        {
+            return Expect("CreatePassword", f => f is global::EmisUser.UserModules.CreatePassword, f =>
+            {
+                Field<TextBox>(f, "tbPassword").Text = password;
+                Field<TextBox>(f, "tbRepeat").Text = password;
+                Field<Button>(f, "btnOk").PerformClick();
+            });
+        }
+
+        /// <summary>The next modal window is a message box: keep its text and press the button.</summary>
+        public UserGui OnMessage(DialogResult answer)
+        {
+            return Expect("message box", IsMessageBox, f =>
+            {
+                Messages.Add(MessageText(f));
+                Press(f, answer);
+            });
+        }
+
+        public void AssertAllAnswered()
+        {
+            Xunit.Assert.Empty(Failures);
+            Xunit.Assert.Empty(steps.Select(s => s.Name));
+        }
+
+        UserGui Expect(string name, Func<Form, bool> matches, Action<Form> act)
+        {
+            steps.Enqueue(new Step { Name = name, Matches = matches, Act = act });
+            return this;
+        }
+
+        void Tick(object sender, EventArgs e)
+        {
+            if (pending) return;
+            Form modal = Application.OpenForms.Cast<Form>()
+                .LastOrDefault(f => !f.IsDisposed && f.Modal && f.Visible && !f.InvokeRequired);
+            if (modal == null) return;
+            if (steps.Count > 0 && steps.Peek().Matches(modal))
+            {
+                Step step = steps.Dequeue();
+                pending = true;
+                unexpected = null;
+                modal.BeginInvoke((MethodInvoker)delegate
+                {
+                    pending = false;
+                    try
+                    {
+                        step.Act(modal);
+                    }
+                    catch (Exception ex)
+                    {
+                        Failures.Add(step.Name + ": " + ex);
+                        if (!modal.IsDisposed) modal.Close();
+                    }
+                });
+                return;
+            }
+            if (modal != unexpected)
+            {
+                unexpected = modal;
+                unexpectedSince = DateTime.Now;
+            }
+            else if (DateTime.Now - unexpectedSince > Patience)
+            {
+                Failures.Add("unexpected window: " + modal.Text + " " + MessageText(modal));
+                unexpected = null;
+                if (IsMessageBox(modal)) Press(modal, DialogResult.None);
+                else modal.Close();
+            }
+        }
+
+        static bool IsMessageBox(Form f)
+        {
+            return f.GetType().Name == "MessageBoxForm";
+        }
+
+        /// <summary>The text a message box shows (Mono keeps it in a private string field).</summary>
+        static string MessageText(Form f)
+        {
+            return string.Join(" ", f.GetType().GetFields(Members).Where(x => x.FieldType == typeof(string))
+                .Select(x => (string)x.GetValue(f)).Where(s => s != null));
+        }
+
+        static void Press(Form box, DialogResult answer)
+        {
+            var buttons = box.Controls.OfType<Button>().ToList();
+            Button button = buttons.FirstOrDefault(b => b.DialogResult == answer) ?? buttons.FirstOrDefault();
+            if (button != null) button.PerformClick();
+            else box.Close();
+        }
+
+        public void Dispose()
+        {
+            timer.Stop();
+            timer.Dispose();
+        }
+
+        // ---- reflection helpers: the forms' controls and handlers are private, as the Designer makes them ----
+
+        public static T Field<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, Members | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        /// <summary>Calls a private event handler (object sender, EventArgs e) as its event would.</summary>
+        public static void Handler(object owner, string name, object sender = null)
+        {
+            try
+            {
+                owner.GetType().GetMethod(name, Members).Invoke(owner, new[] { sender, EventArgs.Empty });
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        /// <summary>Raises an event of a component through its protected On... method, so the Designer's wiring runs.</summary>
+        public static void Raise(object component, string onMethod)
+        {
+            try
+            {
+                component.GetType().GetMethod(onMethod, Members, null, new[] { typeof(EventArgs) }, null)
+                    .Invoke(component, new object[] { EventArgs.Empty });
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+    }
+}
