@@ -232,11 +232,15 @@ namespace Devart.Data.MySql
             }
         }
 
+        /// <summary>The rows are read in full and the server reader closed, so the connection is free for other commands.</summary>
         public MySqlDataReader ExecuteReader()
         {
             try
             {
-                return new MySqlDataReader(Prepared().ExecuteReader());
+                DataTable rows = new DataSet { EnforceConstraints = false }.Tables.Add();
+                using (var reader = Prepared().ExecuteReader())
+                    rows.Load(reader);
+                return new MySqlDataReader(rows.CreateDataReader());
             }
             catch (Real.MySqlException e)
             {
@@ -277,9 +281,9 @@ namespace Devart.Data.MySql
 
     public class MySqlDataReader
     {
-        readonly Real.MySqlDataReader _inner;
+        readonly DataTableReader _inner;
 
-        internal MySqlDataReader(Real.MySqlDataReader inner)
+        internal MySqlDataReader(DataTableReader inner)
         {
             _inner = inner;
         }

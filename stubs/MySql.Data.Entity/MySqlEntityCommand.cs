@@ -92,9 +92,15 @@ namespace MySql.Data.Entity
                 return reader.Read() && reader.FieldCount > 0 ? reader.GetValue(0) : null;
         }
 
+        // The results are read in full and the server reader closed at once, so that the program may run
+        // another query while it walks these results (MySql.Data allows one open reader per connection).
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
-            return new TypedDataReader(inner.ExecuteReader(behavior), resultTypes);
+            var results = new DataSet { EnforceConstraints = false };
+            using (DbDataReader reader = inner.ExecuteReader(behavior))
+                while (!reader.IsClosed)
+                    results.Tables.Add().Load(reader);
+            return new TypedDataReader(results.CreateDataReader(), resultTypes);
         }
 
         public object Clone()

@@ -107,6 +107,17 @@ namespace EMIS.Tests.GardaDex
         }
 
         [Fact]
+        public void AQueryRunsWhileTheResultsOfAnotherAreWalked()
+        {
+            NewBranch("Walk");
+            int units = 0;
+            foreach (var division in ctx.geo_division.Where(d => d.name == "Adm Walk"))
+                foreach (var type in ctx.geo_unit_type.Where(t => t.geo_division_id == division.id))
+                    units += ctx.geo_unit.Count(g => g.geo_unit_type_id == type.id);
+            Assert.Equal(2, units);
+        }
+
+        [Fact]
         public void EntitySqlWhereWithObjectParameter()
         {
             var current = ctx.y_school_year.Where("it.is_current = @id", new ObjectParameter("id", true)).ToList();

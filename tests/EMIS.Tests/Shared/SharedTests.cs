@@ -54,6 +54,13 @@ namespace EMIS.Tests.Shared
         }
 
         [Fact]
+        public void AnImportQueryThatDoesNotFitLeavesTheConnectionUsable()
+        {
+            Assert.ThrowsAny<Exception>(() => db.get_imported_unites1("select name, name from gender", 3));
+            Assert.Equal(2, db.get_imported_liens("select id, name from gender", 1).Count);
+        }
+
+        [Fact]
         public void TableFieldsAreListedWithTheirTypes()
         {
             var fields = db.getFields("gender").Cast<Champs>().ToList();
