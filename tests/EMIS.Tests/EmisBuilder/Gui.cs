@@ -42,6 +42,12 @@ namespace EMIS.Tests.Builder
             return Expect("Login", f => f is global::EmisBuilder.Login, f => act((global::EmisBuilder.Login)f));
         }
 
+        /// <summary>The next modal window is a dialog of type T (Diagram, ...): act on it.</summary>
+        public Gui OnDialog<T>(Action<T> act) where T : Form
+        {
+            return Expect(typeof(T).Name, f => f is T, f => act((T)f));
+        }
+
         /// <summary>The next modal window is a message box: keep its text and press the button.</summary>
         public Gui OnMessage(DialogResult answer)
         {

@@ -121,7 +121,7 @@ namespace EmisBuilder
         #region Load Function
         private void load_geodivisions()
         {
-            this.lbGeoDivisions.DataSource = MainForm.context.Geo_division_set;
+            this.lbGeoDivisions.DataSource = MainForm.context.Geo_division_set.ToList();
             this.lbGeoDivisions.DisplayMember = "name";
 
         }
@@ -134,9 +134,9 @@ namespace EmisBuilder
                 return;
             }
             g.geo_unit_types.Load();
-            this.lbGeoUnitTypes.DataSource = from o in g.geo_unit_types
+            this.lbGeoUnitTypes.DataSource = (from o in g.geo_unit_types
                                                 orderby o.rank
-                                                select o;
+                                                select o).ToList();
             this.lbGeoUnitTypes.DisplayMember = "name";
         }
         #endregion

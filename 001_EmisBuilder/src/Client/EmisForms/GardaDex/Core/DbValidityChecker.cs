@@ -31,6 +31,7 @@ namespace EmisBuilder
             _stringBuilder.AppendLine();
             _stringBuilder.Append("_________________________________________________________________");
             _stringBuilder.AppendLine();
+            if (_oecontext == null) _stringBuilder.AppendLine("=> No database connected...");
         }
         #endregion
 
@@ -42,7 +43,7 @@ namespace EmisBuilder
         {
             _stringBuilder.Append("==== ADMINISTRATIVE STRUCTURES ====");
             _stringBuilder.AppendLine();
-            if (CheckGeoDivisions() && CheckGeoUnitTypes() && CheckGeoUnits()) 
+            if (_oecontext != null && CheckGeoDivisions() && CheckGeoUnitTypes() && CheckGeoUnits()) 
             {
                 _stringBuilder.Append("==== ADMINISTRATIVE STRUCTURES - OK ====");
                 _stringBuilder.AppendLine();
@@ -171,7 +172,7 @@ namespace EmisBuilder
         {
             _stringBuilder.Append("==== EDUCATION SYSTEMS ====");
             _stringBuilder.AppendLine();
-            if (CheckEducSystems() && CheckEducationProgrammes())
+            if (_oecontext != null && CheckEducSystems() && CheckEducationProgrammes())
             {
                 _stringBuilder.Append("==== EDUCATION SYSTEMS - OK ====");
                 _stringBuilder.AppendLine();
@@ -256,7 +257,7 @@ namespace EmisBuilder
         {
             _stringBuilder.Append("==== YEARS ====");
             _stringBuilder.AppendLine();
-            if (CheckSchoolYears() && CheckCivilYears())
+            if (_oecontext != null && CheckSchoolYears() && CheckCivilYears())
             {
                 _stringBuilder.Append("==== YEARS - OK ====");
                 _stringBuilder.AppendLine();
