@@ -105,6 +105,10 @@ namespace WeifenLuo.WinFormsUI.Docking
             bool last = _tabs.TabPages.Count == 1;
             if (last)
                 _tabs.Visible = false;
+            // Mono's TabControl fails when the selected page goes while it holds the focus: select another first.
+            int index = _tabs.TabPages.IndexOf(content.Tab);
+            if (!last && _tabs.SelectedIndex == index)
+                _tabs.SelectedIndex = index == 0 ? 1 : index - 1;
             _adding = true;
             _tabs.TabPages.Remove(content.Tab);
             _adding = false;

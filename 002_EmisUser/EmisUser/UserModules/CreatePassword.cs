@@ -24,6 +24,18 @@ namespace EmisUser.UserModules
         {
         }
 
+        /// <summary>Password creation at the first login of a user taking over the session (ChangeUser).</summary>
+        public CreatePassword(ChangeUser owner)
+            : this(delegate(string p) { owner.CreatedPassword = p; })
+        {
+        }
+
+        /// <summary>New password of the logged-in user (UserProfile).</summary>
+        public CreatePassword(UserProfile owner)
+            : this(delegate(string p) { owner.CreatedPassword = p; })
+        {
+        }
+
         private CreatePassword(Action<string> writeBack)
         {
             InitializeComponent();

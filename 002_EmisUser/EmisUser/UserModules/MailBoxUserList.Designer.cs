@@ -28,19 +28,46 @@ namespace EmisUser.UserModules
         /// </summary>
         private void InitializeComponent()
         {
+            this.clbUsers = new System.Windows.Forms.CheckedListBox();
+            this.btnAdd = new System.Windows.Forms.Button();
             this.SuspendLayout();
+            // 
+            // clbUsers
+            // 
+            this.clbUsers.CheckOnClick = true;
+            this.clbUsers.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.clbUsers.FormattingEnabled = true;
+            this.clbUsers.Name = "clbUsers";
+            this.clbUsers.TabIndex = 0;
+            // 
+            // btnAdd
+            // 
+            this.btnAdd.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.btnAdd.Name = "btnAdd";
+            this.btnAdd.Size = new System.Drawing.Size(250, 25);
+            this.btnAdd.TabIndex = 1;
+            this.btnAdd.Text = "Ajouter aux destinataires";
+            this.btnAdd.UseVisualStyleBackColor = true;
+            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
             // 
             // MailBoxUserList
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(300, 400);
+            this.ClientSize = new System.Drawing.Size(250, 400);
+            this.Controls.Add(this.clbUsers);
+            this.Controls.Add(this.btnAdd);
             this.Name = "MailBoxUserList";
             this.Text = "Destinataires";
+            this.Load += new System.EventHandler(this.MailBoxUserList_Load);
             this.ResumeLayout(false);
+            this.PerformLayout();
 
         }
 
         #endregion
+
+        private System.Windows.Forms.CheckedListBox clbUsers;
+        private System.Windows.Forms.Button btnAdd;
     }
 }

@@ -326,7 +326,7 @@ namespace EmisUser.CoreModules
                     foreach (user u in MainForm.oedb.Context.users.ToList<user>())
                     {
                         u.user_rightsReference.Load();
-                        if (u.user_rights.id == 3)
+                        if (u.user_rights.level == 3)
                         {
                             u.geo_unit.Load();
                             foreach (geo_unit g in u.geo_unit)
@@ -334,7 +334,7 @@ namespace EmisUser.CoreModules
                                 if (g.lineage.StartsWith(gu.lineage)) aList.Add(u);
                             }
                         }
-                        if (u.user_rights.id == 4)
+                        if (u.user_rights.level == 4)
                         {
                             u.schools.Load();
                             foreach (school s in u.schools.ToList<school>())
@@ -357,7 +357,7 @@ namespace EmisUser.CoreModules
                 aList.RemoveAll(o => o.id == CurrentUser.id);
 
                 List<user> normalAnalList = new List<user>();
-                normalAnalList = MainForm.oedb.Context.users.Where(it => it.user_rights.id == 5).ToList();
+                normalAnalList = MainForm.oedb.Context.users.Where(it => it.user_rights.level == 5).ToList();
                 aList.AddRange(normalAnalList);
             }
             else
@@ -399,6 +399,8 @@ namespace EmisUser.CoreModules
                     }
                 }
             }
+            else if (IsNormalUser(UserRightOfCurrentUser))
+                aList = SchoolsOfCurrentUser;
             return aList.Distinct().ToList<school>();
         }
 

@@ -38,6 +38,7 @@ namespace EmisUser.AdminModules
             this.cboUserRights = new System.Windows.Forms.ComboBox();
             this.lbl_lastLoginInfo = new System.Windows.Forms.Label();
             this.btnChangePassword = new System.Windows.Forms.Button();
+            this.btnGeoRights = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // lbl_firstname
@@ -242,6 +243,17 @@ namespace EmisUser.AdminModules
             this.btnChangePassword.UseVisualStyleBackColor = true;
             this.btnChangePassword.Click += new System.EventHandler(this.btnChangePassword_Click);
             // 
+            // btnGeoRights
+            // 
+            this.btnGeoRights.AccessibleDescription = null;
+            this.btnGeoRights.AccessibleName = null;
+            resources.ApplyResources(this.btnGeoRights, "btnGeoRights");
+            this.btnGeoRights.BackgroundImage = null;
+            this.btnGeoRights.Font = null;
+            this.btnGeoRights.Name = "btnGeoRights";
+            this.btnGeoRights.UseVisualStyleBackColor = true;
+            this.btnGeoRights.Click += new System.EventHandler(this.btnGeoRights_Click);
+            // 
             // EditUser
             // 
             this.AccessibleDescription = null;
@@ -249,6 +261,7 @@ namespace EmisUser.AdminModules
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             resources.ApplyResources(this, "$this");
             this.BackgroundImage = null;
+            this.Controls.Add(this.btnGeoRights);
             this.Controls.Add(this.btnChangePassword);
             this.Controls.Add(this.lbl_lastLoginInfo);
             this.Controls.Add(this.cboUserRights);
@@ -300,5 +313,6 @@ namespace EmisUser.AdminModules
         private System.Windows.Forms.ComboBox cboUserRights;
         private System.Windows.Forms.Label lbl_lastLoginInfo;
         private System.Windows.Forms.Button btnChangePassword;
+        private System.Windows.Forms.Button btnGeoRights;
     }
 }

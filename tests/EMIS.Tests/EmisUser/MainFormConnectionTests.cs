@@ -20,10 +20,19 @@ namespace EMIS.Tests.User
     {
         public const string Name = "emis_test_user";
 
-        public UserDatabase() : base(Name)
+        /// <summary>The database's name on the server.</summary>
+        public readonly string DatabaseName;
+
+        public UserDatabase() : this(Name)
         {
             Sql("INSERT INTO user (id, username, firstname, lastname, password, lastlogin, banned, user_rights_id, is_online) " +
                 "VALUES (2, 'analyste', 'Ana', 'Lyste', MD5('analyse'), NOW(), 0, 5, 0)");
+        }
+
+        /// <summary>Another GardaDex database made from the schema (seeded level-1 'admin' only), for other tests of EmisUser.</summary>
+        protected UserDatabase(string name) : base(name)
+        {
+            DatabaseName = name;
             ReadTheTestRunsConfigAfterTheModelLoads();
         }
 
@@ -38,7 +47,7 @@ namespace EMIS.Tests.User
         {
             var db = new DatabaseFramework
             {
-                Db_Host = TestDb.Host, Db_Port = (uint)TestDb.Port, Db_Username = TestDb.User, Db_Password = TestDb.Password, Db_Database = Name
+                Db_Host = TestDb.Host, Db_Port = (uint)TestDb.Port, Db_Username = TestDb.User, Db_Password = TestDb.Password, Db_Database = DatabaseName
             };
             Assert.True(db.GenerateMySqlConnectionString());
             Assert.True(db.GenerateEntityConnection());
@@ -63,7 +72,7 @@ namespace EMIS.Tests.User
         {
             var csb = new MySql.Data.MySqlClient.MySqlConnectionStringBuilder
             {
-                Server = TestDb.Host, Port = (uint)TestDb.Port, UserID = TestDb.User, Password = TestDb.Password, Database = Name
+                Server = TestDb.Host, Port = (uint)TestDb.Port, UserID = TestDb.User, Password = TestDb.Password, Database = DatabaseName
             };
             using (var cx = new MySql.Data.MySqlClient.MySqlConnection(csb.ConnectionString))
             {

@@ -8,7 +8,8 @@ namespace EMIS.Tests.User
 {
     /// <summary>
     /// Answers EmisUser's modal windows (ConnectionForm at start, CreatePassword, message boxes) in the order a user meets
-    /// them, from a timer that ticks inside their modal loops. Only windows of the test's own thread are looked at.
+    /// them, from a timer that ticks inside their modal loops. Only windows of the test's own thread are looked at, unless
+    /// the next step expects a worker thread's message box.
     /// A window no step expects is closed after a while and reported.
     /// </summary>
     sealed class UserGui : IDisposable
@@ -18,6 +19,7 @@ namespace EMIS.Tests.User
             public string Name;
             public Func<Form, bool> Matches;
             public Action<Form> Act;
+            public bool AnyThread;
         }
 
         const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
@@ -54,6 +56,12 @@ namespace EMIS.Tests.User
             });
         }
 
+        /// <summary>The next modal window is a T (EditUser, EditUserRights, CreatePassword, ...): act on it.</summary>
+        public UserGui On<T>(Action<T> act) where T : Form
+        {
+            return Expect(typeof(T).Name, f => f is T, f => act((T)f));
+        }
+
         /// <summary>The next modal window is a message box: keep its text and press the button.</summary>
         public UserGui OnMessage(DialogResult answer)
         {
@@ -61,6 +69,31 @@ namespace EMIS.Tests.User
             {
                 Messages.Add(MessageText(f));
                 Press(f, answer);
+            });
+        }
+
+        /// <summary>The next modal window is a message box that a worker thread shows (ExportModule's thread): keep its text and press the button.</summary>
+        public UserGui OnWorkerMessage(DialogResult answer)
+        {
+            OnMessage(answer);
+            steps.Last().AnyThread = true;
+            return this;
+        }
+
+        /// <summary>The next modal window is a file dialog (SaveFileDialog, OpenFileDialog): type the file name and press its
+        /// Open/Save button, or press Cancel when fileName is null.</summary>
+        public UserGui OnFileDialog(string fileName)
+        {
+            return Expect("file dialog", f => f.GetType().Name == "DialogForm", f =>
+            {
+                CommonDialog dialog = Field<CommonDialog>(f, "owner");
+                if (fileName == null)
+                {
+                    Field<Button>(dialog, "cancelButton").PerformClick();
+                    return;
+                }
+                Field<ComboBox>(dialog, "fileNameComboBox").Text = fileName;
+                Field<Button>(dialog, "openSaveButton").PerformClick();
             });
         }
 
@@ -79,8 +112,9 @@ namespace EMIS.Tests.User
         void Tick(object sender, EventArgs e)
         {
             if (pending) return;
+            bool anyThread = steps.Count > 0 && steps.Peek().AnyThread;
             Form modal = Application.OpenForms.Cast<Form>()
-                .LastOrDefault(f => !f.IsDisposed && f.Modal && f.Visible && !f.InvokeRequired);
+                .LastOrDefault(f => !f.IsDisposed && f.Modal && f.Visible && (anyThread || !f.InvokeRequired));
             if (modal == null) return;
             if (steps.Count > 0 && steps.Peek().Matches(modal))
             {
@@ -109,7 +143,7 @@ namespace EMIS.Tests.User
             }
             else if (DateTime.Now - unexpectedSince > Patience)
             {
-                Failures.Add("unexpected window: " + modal.Text + " " + MessageText(modal));
+                Failures.Add("unexpected window: " + modal.Text + " " + MessageText(modal) + (steps.Count > 0 ? " (expected: " + steps.Peek().Name + ")" : ""));
                 unexpected = null;
                 if (IsMessageBox(modal)) Press(modal, DialogResult.None);
                 else modal.Close();
@@ -130,8 +164,10 @@ namespace EMIS.Tests.User
 
         static void Press(Form box, DialogResult answer)
         {
+            // Mono's message box buttons do not all carry their DialogResult (YesNo: Yes has None, No has Cancel): their text does
             var buttons = box.Controls.OfType<Button>().ToList();
-            Button button = buttons.FirstOrDefault(b => b.DialogResult == answer) ?? buttons.FirstOrDefault();
+            Button button = buttons.FirstOrDefault(b => b.Text.Replace("&", "") == answer.ToString())
+                ?? buttons.FirstOrDefault(b => b.DialogResult == answer) ?? buttons.FirstOrDefault();
             if (button != null) button.PerformClick();
             else box.Close();
         }
