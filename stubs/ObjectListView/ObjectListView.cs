@@ -15,6 +15,7 @@ namespace BrightIdeasSoftware
 
     public class ObjectListView : ListView, ISupportInitialize
     {
+        private IEnumerable _source;
         private List<object> _objects = new List<object>();
         private List<OLVListItem> _rows = new List<OLVListItem>();  // displayed order; the source of virtual items
         private OLVColumn _sortColumn;                              // set by a click on a column header
@@ -60,15 +61,16 @@ namespace BrightIdeasSoftware
             get { return _objects; }
         }
 
+        /// <summary>Shows the collection; BuildList reads it again, so later changes to it show then.</summary>
         public void SetObjects(IEnumerable collection)
         {
-            _objects = collection == null ? new List<object>() : collection.Cast<object>().ToList();
+            _source = collection;
             BuildList();
         }
 
         public void AddObject(object modelObject)
         {
-            _objects.Add(modelObject);
+            _source = _objects.Concat(new[] { modelObject }).ToList();
             BuildList();
         }
 
@@ -81,6 +83,7 @@ namespace BrightIdeasSoftware
         public void BuildList()
         {
             IList selected = SelectedObjects;
+            _objects = _source == null ? new List<object>() : _source.Cast<object>().ToList();
             OLVColumn primary = Columns.Count > 0 ? Columns[0] as OLVColumn : null;
             OLVColumn groupColumn = _sortColumn ?? primary;
             bool grouped = ShowGroups && !VirtualMode && groupColumn != null;

@@ -193,7 +193,10 @@ namespace EmisUser
                 MySqlDataReader reader = cmd.ExecuteReader();
 
                 while (reader.Read())
-                    result = reader.GetString(0);
+                {
+                    object value = reader.GetValue(0);
+                    result = value is bool ? ((bool)value ? "1" : "0") : Convert.ToString(value);
+                }
 
                 reader.Close(); //Very important
 

@@ -205,7 +205,7 @@ namespace EmisUser.SchoolModules
                         if (result.IsValid)
                         {
                             MainForm.oedb.Context.SaveChanges();
-                            this.Dispose();
+                            DialogResult = DialogResult.OK;
                         }
                         else
                         {

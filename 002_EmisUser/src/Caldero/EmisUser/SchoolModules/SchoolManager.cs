@@ -147,7 +147,6 @@ namespace EmisUser.SchoolModules
             // Donne des infos dans lblStatus ('ouvert depuis l'annee xxxx')
             if (_currentSchool.y_school_year_close != null)
             {
-                if (MainForm.oedb.Context.y_school_year.Where(y => y.id == _currentSchool.y_school_year_close).First().date_start.Year < DateTime.Now.Year)
                    lblStatus.Text = MainForm.locRM.GetString("StatusClose") + " " + MainForm.oedb.Context.y_school_year.Where(y => y.id == _currentSchool.y_school_year_close).First().date_start.Year;
             }
              else
