@@ -4,16 +4,20 @@ using System.Windows.Forms;
 namespace EmisUser
 {
     /// <summary>
-    /// About box (MainForm: Help>About). Its job belongs to a later issue: only the members its callers use are written here.
+    /// About box (MainForm: Help>About): the program's name and version.
     /// </summary>
     public partial class AboutOE : Form
     {
-        /// <summary>
-        /// Creates the About box.
-        /// </summary>
         public AboutOE()
         {
             InitializeComponent();
+            lblTitle.Text = MainForm.locRM.GetString("EmisUser");
+            lblVersion.Text = "Version " + Application.ProductVersion;
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            Close();
         }
     }
 }

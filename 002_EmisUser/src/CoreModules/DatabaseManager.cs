@@ -548,7 +548,7 @@ namespace EmisUser.CoreModules
 			int idMax_temp = 0;
 			int idMax_master = 0;
 			int nbSchool_id = 0;
-			string query = "SELECT max(" + id + ") FROM " + temp + "." + table;
+			string query = "SELECT IFNULL(max(" + id + "),0) FROM " + temp + "." + table;
 			MySqlCommand com = new MySqlCommand(query, _tempDBConnection);
 			MySqlDataReader reader = com.ExecuteReader();
 			if (reader != null)
@@ -557,7 +557,7 @@ namespace EmisUser.CoreModules
 				idMax_temp = reader.GetInt32(0);
 			}
 			reader.Close();
-			query = "SELECT max(" + id + ") FROM " + master + "." + table;
+			query = "SELECT IFNULL(max(" + id + "),0) FROM " + master + "." + table;
 			com = new MySqlCommand(query, _tempDBConnection);
 			reader = com.ExecuteReader();
 			if (reader != null)
@@ -720,7 +720,7 @@ namespace EmisUser.CoreModules
 			int idMax_temp = 0;
 			int idMax_master = 0;
 			int nbSchool_id = 0;
-			string query = "SELECT max(" + id + ") FROM " + temp + "." + table;
+			string query = "SELECT IFNULL(max(" + id + "),0) FROM " + temp + "." + table;
 			MySqlCommand com = new MySqlCommand(query, _tempDBConnection);
 			MySqlDataReader reader = com.ExecuteReader();
 			if (reader != null)
@@ -729,7 +729,7 @@ namespace EmisUser.CoreModules
 				idMax_temp = reader.GetInt32(0);// N° du dernier Id
 			}
 			reader.Close();
-			query = "SELECT max(" + id + ") FROM " + master + "." + table;
+			query = "SELECT IFNULL(max(" + id + "),0) FROM " + master + "." + table;
 			com = new MySqlCommand(query, _tempDBConnection);
 			reader = com.ExecuteReader();
 			if (reader != null)

@@ -653,12 +653,23 @@ namespace EmisUser
 
             if (_currentLanguage == "mn-MN")
             {
-                Process.Start("UsersGuide_mn.pdf");
+                OpenDocument("UsersGuide_mn.pdf");
             }
             else
             {
-                Process.Start("UsersGuide_en.pdf");
+                OpenDocument("UsersGuide_en.pdf");
             }
+        }
+
+        /// <summary>
+        /// Opens a document with the desktop's program for it (Mono's shell execute does not hand documents to xdg-open)
+        /// </summary>
+        private static void OpenDocument(string file)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", "\"" + file + "\"");
+            else
+                Process.Start(file);
         }
 
         #endregion

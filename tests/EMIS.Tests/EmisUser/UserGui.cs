@@ -92,7 +92,11 @@ namespace EMIS.Tests.User
                     Field<Button>(dialog, "cancelButton").PerformClick();
                     return;
                 }
-                Field<ComboBox>(dialog, "fileNameComboBox").Text = fileName;
+                // Mono's dialog starts in the last folder used, which may be gone: it goes to the file's folder first
+                object view = Field<object>(dialog, "mwfFileView");
+                view.GetType().GetMethod("ChangeDirectory", new[] { typeof(object), typeof(string) })
+                    .Invoke(view, new object[] { null, System.IO.Path.GetDirectoryName(fileName) });
+                Field<ComboBox>(dialog, "fileNameComboBox").Text = System.IO.Path.GetFileName(fileName);
                 Field<Button>(dialog, "openSaveButton").PerformClick();
             });
         }

@@ -140,7 +140,7 @@ namespace EmisUser.CoreModules
             string file = "";
             SaveFileDialog saveFileDialog1 = new SaveFileDialog
                                              {
-                                                 Title = MainForm.locRM.GetString("save"),
+                                                 Title = MainForm.locRM.GetString("Save"),
                                                  DefaultExt = "sql",
                                                  Filter = MainForm.locRM.GetString("sqlfilter"),
                                                  FilterIndex = 1
@@ -348,7 +348,7 @@ namespace EmisUser.CoreModules
                                             MainForm.locRM.GetString("EducInst"),
                                             school.id_national,
                                             MainForm.locRM.GetString("CopiedToSchoolFile"),
-                                            MainForm.locRM.GetString("In"),
+                                            MainForm.locRM.GetString("Into"),
                                             sw.ElapsedMilliseconds,
                                             MainForm.locRM.GetString("Millisec")));
                 
