@@ -101,7 +101,7 @@ namespace EmisUser.SchoolModules
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Name = "ClassManager";
             this.Text = "Classes";
             this.ResumeLayout(false);

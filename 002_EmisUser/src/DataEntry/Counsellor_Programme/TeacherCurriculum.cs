@@ -207,6 +207,7 @@ namespace EmisUser.DataEntry.IndividualData
                 if (_newCurriculum != null)
                 {
                     MainForm.oedb.Context.AddToi_teacher_curriculum(_teacherCurriculum);
+                    _newCurriculum = null;
                 }
 
                 MainForm.oedb.Context.SaveChanges();

@@ -140,9 +140,9 @@ namespace EmisUser.DataEntry.IndividualData
                 {
                     var className = "AutoGenerate Class " + aYear + " rank " + i;
 
-                    var clas = MainForm.oedb.Context.i_class.Where(o => o.name == className).Count() == 0 ?
+                    var clas = MainForm.oedb.Context.i_class.Where(o => o.name == className && o.school_branch.id == _schoolBranchEducProgrm.school_branch_id).Count() == 0 ?
                                 new i_class() { name = className, school_branch = _schoolBranchEducProgrm.school_branch, y_school_year = _currentYear } :
-                               MainForm.oedb.Context.i_class.Where(o => o.name == className).First();
+                               MainForm.oedb.Context.i_class.Where(o => o.name == className && o.school_branch.id == _schoolBranchEducProgrm.school_branch_id).First();
 
                     var studentCurresTemp = studentCurres.Where(o => o.es_grade_id == ((IEnumerable<es_grade>)_schoolBranchEducProgrm.es_educ_programme.es_grade).ElementAt<es_grade>(i).id).ToList();
                     foreach (var item in studentCurresTemp)
@@ -179,9 +179,9 @@ namespace EmisUser.DataEntry.IndividualData
                 {
                     var className = "AutoGenerate Class " + aYear + " rank " + (_schoolBranchEducProgrm.es_educ_programme.es_grade.Count - 1);
 
-                    var clas = MainForm.oedb.Context.i_class.Where(o => o.name == className).Count() == 0 ?
+                    var clas = MainForm.oedb.Context.i_class.Where(o => o.name == className && o.school_branch.id == _schoolBranchEducProgrm.school_branch_id).Count() == 0 ?
                                 new i_class() { name = className, school_branch = _schoolBranchEducProgrm.school_branch, y_school_year = _currentYear } :
-                               MainForm.oedb.Context.i_class.Where(o => o.name == className).First();
+                               MainForm.oedb.Context.i_class.Where(o => o.name == className && o.school_branch.id == _schoolBranchEducProgrm.school_branch_id).First();
 
                     if (MainForm.oedb.Context.i_student_curriculum
                       .Where(o => o.i_student_id == item.i_student_id

@@ -138,7 +138,6 @@ namespace EmisUser.DataEntry.IndividualData
             this.tabPage_GeneralInfor.Controls.Add(this.btnCheckValidity);
             this.tabPage_GeneralInfor.Controls.Add(this.tbNationalID);
             this.tabPage_GeneralInfor.Controls.Add(this.label1);
-            this.tabPage_GeneralInfor.ImageKey = WinFormStrings.SaveUserBeforePermissions;
             this.tabPage_GeneralInfor.Name = "tabPage_GeneralInfor";
             this.tabPage_GeneralInfor.ToolTipText = WinFormStrings.SaveUserBeforePermissions;
             this.tabPage_GeneralInfor.UseVisualStyleBackColor = true;
@@ -353,7 +352,6 @@ namespace EmisUser.DataEntry.IndividualData
             // 
             resources.ApplyResources(this.tabPage2, "tabPage2");
             this.tabPage2.Controls.Add(this.gbAdditionalFields);
-            this.tabPage2.ImageKey = WinFormStrings.SaveUserBeforePermissions;
             this.tabPage2.Name = "tabPage2";
             this.tabPage2.ToolTipText = WinFormStrings.SaveUserBeforePermissions;
             this.tabPage2.UseVisualStyleBackColor = true;

@@ -336,10 +336,10 @@ namespace EmisUser.DataEntry.IndividualData
                     _student.gender = (gender)cboGender.SelectedItem;
                     _student.geo_unit_birth = _birthGeoUnit != null ? (int?)_birthGeoUnit.id : null;
                     _student.geo_unit_current = _currentGeoUnit != null ? (int?)_currentGeoUnit.id : null;
-                    _student.father_higher_diploma_id = ((es_diploma)cboFatherDiploma.SelectedItem).id;
-                    _student.mother_higher_diploma_id = ((es_diploma)cboMotherDiploma.SelectedItem).id;
-                    _student.mother_profession_id = ((profession)cboMotherProfession.SelectedItem).id;
-                    _student.father_profession_id = ((profession)cboFatherProfession.SelectedItem).id;
+                    _student.father_higher_diploma_id = cboFatherDiploma.SelectedItem != null ? (int?)((es_diploma)cboFatherDiploma.SelectedItem).id : null;
+                    _student.mother_higher_diploma_id = cboMotherDiploma.SelectedItem != null ? (int?)((es_diploma)cboMotherDiploma.SelectedItem).id : null;
+                    _student.mother_profession_id = cboMotherProfession.SelectedItem != null ? (int?)((profession)cboMotherProfession.SelectedItem).id : null;
+                    _student.father_profession_id = cboFatherProfession.SelectedItem != null ? (int?)((profession)cboFatherProfession.SelectedItem).id : null;
                     ValidationResults validationResults = Microsoft.Practices.EnterpriseLibrary.Validation.Validation.Validate<i_student>(_student);
                     if (validationResults.IsValid == true)
                     {

@@ -431,10 +431,11 @@ namespace EmisUser.SchoolModules
             else
             {
                 int i = 0;
+                déplacerVersLaClasseToolStripMenuItem.Enabled = true;
                 déplacerVersLaClasseToolStripMenuItem.DropDown.Items.Clear();
                 foreach (i_class c in _schoolBranchEdProgr.school_branch.i_class)
                 {
-                    if (c != ((I_student_curriculum_school_class)contextMenuStrip2.Tag).i_class)
+                    if (c != ((I_student_curriculum_school_class)contextMenuStrip2.Tag).i_class && c.y_school_year_id == _schoolYear.id)
                     {
                         déplacerVersLaClasseToolStripMenuItem.DropDown.Items.Add(c.name, null, new EventHandler(versClasse_Click));
                         déplacerVersLaClasseToolStripMenuItem.DropDown.Items[i].Tag = c;

@@ -356,7 +356,6 @@ namespace EmisUser.DataEntry.IndividualData
             // 
             resources.ApplyResources(this.tabPageAffectation, "tabPageAffectation");
             this.tabPageAffectation.Controls.Add(this.pnlCurriculum);
-            this.tabPageAffectation.ImageKey = WinFormStrings.SaveUserBeforePermissions;
             this.tabPageAffectation.Name = "tabPageAffectation";
             this.tabPageAffectation.ToolTipText = WinFormStrings.SaveUserBeforePermissions;
             this.tabPageAffectation.UseVisualStyleBackColor = true;
@@ -365,7 +364,6 @@ namespace EmisUser.DataEntry.IndividualData
             // 
             resources.ApplyResources(this.tabPageAdditionalFields, "tabPageAdditionalFields");
             this.tabPageAdditionalFields.Controls.Add(this.pnl_addtitional_fields);
-            this.tabPageAdditionalFields.ImageKey = WinFormStrings.SaveUserBeforePermissions;
             this.tabPageAdditionalFields.Name = "tabPageAdditionalFields";
             this.tabPageAdditionalFields.ToolTipText = WinFormStrings.SaveUserBeforePermissions;
             this.tabPageAdditionalFields.UseVisualStyleBackColor = true;
