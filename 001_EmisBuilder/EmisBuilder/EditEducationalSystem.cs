@@ -1,11 +1,14 @@
 using System;
-using System.Windows.Forms;
 
 namespace EmisBuilder
 {
-    public partial class EditEducationalSystem : Form
+    /// <summary>
+    /// Modification d'un système éducatif existant : la même construction que AddEducationalSystem, sur ce système
+    /// </summary>
+    public partial class EditEducationalSystem : AddEducationalSystem
     {
         public EditEducationalSystem(Es_education_system educationSystem)
+            : base(educationSystem, true, null)
         {
             InitializeComponent();
         }

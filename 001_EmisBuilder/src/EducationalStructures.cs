@@ -60,12 +60,23 @@ namespace EmisBuilder
         {
             if (MainForm.languecourante == "fr-FR")
             {
-                Process.Start("ISCED_fr.pdf");
+                OpenDocument("ISCED_fr.pdf");
             }
             else
             {
-                Process.Start("ISCED_en.pdf");
+                OpenDocument("ISCED_en.pdf");
             } 
+        }
+
+        /// <summary>
+        /// Opens a document with the desktop's program for it (Mono's shell execute does not hand documents to xdg-open)
+        /// </summary>
+        private static void OpenDocument(string file)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", "\"" + file + "\"");
+            else
+                Process.Start(file);
         }
 
         /// <summary>

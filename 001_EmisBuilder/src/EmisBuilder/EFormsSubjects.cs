@@ -69,7 +69,7 @@ namespace EmisBuilder
                 grades_subject_wrapper_l.Add(grade_subject_w);
             }
 
-            dataGridView1.DataSource = grades_subject_wrapper_l;
+            dataGridView1.DataSource = new BindingList<Grades_subject_wrapper>(grades_subject_wrapper_l);
             dataGridView1.Columns[0].HeaderText = MainForm.locRM.GetString("grade");
             dataGridView1.Columns[0].ReadOnly = true;
             dataGridView1.Columns[0].Width = 300;
@@ -281,7 +281,7 @@ namespace EmisBuilder
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            Dispose();
+            Close();
         }
 
 

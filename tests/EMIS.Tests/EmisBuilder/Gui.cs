@@ -139,19 +139,30 @@ namespace EMIS.Tests.Builder
 
         public static T Field<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, Members).GetValue(owner);
+            return (T)Member(owner, t => t.GetField(name, Members | BindingFlags.DeclaredOnly)).GetValue(owner);
         }
 
         public static void Handler(object owner, string name, object sender = null)
         {
             try
             {
-                owner.GetType().GetMethod(name, Members).Invoke(owner, new[] { sender, EventArgs.Empty });
+                Member(owner, t => t.GetMethod(name, Members | BindingFlags.DeclaredOnly)).Invoke(owner, new[] { sender, EventArgs.Empty });
             }
             catch (TargetInvocationException e)
             {
                 throw e.InnerException;
             }
+        }
+
+        /// <summary>A private member of the form's class or of a class it derives from (EditEducationalSystem, ...).</summary>
+        static TMember Member<TMember>(object owner, Func<Type, TMember> find) where TMember : MemberInfo
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                TMember member = find(type);
+                if (member != null) return member;
+            }
+            return null;
         }
     }
 }
