@@ -69,7 +69,7 @@ namespace EmisUser.DataEntry.AggregatedData
                 _dataSet.Tables[0].Rows.Add(linha);
             }
 
-            _dataSet.Tables[0].Columns.Add("Number of textbooks", Type.GetType("System.Int32"));
+            _dataSet.Tables[0].Columns.Add(MainForm.locRM.GetString("NbTextbooks"), Type.GetType("System.Int32"));
 
             //all values equals to zero
             for (int counterLine = 0; counterLine < _counterLines; counterLine++)

@@ -2,24 +2,6 @@ namespace EmisUser.DataEntry.AggregatedData
 {
     partial class DataEntryDemography
     {
-        /// <summary>
-        /// Variable nécessaire au concepteur.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
-        /// Nettoyage des ressources utilisées.
-        /// </summary>
-        /// <param name="disposing">true si les ressources managées doivent être supprimées ; sinon, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Code généré par le Concepteur Windows Form
 
         /// <summary>
@@ -28,31 +10,59 @@ namespace EmisUser.DataEntry.AggregatedData
         /// </summary>
         private void InitializeComponent()
         {
-            this.dgv = new System.Windows.Forms.DataGridView();
-            ((System.ComponentModel.ISupportInitialize)(this.dgv)).BeginInit();
+            this.lblCivilYear = new System.Windows.Forms.Label();
+            this.cboCivilYear = new System.Windows.Forms.ComboBox();
+            this.lblUnit = new System.Windows.Forms.Label();
+            this.cboUnit = new System.Windows.Forms.ComboBox();
             this.SuspendLayout();
             // 
-            // dgv
+            // lblCivilYear
             // 
-            this.dgv.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgv.Name = "dgv";
-            this.dgv.TabIndex = 0;
-            this.Controls.Add(this.dgv);
-            ((System.ComponentModel.ISupportInitialize)(this.dgv)).EndInit();
+            this.lblCivilYear.AutoSize = true;
+            this.lblCivilYear.Margin = new System.Windows.Forms.Padding(3, 7, 3, 0);
+            this.lblCivilYear.Name = "lblCivilYear";
+            this.lblCivilYear.Text = "Année civile :";
+            // 
+            // cboCivilYear
+            // 
+            this.cboCivilYear.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboCivilYear.Name = "cboCivilYear";
+            this.cboCivilYear.Size = new System.Drawing.Size(80, 21);
+            // 
+            // lblUnit
+            // 
+            this.lblUnit.AutoSize = true;
+            this.lblUnit.Margin = new System.Windows.Forms.Padding(12, 7, 3, 0);
+            this.lblUnit.Name = "lblUnit";
+            this.lblUnit.Text = "Unité géographique :";
+            // 
+            // cboUnit
+            // 
+            this.cboUnit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboUnit.Name = "cboUnit";
+            this.cboUnit.Size = new System.Drawing.Size(200, 21);
+            // 
+            // flpSelectors
+            // 
+            this.flpSelectors.Controls.Add(this.lblCivilYear);
+            this.flpSelectors.Controls.Add(this.cboCivilYear);
+            this.flpSelectors.Controls.Add(this.lblUnit);
+            this.flpSelectors.Controls.Add(this.cboUnit);
             // 
             // DataEntryDemography
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(600, 400);
             this.Name = "DataEntryDemography";
             this.Text = "Données de population";
             this.ResumeLayout(false);
+            this.PerformLayout();
 
         }
 
         #endregion
 
-        public System.Windows.Forms.DataGridView dgv;
+        private System.Windows.Forms.Label lblCivilYear;
+        private System.Windows.Forms.ComboBox cboCivilYear;
+        private System.Windows.Forms.Label lblUnit;
+        private System.Windows.Forms.ComboBox cboUnit;
     }
 }

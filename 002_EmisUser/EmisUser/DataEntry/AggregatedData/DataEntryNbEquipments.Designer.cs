@@ -2,24 +2,6 @@ namespace EmisUser.DataEntry.AggregatedData
 {
     partial class DataEntryNbEquipments
     {
-        /// <summary>
-        /// Variable nécessaire au concepteur.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
-        /// Nettoyage des ressources utilisées.
-        /// </summary>
-        /// <param name="disposing">true si les ressources managées doivent être supprimées ; sinon, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Code généré par le Concepteur Windows Form
 
         /// <summary>
@@ -32,11 +14,8 @@ namespace EmisUser.DataEntry.AggregatedData
             // 
             // DataEntryNbEquipments
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(600, 400);
             this.Name = "DataEntryNbEquipments";
-            this.Text = "Nombre d'équipements";
+            this.Text = "Matériel";
             this.ResumeLayout(false);
 
         }

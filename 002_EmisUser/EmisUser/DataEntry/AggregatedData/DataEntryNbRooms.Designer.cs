@@ -2,24 +2,6 @@ namespace EmisUser.DataEntry.AggregatedData
 {
     partial class DataEntryNbRooms
     {
-        /// <summary>
-        /// Variable nécessaire au concepteur.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
-        /// Nettoyage des ressources utilisées.
-        /// </summary>
-        /// <param name="disposing">true si les ressources managées doivent être supprimées ; sinon, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Code généré par le Concepteur Windows Form
 
         /// <summary>
@@ -28,19 +10,40 @@ namespace EmisUser.DataEntry.AggregatedData
         /// </summary>
         private void InitializeComponent()
         {
+            this.lblRoom = new System.Windows.Forms.Label();
+            this.cboRoom = new System.Windows.Forms.ComboBox();
             this.SuspendLayout();
+            // 
+            // lblRoom
+            // 
+            this.lblRoom.AutoSize = true;
+            this.lblRoom.Margin = new System.Windows.Forms.Padding(12, 7, 3, 0);
+            this.lblRoom.Name = "lblRoom";
+            this.lblRoom.Text = "Catégorie :";
+            // 
+            // cboRoom
+            // 
+            this.cboRoom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboRoom.Name = "cboRoom";
+            this.cboRoom.Size = new System.Drawing.Size(160, 21);
+            // 
+            // flpSelectors
+            // 
+            this.flpSelectors.Controls.Add(this.lblRoom);
+            this.flpSelectors.Controls.Add(this.cboRoom);
             // 
             // DataEntryNbRooms
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(600, 400);
             this.Name = "DataEntryNbRooms";
-            this.Text = "Nombre de salles";
+            this.Text = "Pièces";
             this.ResumeLayout(false);
+            this.PerformLayout();
 
         }
 
         #endregion
+
+        private System.Windows.Forms.Label lblRoom;
+        private System.Windows.Forms.ComboBox cboRoom;
     }
 }

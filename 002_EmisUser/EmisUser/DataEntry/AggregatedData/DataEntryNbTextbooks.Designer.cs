@@ -2,24 +2,6 @@ namespace EmisUser.DataEntry.AggregatedData
 {
     partial class DataEntryNbTextbooks
     {
-        /// <summary>
-        /// Variable nécessaire au concepteur.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
-        /// Nettoyage des ressources utilisées.
-        /// </summary>
-        /// <param name="disposing">true si les ressources managées doivent être supprimées ; sinon, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Code généré par le Concepteur Windows Form
 
         /// <summary>
@@ -28,19 +10,40 @@ namespace EmisUser.DataEntry.AggregatedData
         /// </summary>
         private void InitializeComponent()
         {
+            this.lblGrade = new System.Windows.Forms.Label();
+            this.cboGrade = new System.Windows.Forms.ComboBox();
             this.SuspendLayout();
+            // 
+            // lblGrade
+            // 
+            this.lblGrade.AutoSize = true;
+            this.lblGrade.Margin = new System.Windows.Forms.Padding(12, 7, 3, 0);
+            this.lblGrade.Name = "lblGrade";
+            this.lblGrade.Text = "Classe :";
+            // 
+            // cboGrade
+            // 
+            this.cboGrade.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboGrade.Name = "cboGrade";
+            this.cboGrade.Size = new System.Drawing.Size(120, 21);
+            // 
+            // flpSelectors
+            // 
+            this.flpSelectors.Controls.Add(this.lblGrade);
+            this.flpSelectors.Controls.Add(this.cboGrade);
             // 
             // DataEntryNbTextbooks
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(600, 400);
             this.Name = "DataEntryNbTextbooks";
-            this.Text = "Nombre de manuels";
+            this.Text = "Manuels scolaires";
             this.ResumeLayout(false);
+            this.PerformLayout();
 
         }
 
         #endregion
+
+        private System.Windows.Forms.Label lblGrade;
+        private System.Windows.Forms.ComboBox cboGrade;
     }
 }

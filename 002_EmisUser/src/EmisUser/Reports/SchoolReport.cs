@@ -61,7 +61,7 @@ namespace EmisUser.Reports
                     newFile.Delete();
                 }
                 newFile = new FileInfo(_reportFilePath);
-                FileInfo template = new FileInfo(_templateFilePath);
+                if (!new FileInfo(_templateFilePath).Exists) throw new FileNotFoundException(_templateFilePath);
             }
             catch (FileNotFoundException ex)
             {
@@ -77,9 +77,9 @@ namespace EmisUser.Reports
             {
                 FillSchoolBranchInformation(sb);
             }
-            package.Workbook.Worksheets.Delete(1);
-            package.Workbook.Worksheets.Delete(2);
-            package.Workbook.Worksheets.Delete(3);
+            package.Workbook.Worksheets.Delete("sb");
+            package.Workbook.Worksheets.Delete("ped");
+            package.Workbook.Worksheets.Delete("ind");
             package.Workbook.Properties.Title = MainForm.locRM.GetString("_reportForSchool") + " " + _school.name + ".";
             package.Workbook.Properties.Company = "SELVELIX";
             package.Workbook.Properties.SetCustomPropertyValue("AssemblyName", "EPPlus");          

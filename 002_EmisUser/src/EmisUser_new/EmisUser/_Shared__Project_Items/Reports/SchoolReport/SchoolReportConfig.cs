@@ -100,7 +100,8 @@ namespace EmisUser.Reports
             if (answer == DialogResult.Yes)
             {
                 ProcessStartInfo info = new ProcessStartInfo(_path, "");
-                Process.Start(info);
+                try { Process.Start(info); }
+                catch (Exception) { MessageBox.Show(MainForm.locRM.GetString("UnableToOpenSchoolReport")); }
             }
         }
 
