@@ -1,47 +1,27 @@
-using System;
-using System.Windows.Forms;
 using System.Collections.Generic;
+using System.Linq;
 using GardaDexDatabaseFramework;
 
 namespace EmisUser.EducationModule
 {
     /// <summary>
-    /// Picks es_level_cycle (embedded in EducationStructurePicker and EducationProgramPicker). Its job belongs to a later issue: only the members its callers use are written here.
+    /// Picks the es_level_cycle items (embedded in EducationStructurePicker and EducationProgramPicker).
     /// </summary>
-    public partial class CyclePicker : Form
+    public partial class CyclePicker : EducationItemPicker<es_level_cycle>
     {
-        private bool _browsing;
-        private List<es_level> _levels;
-
-        /// <summary>
-        /// Creates the picker over the items of the given levels (null: none chosen yet).
-        /// </summary>
-        public CyclePicker(bool browsing, List<es_level> levels)
-        {
-            InitializeComponent();
-            _browsing = browsing;
-            _levels = levels;
-        }
-
-        /// <summary>Items selected (instances of the context).</summary>
+        /// <summary>Items chosen (instances of the context).</summary>
         public List<es_level_cycle> _listSelectedCycles = new List<es_level_cycle>();
 
-        /// <summary>Subscribes handler to the change of selection.</summary>
-        public void add_listener_onSelectedIndexChanged(EventHandler handler)
+        /// <summary>The cycles of the given levels (none for null).</summary>
+        public CyclePicker(bool browsing, List<es_level> levels)
+            : base((levels ?? new List<es_level>()).SelectMany(o => o.es_level_cycle).ToList(), o => o.id)
         {
-            throw new NotImplementedException();
+            InitializeComponent();
         }
 
-        /// <summary>Selects the items whose ids are given.</summary>
-        public void select_list(List<int> ids)
+        protected override void Selected(List<es_level_cycle> items)
         {
-            throw new NotImplementedException();
-        }
-
-        /// <summary>Selects all items, or none when all are selected.</summary>
-        public void select_change()
-        {
-            throw new NotImplementedException();
+            _listSelectedCycles = items;
         }
     }
 }

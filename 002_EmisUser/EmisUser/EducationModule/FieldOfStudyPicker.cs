@@ -1,47 +1,27 @@
-using System;
-using System.Windows.Forms;
 using System.Collections.Generic;
+using System.Linq;
 using GardaDexDatabaseFramework;
 
 namespace EmisUser.EducationModule
 {
     /// <summary>
-    /// Picks es_field_study (embedded in EducationStructurePicker and EducationProgramPicker). Its job belongs to a later issue: only the members its callers use are written here.
+    /// Picks the es_field_study items (embedded in EducationStructurePicker and EducationProgramPicker).
     /// </summary>
-    public partial class FieldOfStudyPicker : Form
+    public partial class FieldOfStudyPicker : EducationItemPicker<es_field_study>
     {
-        private bool _browsing;
-        private List<es_prog_orientation> _orientations;
-
-        /// <summary>
-        /// Creates the picker over the items of the given orientations (null: none chosen yet).
-        /// </summary>
-        public FieldOfStudyPicker(bool browsing, List<es_prog_orientation> orientations)
-        {
-            InitializeComponent();
-            _browsing = browsing;
-            _orientations = orientations;
-        }
-
-        /// <summary>Items selected (instances of the context).</summary>
+        /// <summary>Items chosen (instances of the context).</summary>
         public List<es_field_study> _listSelectedOrientation = new List<es_field_study>();
 
-        /// <summary>Subscribes handler to the change of selection.</summary>
-        public void add_listener_onSelectedIndexChanged(EventHandler handler)
+        /// <summary>The fields of study of the given orientations (none for null).</summary>
+        public FieldOfStudyPicker(bool browsing, List<es_prog_orientation> orientations)
+            : base((orientations ?? new List<es_prog_orientation>()).SelectMany(o => o.es_field_study).ToList(), o => o.id)
         {
-            throw new NotImplementedException();
+            InitializeComponent();
         }
 
-        /// <summary>Selects the items whose ids are given.</summary>
-        public void select_list(List<int> ids)
+        protected override void Selected(List<es_field_study> items)
         {
-            throw new NotImplementedException();
-        }
-
-        /// <summary>Selects all items, or none when all are selected.</summary>
-        public void select_change()
-        {
-            throw new NotImplementedException();
+            _listSelectedOrientation = items;
         }
     }
 }

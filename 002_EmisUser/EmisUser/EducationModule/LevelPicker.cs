@@ -1,47 +1,27 @@
-using System;
-using System.Windows.Forms;
 using System.Collections.Generic;
+using System.Linq;
 using GardaDexDatabaseFramework;
 
 namespace EmisUser.EducationModule
 {
     /// <summary>
-    /// Picks es_level (embedded in EducationStructurePicker and EducationProgramPicker). Its job belongs to a later issue: only the members its callers use are written here.
+    /// Picks the es_level items (embedded in EducationStructurePicker and EducationProgramPicker).
     /// </summary>
-    public partial class LevelPicker : Form
+    public partial class LevelPicker : EducationItemPicker<es_level>
     {
-        private bool _browsing;
-        private List<es_education_system> _systems;
-
-        /// <summary>
-        /// Creates the picker over the items of the given systems (null: none chosen yet).
-        /// </summary>
-        public LevelPicker(bool browsing, List<es_education_system> systems)
-        {
-            InitializeComponent();
-            _browsing = browsing;
-            _systems = systems;
-        }
-
-        /// <summary>Items selected (instances of the context).</summary>
+        /// <summary>Items chosen (instances of the context).</summary>
         public List<es_level> _listSelectedLevel = new List<es_level>();
 
-        /// <summary>Subscribes handler to the change of selection.</summary>
-        public void add_listener_onSelectedIndexChanged(EventHandler handler)
+        /// <summary>The levels of the given systems (none for null).</summary>
+        public LevelPicker(bool browsing, List<es_education_system> systems)
+            : base((systems ?? new List<es_education_system>()).SelectMany(o => o.es_level).ToList(), o => o.id)
         {
-            throw new NotImplementedException();
+            InitializeComponent();
         }
 
-        /// <summary>Selects the items whose ids are given.</summary>
-        public void select_list(List<int> ids)
+        protected override void Selected(List<es_level> items)
         {
-            throw new NotImplementedException();
-        }
-
-        /// <summary>Selects all items, or none when all are selected.</summary>
-        public void select_change()
-        {
-            throw new NotImplementedException();
+            _listSelectedLevel = items;
         }
     }
 }

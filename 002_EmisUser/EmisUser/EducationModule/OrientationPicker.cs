@@ -1,47 +1,27 @@
-using System;
-using System.Windows.Forms;
 using System.Collections.Generic;
+using System.Linq;
 using GardaDexDatabaseFramework;
 
 namespace EmisUser.EducationModule
 {
     /// <summary>
-    /// Picks es_prog_orientation (embedded in EducationStructurePicker and EducationProgramPicker). Its job belongs to a later issue: only the members its callers use are written here.
+    /// Picks the es_prog_orientation items (embedded in EducationStructurePicker and EducationProgramPicker).
     /// </summary>
-    public partial class OrientationPicker : Form
+    public partial class OrientationPicker : EducationItemPicker<es_prog_orientation>
     {
-        private bool _browsing;
-        private List<es_level_cycle> _cycles;
-
-        /// <summary>
-        /// Creates the picker over the items of the given cycles (null: none chosen yet).
-        /// </summary>
-        public OrientationPicker(bool browsing, List<es_level_cycle> cycles)
-        {
-            InitializeComponent();
-            _browsing = browsing;
-            _cycles = cycles;
-        }
-
-        /// <summary>Items selected (instances of the context).</summary>
+        /// <summary>Items chosen (instances of the context).</summary>
         public List<es_prog_orientation> _listSelectedOrientation = new List<es_prog_orientation>();
 
-        /// <summary>Subscribes handler to the change of selection.</summary>
-        public void add_listener_onSelectedIndexChanged(EventHandler handler)
+        /// <summary>The orientations of the given cycles (none for null).</summary>
+        public OrientationPicker(bool browsing, List<es_level_cycle> cycles)
+            : base((cycles ?? new List<es_level_cycle>()).SelectMany(o => o.es_prog_orientation).ToList(), o => o.id)
         {
-            throw new NotImplementedException();
+            InitializeComponent();
         }
 
-        /// <summary>Selects the items whose ids are given.</summary>
-        public void select_list(List<int> ids)
+        protected override void Selected(List<es_prog_orientation> items)
         {
-            throw new NotImplementedException();
-        }
-
-        /// <summary>Selects all items, or none when all are selected.</summary>
-        public void select_change()
-        {
-            throw new NotImplementedException();
+            _listSelectedOrientation = items;
         }
     }
 }

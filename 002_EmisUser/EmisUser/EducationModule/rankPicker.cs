@@ -1,27 +1,32 @@
 using System;
-using System.Windows.Forms;
 using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
 
 namespace EmisUser.EducationModule
 {
     /// <summary>
-    /// Picks grade ranks (EducationStructurePicker). Its job belongs to a later issue: only the members its callers use are written here.
+    /// Picks grade ranks (years of study 1..maxDuration) for EducationStructurePicker: OK writes the ranks checked into
+    /// the list given, in place.
     /// </summary>
     public partial class rankPicker : Form
     {
-        private bool _browsing;
-        private byte _maxDuration;
         private List<int> _ranks;
 
-        /// <summary>
-        /// Picks grade ranks 1..maxDuration; the choice is written into ranks.
-        /// </summary>
         public rankPicker(bool browsing, byte maxDuration, List<int> ranks)
         {
             InitializeComponent();
-            _browsing = browsing;
-            _maxDuration = maxDuration;
             _ranks = ranks;
+            for (int rank = 1; rank <= maxDuration; rank++)
+                clbRanks.Items.Add(rank, ranks.Contains(rank));
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            _ranks.Clear();
+            _ranks.AddRange(clbRanks.CheckedItems.Cast<int>());
+            DialogResult = DialogResult.OK;
+            Close();
         }
     }
 }

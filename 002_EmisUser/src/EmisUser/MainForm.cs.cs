@@ -510,6 +510,7 @@ namespace EmisUser
             StatisticsBasic stats = new StatisticsBasic();
             stats.Show(dockPanel1);
             stats.DockTo(dockPanel1, DockStyle.Right);
+            dockPanel1_ActiveDocumentChanged(null, null); // the statistics describe the grid of the document already open
         }
 
         /// <summary>
@@ -711,6 +712,7 @@ namespace EmisUser
                 StatisticsBasic stats = new StatisticsBasic();
                 stats.Show(dockPanel1);
                 stats.DockTo(dockPanel1, DockStyle.Right);
+                dockPanel1_ActiveDocumentChanged(null, null); // the statistics describe the grid of the document already open
             }
         }
 

@@ -20,8 +20,6 @@ namespace EmisUser.DataAggregation
 		#region Declarations
 
 		private List<cat_student> m_studentCategories;
-		private int m_iAgeMin = 0;
-		private int m_iAgeMax;
 
 		#endregion Declarations
 
@@ -35,14 +33,14 @@ namespace EmisUser.DataAggregation
 
 		public int AgeMax
 		{
-			get { return m_iAgeMax; }
-			set { m_iAgeMax = value; }
+			get { return ageMax; }
+			set { ageMax = value; }
 		}
 
 		public int AgeMin
 		{
-			get { return m_iAgeMin; }
-			set { m_iAgeMin = value; }
+			get { return ageMin; }
+			set { ageMin = value; }
 		}
 
 		#endregion Properties

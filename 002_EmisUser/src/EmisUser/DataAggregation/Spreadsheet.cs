@@ -157,6 +157,17 @@ namespace EmisUser.DataAggregation
         /// </summary>
         public void DisplayResultTable()
         {
+            if (this.InvokeRequired) // the worker threads of the queries call it: the grid and the toolbar are the UI thread's
+            {
+                try
+                {
+                    this.Invoke(new MethodInvoker(DisplayResultTable));
+                }
+                catch (Exception)
+                {
+                }
+                return;
+            }
             DataSet ds = new DataSet();
             DataTable dt = new DataTable();
             ds.Tables.Add(dt);

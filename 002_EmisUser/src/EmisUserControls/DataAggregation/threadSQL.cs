@@ -56,7 +56,17 @@ namespace EmisUser.DataAggregation
                 using (MySqlConnection conn = new MySqlConnection(msqlstrb.ConnectionString))
                 {
                     conn.Open();
-                    MySqlDataReader reader = new MySqlCommand(message, conn) { CommandTimeout = 300 }.ExecuteReader();
+                    MySqlDataReader reader;
+                    try
+                    {
+                        reader = new MySqlCommand(message, conn) { CommandTimeout = 300 }.ExecuteReader();
+                    }
+                    catch (MySqlException e)
+                    {
+                        MessageBox.Show(MainForm.locRM.GetString("_MysqlError") + e.Message);
+                        MysqlQueryEnded();
+                        return;
+                    }
                     if (q.GetType() != typeof(OlapQuery))
                     {
                         handleResult(reader);
@@ -97,12 +107,12 @@ namespace EmisUser.DataAggregation
             {
                 double[] results = new double[q.CountRows()];
                 long id = 0;
-                long valu = 0;
+                double valu = 0;
                 
                 while(reader.Read())
                 {
                     id = reader.GetInt64(0);
-                    valu = reader.GetInt64(1);
+                    valu = reader.IsDBNull(1) ? 0 : Convert.ToDouble(reader.GetValue(1));
                     int i = 0;
                     switch (typeQuery)
                     {

@@ -303,6 +303,7 @@ namespace EmisUser.DataAnalysis {
             this.Controls.Add(this.splitContainer1);
             this.Name = "StatisticsBasic";
             this.Load += new System.EventHandler(this.StatisticsBasic_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.StatisticsBasic_FormClosed);
             this.splitContainer1.Panel1.ResumeLayout(false);
             this.splitContainer1.Panel2.ResumeLayout(false);
             this.splitContainer1.ResumeLayout(false);

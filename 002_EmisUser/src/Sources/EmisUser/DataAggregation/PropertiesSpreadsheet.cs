@@ -99,31 +99,31 @@ namespace EmisUser.DataAggregation
 
             cmbSchoolYears.DataSource = MainForm.oedb.Context.y_school_year;
             cmbSchoolYears.DisplayMember = "name";
-            cmbSchoolYears.SelectedItem = MainForm.oedb.Context.y_school_year.First();
+            cmbSchoolYears.SelectedItem = MainForm.oedb.Context.y_school_year.FirstOrDefault();
 
             cmbGender.DataSource = MainForm.oedb.Context.genders;
             cmbGender.DisplayMember = "name";
-            cmbGender.SelectedItem = MainForm.oedb.Context.genders.First();
+            cmbGender.SelectedItem = MainForm.oedb.Context.genders.FirstOrDefault();
 
             m_school_branch_type = new List<school_branch_type>();
             lst_SchoolBranchType.DataSource = MainForm.oedb.Context.school_branch_type;
             lst_SchoolBranchType.DisplayMember = "name";
-            lst_SchoolBranchType.SelectedItem = MainForm.oedb.Context.school_branch_type.First();
+            lst_SchoolBranchType.SelectedItem = MainForm.oedb.Context.school_branch_type.FirstOrDefault();
 
             lstSchoolSectors.DataSource = MainForm.oedb.Context.school_sector;
             lstSchoolSectors.DisplayMember = "name";
-            lstSchoolSectors.SelectedItem = MainForm.oedb.Context.school_sector.First();
+            lstSchoolSectors.SelectedItem = MainForm.oedb.Context.school_sector.FirstOrDefault();
 
             lstCatStudents.DataSource = MainForm.oedb.Context.cat_student;
             lstCatStudents.DisplayMember = "name";
-            lstCatStudents.SelectedItem = MainForm.oedb.Context.cat_student.First();
+            lstCatStudents.SelectedItem = MainForm.oedb.Context.cat_student.FirstOrDefault();
 
             cmbAgeMin.SelectedItem = "0";
             cmbAgeMax.SelectedItem = "100";
             //dans le cas demo
             cb_civilyear.DataSource = MainForm.oedb.Context.y_civil_year;
             cb_civilyear.DisplayMember = "id";
-            cb_civilyear.SelectedItem = MainForm.oedb.Context.y_civil_year.First();
+            cb_civilyear.SelectedItem = MainForm.oedb.Context.y_civil_year.FirstOrDefault();
 
 
             //Create Customizable criteria for schools
@@ -136,65 +136,65 @@ namespace EmisUser.DataAggregation
 
             lstCatTeachers.DataSource = MainForm.oedb.Context.cat_teacher;
             lstCatTeachers.DisplayMember = "name";
-            lstCatTeachers.SelectedItem = MainForm.oedb.Context.cat_teacher.First();
+            lstCatTeachers.SelectedItem = MainForm.oedb.Context.cat_teacher.FirstOrDefault();
 
             lstStaffCategories.DataSource = MainForm.oedb.Context.cat_staff;
             lstStaffCategories.DisplayMember = "name";
-            lstStaffCategories.SelectedItem = MainForm.oedb.Context.cat_staff.First();
+            lstStaffCategories.SelectedItem = MainForm.oedb.Context.cat_staff.FirstOrDefault();
 
             lstBuildingCategories.DataSource = MainForm.oedb.Context.cat_building;
             lstBuildingCategories.DisplayMember = "name";
-            lstBuildingCategories.SelectedItem = MainForm.oedb.Context.cat_building.First();
+            lstBuildingCategories.SelectedItem = MainForm.oedb.Context.cat_building.FirstOrDefault();
 
             lstBulidingOwnershipCategories.DataSource = MainForm.oedb.Context.cat_building_ownership;
             lstBulidingOwnershipCategories.DisplayMember = "name";
-            lstBulidingOwnershipCategories.SelectedItem = MainForm.oedb.Context.cat_building_ownership.First();
+            lstBulidingOwnershipCategories.SelectedItem = MainForm.oedb.Context.cat_building_ownership.FirstOrDefault();
 
             lstRoomCategories.DataSource = MainForm.oedb.Context.cat_room;
             lstRoomCategories.DisplayMember = "name";
-            lstRoomCategories.SelectedItem = MainForm.oedb.Context.cat_room.First();
+            lstRoomCategories.SelectedItem = MainForm.oedb.Context.cat_room.FirstOrDefault();
 
             lstWallStateCategories.DataSource = MainForm.oedb.Context.cat_wall_state;
             lstWallStateCategories.DisplayMember = "name";
-            lstWallStateCategories.SelectedItem = MainForm.oedb.Context.cat_wall_state.First();
+            lstWallStateCategories.SelectedItem = MainForm.oedb.Context.cat_wall_state.FirstOrDefault();
 
             lstWallCategories.DataSource = MainForm.oedb.Context.cat_wall;
             lstWallCategories.DisplayMember = "name";
-            lstWallCategories.SelectedItem = MainForm.oedb.Context.cat_wall.First();
+            lstWallCategories.SelectedItem = MainForm.oedb.Context.cat_wall.FirstOrDefault();
 
             lstEquipmentCategories.DataSource = MainForm.oedb.Context.cat_equipment;
             lstEquipmentCategories.DisplayMember = "name";
-            lstEquipmentCategories.SelectedItem = MainForm.oedb.Context.cat_equipment.First();
+            lstEquipmentCategories.SelectedItem = MainForm.oedb.Context.cat_equipment.FirstOrDefault();
 
             lstEquipmentStatusCategories.DataSource = MainForm.oedb.Context.cat_equipment_status;
             lstEquipmentStatusCategories.DisplayMember = "name";
-            lstEquipmentStatusCategories.SelectedItem = MainForm.oedb.Context.cat_equipment_status.First();
+            lstEquipmentStatusCategories.SelectedItem = MainForm.oedb.Context.cat_equipment_status.FirstOrDefault();
 
             lstSources.DataSource = MainForm.oedb.Context.f_source.ToList();
             lstSources.DisplayMember = "name";
-            lstSources.SelectedItem = MainForm.oedb.Context.f_source.First();
+            lstSources.SelectedItem = MainForm.oedb.Context.f_source.FirstOrDefault();
 
             lstCategories.DataSource = MainForm.oedb.Context.f_category.ToList();
             lstCategories.DisplayMember = "name";
-            lstCategories.SelectedItem = MainForm.oedb.Context.f_category.First();
+            lstCategories.SelectedItem = MainForm.oedb.Context.f_category.FirstOrDefault();
 
             lbx_profFather.DataSource = MainForm.oedb.Context.professions.ToList();
             lbx_profFather.DisplayMember = "name";
-            lbx_profFather.SelectedItem = MainForm.oedb.Context.professions.First();
+            lbx_profFather.SelectedItem = MainForm.oedb.Context.professions.FirstOrDefault();
            
             lbx_profMother.BindingContext = new BindingContext();
             lbx_profMother.DataSource = MainForm.oedb.Context.professions.ToList();
             lbx_profMother.DisplayMember = "name";
-            lbx_profMother.SelectedItem = MainForm.oedb.Context.professions.First();
+            lbx_profMother.SelectedItem = MainForm.oedb.Context.professions.FirstOrDefault();
 
             lbx_diploFather.DataSource = MainForm.oedb.Context.es_diploma.ToList();
             lbx_diploFather.DisplayMember = "name";
-            lbx_diploFather.SelectedItem = MainForm.oedb.Context.es_diploma.First();
+            lbx_diploFather.SelectedItem = MainForm.oedb.Context.es_diploma.FirstOrDefault();
            
             lbx_diploMother.BindingContext = new BindingContext();
             lbx_diploMother.DataSource = MainForm.oedb.Context.es_diploma.ToList();
             lbx_diploMother.DisplayMember = "name";
-            lbx_diploMother.SelectedItem = MainForm.oedb.Context.es_diploma.First();
+            lbx_diploMother.SelectedItem = MainForm.oedb.Context.es_diploma.FirstOrDefault();
         }
 
         private void showFollowingControls(List<Control> listControl)
@@ -466,8 +466,8 @@ namespace EmisUser.DataAggregation
 
                 if (rdoGeoUnits.Checked)
                 {
-                    cmbDivisions.SelectedItem = m_spreadsheet.ResultsTable.RowGeoDivision;
-                    cmbGeoUnits.SelectedItem = m_spreadsheet.ResultsTable.RowGeoUnitType;
+                    cmbDivisions.SelectedItem = cmbDivisions.Items.Cast<geo_division>().First(o => o.id == m_spreadsheet.ResultsTable.RowGeoDivision.id);
+                    cmbGeoUnits.SelectedItem = cmbGeoUnits.Items.Cast<geo_unit_type>().First(o => o.id == m_spreadsheet.ResultsTable.RowGeoUnitType.id);
                 }
 
 
@@ -517,7 +517,7 @@ namespace EmisUser.DataAggregation
                             if (qsti.sutdentBirthPlace != null)
                             {
                                 this.cbxBirthPlaceUse.Checked = true;
-                                this.lbl_birthplace.Text = m_geo_unit_birth.name;
+                                this.lbl_birthplace.Text = qsti.sutdentBirthPlace.name;
                             }
                             else
                             {
@@ -527,7 +527,7 @@ namespace EmisUser.DataAggregation
                             if (qsti.sutdentCurrentAdress != null)
                             {
                                 cbxAdressPlaceUse.Checked = true;
-                                this.lbl_addresshplace.Text = m_geo_unit_addressplace.name;
+                                this.lbl_addresshplace.Text = qsti.sutdentCurrentAdress.name;
                             }
                             else
                             {
@@ -721,6 +721,8 @@ namespace EmisUser.DataAggregation
 
         private void refresh_pnlSchool_year(y_school_year y)
         {
+            foreach (y_school_year item in cmbSchoolYears.Items)
+                if (item.id == y.id) y = item;
             this.cmbSchoolYears.SelectedItem = y;
         }
 
@@ -1030,6 +1032,8 @@ namespace EmisUser.DataAggregation
                     
                         qsti.sutdentBirthPlace = this.m_geo_unit_birth;
                         qsti.birthPlaceUsed = this.cbxBirthPlaceUse.Checked;
+                        qsti.sutdentCurrentAdress = this.m_geo_unit_addressplace;
+                        qsti.adressPlaceUsed = this.cbxAdressPlaceUse.Checked;
                         
                         qsti.professionFatherUsed = this.cbxProfFather.Checked;
                         qsti.professionFather = this.lbx_profFather.SelectedItems.Cast<profession>().ToList();
@@ -1396,8 +1400,8 @@ namespace EmisUser.DataAggregation
 
                                 break;
                             case "tinyint(1)"://pss_status in school_branch
-                                lValue.Add((((CheckBox)this.gbxCustomControlSchoolSite.Controls[i + 2]).Checked) ? "1" : "0");
-                                qe.customized_criteria.Add(new CustomizedCriteriaValues(nameParam, typeParam, lValue, "school_branch"));
+                                lValue.Add((((CheckBox)this.gbxCustomControlSchool.Controls[i + 2]).Checked) ? "1" : "0");
+                                qe.customized_criteria.Add(new CustomizedCriteriaValues(nameParam, typeParam, lValue, "school"));
                                 break;
 
                             //handle enum as listbox w/ a multiple selection box
@@ -1478,6 +1482,7 @@ namespace EmisUser.DataAggregation
                     }
                 }
             }
+            string iTable = qe is QueryITeachers ? "i_teacher" : qe is QueryIStaffs ? "i_staff" : "i_student";
             for (int i = 0; i < this.gbxCustomICriteria.Controls.Count; i++)
             {
                 Control cntrl = this.gbxCustomICriteria.Controls[i];
@@ -1502,17 +1507,17 @@ namespace EmisUser.DataAggregation
                                 //two Idepotent values : LowerValue should be <= to upperValue                                      
                                 lValue.Add(this.gbxCustomICriteria.Controls[i + 2].Text);
                                 lValue.Add(this.gbxCustomICriteria.Controls[i + 3].Text);
-                                qe.customized_criteria.Add(new CustomizedCriteriaValues(nameParam, typeParam, lValue, "i_student"));
+                                qe.customized_criteria.Add(new CustomizedCriteriaValues(nameParam, typeParam, lValue, iTable));
 
                                 break;
                             case "boolean":
                                 lValue.Add((((CheckBox)this.gbxCustomICriteria.Controls[i + 2]).Checked) ? "1" : "0");
-                                qe.customized_criteria.Add(new CustomizedCriteriaValues(nameParam, typeParam, lValue, "i_student"));
+                                qe.customized_criteria.Add(new CustomizedCriteriaValues(nameParam, typeParam, lValue, iTable));
 
                                 break;
                             case "tinyint(1)"://pss_status in school_branch
-                                lValue.Add((((CheckBox)this.gbxCustomControlSchoolSite.Controls[i + 2]).Checked) ? "1" : "0");
-                                qe.customized_criteria.Add(new CustomizedCriteriaValues(nameParam, typeParam, lValue, "school_branch"));
+                                lValue.Add((((CheckBox)this.gbxCustomICriteria.Controls[i + 2]).Checked) ? "1" : "0");
+                                qe.customized_criteria.Add(new CustomizedCriteriaValues(nameParam, typeParam, lValue, iTable));
                                 break;
                             //handle enum as listbox w/ a multiple selection box
                             case "enum":
@@ -1522,12 +1527,12 @@ namespace EmisUser.DataAggregation
                                     string elem = (string)item;
                                     lValue.Add(elem);
                                 }
-                                qe.customized_criteria.Add(new CustomizedCriteriaValues(nameParam, typeParam, lValue, "i_student"));
+                                qe.customized_criteria.Add(new CustomizedCriteriaValues(nameParam, typeParam, lValue, iTable));
 
                                 break;
                             default:
                                 lValue.Add(this.gbxCustomICriteria.Controls[i + 2].Text);
-                                qe.customized_criteria.Add(new CustomizedCriteriaValues(nameParam, typeParam, lValue, "i_student"));
+                                qe.customized_criteria.Add(new CustomizedCriteriaValues(nameParam, typeParam, lValue, iTable));
 
                                 break;
                         }
