@@ -865,78 +865,65 @@ CREATE TABLE `i_staff_curriculum` (
   CONSTRAINT `fk_i_staff_curriculum_y_school_year1` FOREIGN KEY (`y_school_year_id`) REFERENCES `y_school_year` (`id`) ON DELETE CASCADE ON UPDATE CASCADE
   ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 
-DROP TABLE IF EXISTS `olap_nb_student`;
-CREATE TABLE `olap_nb_student` (
-  `y_school_year_id` INT NULL,
-  `school_id` INT NULL,
-  `school_branch_id` INT NULL,
-  `school_branch_type_id` INT NULL,
-  `school_sector_id` INT NULL,
-  `es_education_system_id` INT NULL,
-  `es_level_id` INT NULL,
-  `es_level_cycle_id` INT NULL,
-  `es_prog_orientation_id` INT NULL,
-  `es_field_study_id` INT NULL,
-  `es_educ_programme_id` INT NULL,
-  `es_grade_id` INT NULL,
-  `es_grade_rank_id` INT NULL,
-  `gender_id` TINYINT UNSIGNED NULL,
-  `age_id` INT NULL,
-  `cat_student_id` INT NULL,
-  `value` DECIMAL(18,2) NOT NULL
-  ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+DROP VIEW IF EXISTS `olap_nb_student`;
+CREATE VIEW `olap_nb_student` AS SELECT n.`y_school_year_id`, b.`school_id`, b.`id` AS `school_branch_id`, b.`school_branch_type_id`, s.`school_sector_id`,
+  l.`es_education_system_id`, c.`es_level_id`, p.`es_level_cycle_id`, p.`es_prog_orientation_id`, p.`es_field_study_id`, p.`id` AS `es_educ_programme_id`,
+  n.`es_grade_id`, g.`rank` AS `es_grade_rank_id`, n.`gender_id`, n.`age` AS `age_id`, n.`cat_student_id`, n.`value`
+  FROM `nb_student` n JOIN `school_branch` b ON b.`id` = n.`school_branch_educ_prog_school_branch_id` JOIN `school` s ON s.`id` = b.`school_id`
+  JOIN `es_educ_programme` p ON p.`id` = n.`school_branch_educ_prog_es_educ_programme_id` JOIN `es_level_cycle` c ON c.`id` = p.`es_level_cycle_id`
+  JOIN `es_level` l ON l.`id` = c.`es_level_id` JOIN `es_grade` g ON g.`id` = n.`es_grade_id`;
 
-DROP TABLE IF EXISTS `olap_nb_students_double_shift`;
-CREATE TABLE `olap_nb_students_double_shift` (
-  `y_school_year_id` INT NULL,
-  `school_id` INT NULL,
-  `school_branch_id` INT NULL,
-  `school_branch_type_id` INT NULL,
-  `school_sector_id` INT NULL,
-  `es_education_system_id` INT NULL,
-  `es_level_id` INT NULL,
-  `es_level_cycle_id` INT NULL,
-  `es_prog_orientation_id` INT NULL,
-  `es_field_study_id` INT NULL,
-  `es_educ_programme_id` INT NULL,
-  `es_grade_id` INT NULL,
-  `es_grade_rank_id` INT NULL,
-  `gender_id` TINYINT UNSIGNED NULL,
-  `cat_student_id` INT NULL,
-  `cat_students_double_shift_id` INT NULL,
-  `value` INT NOT NULL
-  ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+DROP VIEW IF EXISTS `olap_nb_students_double_shift`;
+CREATE VIEW `olap_nb_students_double_shift` AS SELECT n.`y_school_year_id`, b.`school_id`, b.`id` AS `school_branch_id`, b.`school_branch_type_id`, s.`school_sector_id`,
+  l.`es_education_system_id`, c.`es_level_id`, p.`es_level_cycle_id`, p.`es_prog_orientation_id`, p.`es_field_study_id`, p.`id` AS `es_educ_programme_id`,
+  n.`es_grade_id`, g.`rank` AS `es_grade_rank_id`, n.`gender_id`, n.`cat_student_id`, n.`cat_student_id` AS `cat_students_double_shift_id`, n.`value`
+  FROM `nb_students_double_shift` n JOIN `school_branch` b ON b.`id` = n.`school_branch_educ_prog_school_branch_id` JOIN `school` s ON s.`id` = b.`school_id`
+  JOIN `es_educ_programme` p ON p.`id` = n.`school_branch_educ_prog_es_educ_programme_id` JOIN `es_level_cycle` c ON c.`id` = p.`es_level_cycle_id`
+  JOIN `es_level` l ON l.`id` = c.`es_level_id` JOIN `es_grade` g ON g.`id` = n.`es_grade_id`;
 
-DROP TABLE IF EXISTS `olap_nb_teacher`;
-CREATE TABLE `olap_nb_teacher` (
-  `y_school_year_id` INT NULL,
-  `school_id` INT NULL,
-  `school_branch_id` INT NULL,
-  `school_branch_type_id` INT NULL,
-  `school_sector_id` INT NULL,
-  `es_education_system_id` INT NULL,
-  `es_level_id` INT NULL,
-  `es_level_cycle_id` INT NULL,
-  `es_prog_orientation_id` INT NULL,
-  `es_field_study_id` INT NULL,
-  `es_educ_programme_id` INT NULL,
-  `es_grade_rank_id` INT NULL,
-  `gender_id` TINYINT UNSIGNED NULL,
-  `cat_teacher_id` INT NULL,
-  `value` DECIMAL(18,2) NOT NULL
-  ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+DROP VIEW IF EXISTS `olap_nb_teacher`;
+CREATE VIEW `olap_nb_teacher` AS SELECT n.`y_school_year_id`, b.`school_id`, b.`id` AS `school_branch_id`, b.`school_branch_type_id`, s.`school_sector_id`,
+  l.`es_education_system_id`, c.`es_level_id`, p.`es_level_cycle_id`, p.`es_prog_orientation_id`, p.`es_field_study_id`, p.`id` AS `es_educ_programme_id`,
+  NULL AS `es_grade_rank_id`, n.`gender_id`, n.`cat_teacher_id`, n.`value`
+  FROM `nb_teacher` n JOIN `school_branch` b ON b.`id` = n.`school_branch_educ_prog_school_branch_id` JOIN `school` s ON s.`id` = b.`school_id`
+  JOIN `es_educ_programme` p ON p.`id` = n.`school_branch_educ_prog_es_educ_programme_id` JOIN `es_level_cycle` c ON c.`id` = p.`es_level_cycle_id`
+  JOIN `es_level` l ON l.`id` = c.`es_level_id`;
 
-DROP TABLE IF EXISTS `olap_nb_staff`;
-CREATE TABLE `olap_nb_staff` (
-  `y_school_year_id` INT NULL,
-  `school_id` INT NULL,
-  `school_branch_id` INT NULL,
-  `school_branch_type_id` INT NULL,
-  `school_sector_id` INT NULL,
-  `gender_id` TINYINT UNSIGNED NULL,
-  `cat_staff_id` INT NULL,
-  `value` DECIMAL(18,2) NOT NULL
-  ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+DROP VIEW IF EXISTS `olap_nb_staff`;
+CREATE VIEW `olap_nb_staff` AS SELECT n.`y_school_year_id`, b.`school_id`, b.`id` AS `school_branch_id`, b.`school_branch_type_id`, s.`school_sector_id`,
+  n.`gender_id`, n.`cat_staff_id`, n.`value`
+  FROM `nb_staff` n JOIN `school_branch` b ON b.`id` = n.`school_branch_id` JOIN `school` s ON s.`id` = b.`school_id`;
+
+DROP VIEW IF EXISTS `olap_nb_building`;
+CREATE VIEW `olap_nb_building` AS SELECT n.`y_school_year_id`, b.`school_id`, b.`id` AS `school_branch_id`, b.`school_branch_type_id`, s.`school_sector_id`,
+  n.`cat_building_id`, n.`cat_building_ownership_id`, n.`value`
+  FROM `nb_building` n JOIN `school_branch` b ON b.`id` = n.`school_branch_id` JOIN `school` s ON s.`id` = b.`school_id`;
+
+DROP VIEW IF EXISTS `olap_nb_textbook`;
+CREATE VIEW `olap_nb_textbook` AS SELECT n.`y_school_year_id`, b.`school_id`, b.`id` AS `school_branch_id`, b.`school_branch_type_id`, s.`school_sector_id`,
+  l.`es_education_system_id`, c.`es_level_id`, p.`es_level_cycle_id`, p.`es_prog_orientation_id`, p.`es_field_study_id`, p.`id` AS `es_educ_programme_id`,
+  n.`es_grade_id`, g.`rank` AS `es_grade_rank_id`, n.`es_subject_id`, n.`value`
+  FROM `nb_textbook` n JOIN `school_branch` b ON b.`id` = n.`school_branch_educ_prog_school_branch_id` JOIN `school` s ON s.`id` = b.`school_id`
+  JOIN `es_educ_programme` p ON p.`id` = n.`school_branch_educ_prog_es_educ_programme_id` JOIN `es_level_cycle` c ON c.`id` = p.`es_level_cycle_id`
+  JOIN `es_level` l ON l.`id` = c.`es_level_id` JOIN `es_grade` g ON g.`id` = n.`es_grade_id`;
+
+DROP VIEW IF EXISTS `olap_nb_rooms`;
+CREATE VIEW `olap_nb_rooms` AS SELECT n.`y_school_year_id`, b.`school_id`, b.`id` AS `school_branch_id`, b.`school_branch_type_id`, s.`school_sector_id`,
+  n.`cat_room_id`, n.`cat_wall_id`, n.`cat_wall_state_id`, n.`value`
+  FROM `nb_rooms` n JOIN `school_branch` b ON b.`id` = n.`school_branch_id` JOIN `school` s ON s.`id` = b.`school_id`;
+
+DROP VIEW IF EXISTS `olap_nb_equipment`;
+CREATE VIEW `olap_nb_equipment` AS SELECT n.`y_school_year_id`, b.`school_id`, b.`id` AS `school_branch_id`, b.`school_branch_type_id`, s.`school_sector_id`,
+  n.`cat_equipment_id`, n.`cat_equipment_status_id`, n.`value`
+  FROM `nb_equipment` n JOIN `school_branch` b ON b.`id` = n.`school_branch_id` JOIN `school` s ON s.`id` = b.`school_id`;
+
+DROP VIEW IF EXISTS `olap_nb_class`;
+CREATE VIEW `olap_nb_class` AS SELECT n.`y_school_year_id`, b.`school_id`, b.`id` AS `school_branch_id`, b.`school_branch_type_id`, s.`school_sector_id`,
+  l.`es_education_system_id`, c.`es_level_id`, p.`es_level_cycle_id`, p.`es_prog_orientation_id`, p.`es_field_study_id`, p.`id` AS `es_educ_programme_id`,
+  n.`es_grade_id`, g.`rank` AS `es_grade_rank_id`, n.`nb_of_classes` AS `value`
+  FROM `nb_class` n JOIN `school_branch` b ON b.`id` = n.`school_branch_educ_prog_school_branch_id` JOIN `school` s ON s.`id` = b.`school_id`
+  JOIN `es_educ_programme` p ON p.`id` = n.`school_branch_educ_prog_es_educ_programme_id` JOIN `es_level_cycle` c ON c.`id` = p.`es_level_cycle_id`
+  JOIN `es_level` l ON l.`id` = c.`es_level_id` JOIN `es_grade` g ON g.`id` = n.`es_grade_id`;
 
 INSERT INTO `gardadex_config` (`id`, `is_i_student_enable`, `is_i_staff_enable`, `is_i_teacher_enable`, `is_nb_textbook_enable`,
   `is_nb_staff_enable`, `is_nb_rooms_enable`, `is_nb_building_enable`, `is_nb_equipement_enable`,

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
-using Utility;
 using System.Data;
 using OfficeOpenXml;
 
@@ -47,6 +46,8 @@ namespace EmisUser.DataAggregation
                 ExcelWorksheet worksheet = package.Workbook.Worksheets.Add("ResultFromGardaDexOlapQuery");
                 try
                 {
+                    for (int i = 0; i < dgvResults.Columns.Count; i++)
+                        worksheet.Cells[1, i + 2].Value = dgvResults.Columns[i].HeaderText;
                     for (int i = 0; i < dgvResults.Rows.Count; i++)
                     {
                         DataGridViewRow dRow = dgvResults.Rows[i];

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using GardaDexDatabaseFramework;
-using EmisUser.Utilities;
 
 namespace EmisUser.DataAggregation
 {
@@ -550,7 +549,7 @@ namespace EmisUser.DataAggregation
                 var olapCol = new OlapColumn();
                 bool valid = false;
                 //One of these fields must be filled
-                if (q.SelectedGradeRanks.Count > 0 || _olapCube == "olap_nb_teacher")
+                if (q.SelectedGradeRanks.Count > 0)
                 {
                     olapCol.TableName = "es_grade_rank";
                     foreach (var eduGrade in q.SelectedGradeRanks)

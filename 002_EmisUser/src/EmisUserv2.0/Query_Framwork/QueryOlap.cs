@@ -68,11 +68,11 @@ namespace EmisUser.DataAggregation
                 if (row.Key == "age"){
                      select += "olap.age_id AS '" + row.Value + "', ";}
                 else{
-                    select += row.Key + ".name AS '" + row.Value + "', ";}
+                    select += row.Key + ".name AS '" + row.Value.Replace("'", "''") + "', ";}
             }
             foreach (OlapColumn column in _columns)
             {   //builds column query
-                select += "SUM(IF(olap." + this.OlapIdKey(column.TableName) + " IN (" + this.GetIdListAsSqlString(column.Ids) + "), olap.value, 0)) AS '" + column.Title + "', ";
+                select += "SUM(IF(olap." + this.OlapIdKey(column.TableName) + " IN (" + this.GetIdListAsSqlString(column.Ids) + "), olap.value, 0)) AS '" + column.Title.Replace("'", "''") + "', ";
             }
             if (_addTotalColumn)
             {//builds total column

@@ -2,8 +2,6 @@ namespace EmisUser.DataAggregation
 {
     using System.Windows.Forms;
     using EmisUser;
-    using EmisUser.Utilities;
-    using Microsoft.VisualBasic;
 
     public partial class SpreadsheetOlap : Form
     {

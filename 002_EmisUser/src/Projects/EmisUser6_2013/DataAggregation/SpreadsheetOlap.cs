@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
 using GardaDexDatabaseFramework;
-using EmisUser.Spreadsheet;
 
 
 
@@ -381,9 +380,9 @@ namespace EmisUser.DataAggregation
             {
                 this.query = new OlapQuery(this._olapCube, this._OlapRows, this._olapColumns, this._addTotalColumn, this._OlapWhereClauses);
                 this.query.BuildOlapQuery();
-                this.query.ts.add_listener_onMySQL_QueryEnded(new EmisUser.threadSQL.delegate_type(delegate(int status)
+                this.query.ts.add_listener_onMySQL_QueryEnded(new threadSQL.delegate_type(delegate()
                 {
-                    this.DisplayResult(status);
+                    this.DisplayResult(0);
                 }));
                 this.query.Run();
             }
