@@ -940,7 +940,8 @@ INSERT INTO `user_rights` (`id`, `level`, `levelname`) VALUES
 
 INSERT INTO `gender` (`id`, `name`) VALUES
   (1, 'Masculin'),
-  (2, 'Féminin');
+  (2, 'Féminin'),
+  (3, 'Total');
 
 INSERT INTO `y_school_year` (`id`, `name`, `date_start`, `date_end`, `is_current`, `is_available`) VALUES
   (1, '2026-2027', '2026-09-01', '2027-08-31', 1, 1);

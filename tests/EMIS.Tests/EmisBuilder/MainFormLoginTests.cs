@@ -86,7 +86,7 @@ namespace EMIS.Tests.Builder
             Assert.True(Menu(main, "languesToolStripMenuItem").Enabled);
             Assert.Equal(name, MainForm.b.getCurrentDatabase());
             Assert.Equal(2, MainForm.context.Gender_set.Count());
-            Assert.Equal(2, MainForm.PE.SEXES.Count);
+            Assert.Equal(3, MainForm.PE.SEXES.Count);
         }
 
         [Fact]

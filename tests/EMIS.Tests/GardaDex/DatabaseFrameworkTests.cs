@@ -68,7 +68,7 @@ namespace EMIS.Tests.GardaDex
                 var set = (IQueryable)property.GetValue(ctx, null);
                 foreach (var item in set) { }
             }
-            Assert.Equal(2, ctx.genders.Count());
+            Assert.Equal(3, ctx.genders.Count());
             Assert.Equal("admin", ctx.users.First().username);
         }
 

@@ -103,7 +103,7 @@ namespace EMIS.Tests.Shared
             Assert.Empty(perso.CUSTOM_fIELDS_STUDENT);
             Assert.Empty(perso.CUSTOM_fIELDS_TEACHER);
             Assert.Empty(perso.CUSTOM_fIELDS_STAFF);
-            Assert.Equal(2, perso.SEXES.Count);
+            Assert.Equal(3, perso.SEXES.Count);
             Assert.Contains("Enum", perso.TYPES.Cast<string>());
         }
 

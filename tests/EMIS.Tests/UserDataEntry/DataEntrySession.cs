@@ -14,7 +14,7 @@ namespace EMIS.Tests.UserDataEntry
 {
     /// <summary>
     /// A GardaDex database with a school whose branch teaches two programmes with grades and subjects, the categories of
-    /// students, teachers, staff, buildings, rooms and equipment, a total gender (id 3), two civil years, geographic
+    /// students, teachers, staff, buildings, rooms and equipment, two civil years, geographic
     /// units holding population, two teachers teaching subjects, and a level-4 user 'directeur' of the school.
     /// </summary>
     public class DataEntryDatabase : UserDatabase
@@ -28,7 +28,6 @@ namespace EMIS.Tests.UserDataEntry
         }
 
         const string Seed = @"
-INSERT INTO gender (id, name) VALUES (3, 'Total');
 INSERT INTO y_school_year (id, name, date_start, date_end, is_current, is_available) VALUES (2, '2025-2026', '2025-09-01', '2026-08-31', 0, 1);
 INSERT INTO y_civil_year (id) VALUES (2026), (2027);
 INSERT INTO es_education_system (id, name) VALUES (1, 'Système national');
