@@ -193,8 +193,8 @@ namespace EMIS.Tests.BuilderSettings
             Select(Gui.Field<ListBox>(form, "lstSexes"), "Féminin");
             Type("Fille");
             Gui.Handler(form, "btnRenameSexe_Click");
-            Assert.Equal(new[] { "Masculin", "Fille" }, database.Column("SELECT name FROM gender ORDER BY id"));
-            Assert.Equal(new[] { "Masculin", "Fille" }, Items(Gui.Field<ListBox>(form, "lstSexes")));
+            Assert.Equal(new[] { "Masculin", "Fille", "Total" }, database.Column("SELECT name FROM gender ORDER BY id"));
+            Assert.Equal(new[] { "Masculin", "Fille", "Total" }, Items(Gui.Field<ListBox>(form, "lstSexes")));
 
             Maintain(form, "lstCatStudent", "btnAddCatStudent_Click", "btnRenameCatStudent_Click", "btnDeleteCatStudent_Click", "Auditeur", "Nouveau", "Nouveaux");
             Maintain(form, "lstCatTeacher", "btnAddCatTeacher_Click", "btnRenameCatTeacher_Click", "btnDeleteCatTeacher_Click", "Vacataire", "Titulaire", "Titulaires");

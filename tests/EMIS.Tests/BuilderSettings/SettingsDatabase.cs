@@ -36,7 +36,7 @@ namespace EMIS.Tests.BuilderSettings
                 "cat_wall_state", "cat_building", "cat_building_ownership", "cat_equipment_status", "cat_equipment", "f_nature",
                 "f_source", "cat_student", "cat_teacher", "cat_staff", "school_sector", "school_branch_type", "profession" })
                 Sql("DELETE FROM " + table);
-            Sql("UPDATE gender SET name = IF(id = 1, 'Masculin', 'Féminin')");
+            Sql("UPDATE gender SET name = ELT(id, 'Masculin', 'Féminin', 'Total')");
             Sql("UPDATE gardadex_config SET is_i_student_enable = 1, is_i_staff_enable = 1, is_i_teacher_enable = 1, " +
                 "is_nb_textbook_enable = 1, is_nb_staff_enable = 1, is_nb_rooms_enable = 1, is_nb_building_enable = 1, " +
                 "is_nb_equipement_enable = 1, is_nb_students_double_shift_enable = 1, is_nb_student_enable = 1, " +

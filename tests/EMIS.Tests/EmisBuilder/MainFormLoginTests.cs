@@ -85,7 +85,7 @@ namespace EMIS.Tests.Builder
             Assert.True(Menu(main, "personnalisationToolStripMenuItem").Enabled);
             Assert.True(Menu(main, "languesToolStripMenuItem").Enabled);
             Assert.Equal(name, MainForm.b.getCurrentDatabase());
-            Assert.Equal(2, MainForm.context.Gender_set.Count());
+            Assert.Equal(3, MainForm.context.Gender_set.Count());
             Assert.Equal(3, MainForm.PE.SEXES.Count);
         }
 

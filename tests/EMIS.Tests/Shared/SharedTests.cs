@@ -57,7 +57,7 @@ namespace EMIS.Tests.Shared
         public void AnImportQueryThatDoesNotFitLeavesTheConnectionUsable()
         {
             Assert.ThrowsAny<Exception>(() => db.get_imported_unites1("select name, name from gender", 3));
-            Assert.Equal(2, db.get_imported_liens("select id, name from gender", 1).Count);
+            Assert.Equal(3, db.get_imported_liens("select id, name from gender", 1).Count);
         }
 
         [Fact]
