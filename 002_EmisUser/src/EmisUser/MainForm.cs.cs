@@ -665,7 +665,7 @@ namespace EmisUser
         /// <summary>
         /// Opens a document with the desktop's program for it (Mono's shell execute does not hand documents to xdg-open)
         /// </summary>
-        private static void OpenDocument(string file)
+        internal static void OpenDocument(string file)
         {
             if (Environment.OSVersion.Platform == PlatformID.Unix)
                 Process.Start("xdg-open", "\"" + file + "\"");

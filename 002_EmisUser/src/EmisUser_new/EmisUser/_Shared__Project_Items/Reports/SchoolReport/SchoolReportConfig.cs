@@ -99,8 +99,7 @@ namespace EmisUser.Reports
             DialogResult answer = MessageBox.Show(MainForm.locRM.GetString("QviewReport"), MainForm.locRM.GetString("Qvreport"), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (answer == DialogResult.Yes)
             {
-                ProcessStartInfo info = new ProcessStartInfo(_path, "");
-                try { Process.Start(info); }
+                try { MainForm.OpenDocument(_path); }
                 catch (Exception) { MessageBox.Show(MainForm.locRM.GetString("UnableToOpenSchoolReport")); }
             }
         }
