@@ -24,9 +24,9 @@ namespace EMIS.Tests.UserAccounts
     /// with 'admin' (level 1), 'analyste' (level 5), 'gamma' (level 4, school Gamma), regions Nord, Sud and Ouest with
     /// a district each, and schools Alpha (Nord-Est), Beta (Sud-Ouest) and Gamma (Ouest-Centre).
     /// </summary>
-    public class AccountsDatabase : SchemaDatabase
+    public class AccountsDatabase : UserDatabase
     {
-        public const string Name = "emis_test_useraccounts";
+        public new const string Name = "emis_test_useraccounts";
 
         public AccountsDatabase() : base(Name)
         {
@@ -41,7 +41,6 @@ namespace EMIS.Tests.UserAccounts
             Sql("INSERT INTO school_branch (id, name, school_id, y_school_year_open) VALUES (1, 'Alpha', 1, 1), (2, 'Beta', 2, 1), (3, 'Gamma', 3, 1)");
             Sql("INSERT INTO school_location (geo_division_id, geo_unit_id, school_branch_id) VALUES (1, 5, 1), (1, 6, 2), (1, 7, 3)");
             Reset();
-            ReadTheTestRunsConfigAfterTheModelLoads();
         }
 
         /// <summary>The users and messages every test starts from.</summary>
@@ -53,47 +52,6 @@ namespace EMIS.Tests.UserAccounts
             Sql("INSERT INTO user (id, username, firstname, lastname, password, lastlogin, banned, user_rights_id, is_online) VALUES " +
                 "(2, 'analyste', 'Ana', 'Lyste', MD5('analyse'), NOW(), 0, 15, 0), (3, 'gamma', 'Gam', 'Ma', MD5('gamma'), NOW(), 0, 14, 0)");
             Sql("INSERT INTO user_access_school (user_id, school_id) VALUES (3, 3)");
-        }
-
-        /// <summary>
-        /// As UserDatabase (tests/EMIS.Tests/EmisUser) does: the model is loaded once, then the client configuration
-        /// system that System.Web replaced is put back, so that ConnectionForm finds the test run's protected-configuration provider.
-        /// </summary>
-        void ReadTheTestRunsConfigAfterTheModelLoads()
-        {
-            var db = new DatabaseFramework
-            {
-                Db_Host = TestDb.Host, Db_Port = (uint)TestDb.Port, Db_Username = TestDb.User, Db_Password = TestDb.Password, Db_Database = Name
-            };
-            Assert.True(db.GenerateMySqlConnectionString());
-            Assert.True(db.GenerateEntityConnection());
-            db.Context.Dispose();
-            db.GardaDexConnection.Dispose();
-
-            FieldInfo system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
-            Type client = typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem");
-            if (system != null && client != null && system.GetValue(null).GetType() != client)
-                system.SetValue(null, Activator.CreateInstance(client, true));
-        }
-
-        public void Sql(string sql)
-        {
-            new Devart.Data.MySql.MySqlCommand(sql, Db.CONN).ExecuteNonQuery();
-        }
-
-        /// <summary>One value read back, as text (null for NULL).</summary>
-        public string Value(string sql)
-        {
-            var csb = new MySql.Data.MySqlClient.MySqlConnectionStringBuilder
-            {
-                Server = TestDb.Host, Port = (uint)TestDb.Port, UserID = TestDb.User, Password = TestDb.Password, Database = Name
-            };
-            using (var cx = new MySql.Data.MySqlClient.MySqlConnection(csb.ConnectionString))
-            {
-                cx.Open();
-                object o = new MySql.Data.MySqlClient.MySqlCommand(sql, cx).ExecuteScalar();
-                return o == null || o is DBNull ? null : Convert.ToString(o, CultureInfo.InvariantCulture);
-            }
         }
     }
 

@@ -26,9 +26,9 @@ namespace EMIS.Tests.UserSchools
     /// two custom fields of the school table, 'admin' (level 1) and 'directeur' (level 4, school Alpha), and the
     /// schools Alpha (Nord/Lac) and Beta (Sud/Côte) with a branch each.
     /// </summary>
-    public class SchoolsDatabase : SchemaDatabase
+    public class SchoolsDatabase : UserDatabase
     {
-        public const string Name = "emis_test_userschools";
+        public new const string Name = "emis_test_userschools";
 
         public SchoolsDatabase() : base(Name)
         {
@@ -58,7 +58,6 @@ namespace EMIS.Tests.UserSchools
             Sql("INSERT INTO user (id, username, firstname, lastname, password, lastlogin, banned, user_rights_id, is_online) VALUES " +
                 "(2, 'directeur', 'Dir', 'Ecteur', MD5('dir'), NOW(), 0, 4, 0)");
             Reset();
-            ReadTheTestRunsConfigAfterTheModelLoads();
         }
 
         /// <summary>The schools every test starts from.</summary>
@@ -71,47 +70,6 @@ namespace EMIS.Tests.UserSchools
             Sql("INSERT INTO school_branch (id, name, id_national, school_id, y_school_year_open) VALUES (1, 'Alpha centre', 'EB-A', 1, 1), (2, 'Beta centre', 'EB-B', 2, 1)");
             Sql("INSERT INTO school_location (geo_division_id, geo_unit_id, school_branch_id) VALUES (1, 3, 1), (2, 6, 1), (1, 5, 2), (2, 7, 2)");
             Sql("INSERT INTO user_access_school (user_id, school_id) VALUES (2, 1)");
-        }
-
-        /// <summary>
-        /// As UserDatabase (tests/EMIS.Tests/EmisUser) does: the model is loaded once, then the client configuration
-        /// system that System.Web replaced is put back, so that ConnectionForm finds the test run's protected-configuration provider.
-        /// </summary>
-        void ReadTheTestRunsConfigAfterTheModelLoads()
-        {
-            var db = new DatabaseFramework
-            {
-                Db_Host = TestDb.Host, Db_Port = (uint)TestDb.Port, Db_Username = TestDb.User, Db_Password = TestDb.Password, Db_Database = Name
-            };
-            Assert.True(db.GenerateMySqlConnectionString());
-            Assert.True(db.GenerateEntityConnection());
-            db.Context.Dispose();
-            db.GardaDexConnection.Dispose();
-
-            FieldInfo system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
-            Type client = typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem");
-            if (system != null && client != null && system.GetValue(null).GetType() != client)
-                system.SetValue(null, Activator.CreateInstance(client, true));
-        }
-
-        public void Sql(string sql)
-        {
-            new Devart.Data.MySql.MySqlCommand(sql, Db.CONN).ExecuteNonQuery();
-        }
-
-        /// <summary>One value read back, as text (null for NULL).</summary>
-        public string Value(string sql)
-        {
-            var csb = new MySql.Data.MySqlClient.MySqlConnectionStringBuilder
-            {
-                Server = TestDb.Host, Port = (uint)TestDb.Port, UserID = TestDb.User, Password = TestDb.Password, Database = Name
-            };
-            using (var cx = new MySql.Data.MySqlClient.MySqlConnection(csb.ConnectionString))
-            {
-                cx.Open();
-                object o = new MySql.Data.MySqlClient.MySqlCommand(sql, cx).ExecuteScalar();
-                return o == null || o is DBNull ? null : Convert.ToString(o, CultureInfo.InvariantCulture);
-            }
         }
     }
 
