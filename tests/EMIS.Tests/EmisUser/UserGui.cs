@@ -45,6 +45,28 @@ namespace EMIS.Tests.User
             return Expect("ConnectionForm", f => f is global::EmisUser.ConnectionForm, f => act((global::EmisUser.ConnectionForm)f));
         }
 
+        /// <summary>
+        /// The next modal window is the connection form: unlock and type the test server, pick the database in its list,
+        /// log the EMIS user in and press OK.
+        /// </summary>
+        public UserGui OnLogin(string database, string user, string password)
+        {
+            return OnConnection(form =>
+            {
+                Field<Button>(form, "btnLock").PerformClick();
+                Field<TextBox>(form, "tbIp").Text = TestDb.Host;
+                Field<TextBox>(form, "tbPort").Text = TestDb.Port.ToString();
+                Field<TextBox>(form, "tbUsername").Text = TestDb.User;
+                Field<TextBox>(form, "tbPassword").Text = TestDb.Password;
+                ComboBox databases = Field<ComboBox>(form, "cboDatabase");
+                Raise(databases, "OnDropDown");
+                databases.SelectedItem = database;
+                Field<TextBox>(form, "tbUsernameEMIS").Text = user;
+                Field<TextBox>(form, "tbPasswordEMIS").Text = password;
+                Field<Button>(form, "btnOk").PerformClick();
+            });
+        }
+
         /// <summary>The next modal window is CreatePassword: type the password twice and press OK.</summary>
         public UserGui OnCreatePassword(string password)
         {

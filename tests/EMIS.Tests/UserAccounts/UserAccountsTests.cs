@@ -115,20 +115,7 @@ namespace EMIS.Tests.UserAccounts
         /// <summary>Starts the program and logs 'admin' in through its ConnectionForm.</summary>
         void StartAsAdmin()
         {
-            gui.OnConnection(form =>
-            {
-                Field<Button>(form, "btnLock").PerformClick();
-                Field<TextBox>(form, "tbIp").Text = TestDb.Host;
-                Field<TextBox>(form, "tbPort").Text = TestDb.Port.ToString();
-                Field<TextBox>(form, "tbUsername").Text = TestDb.User;
-                Field<TextBox>(form, "tbPassword").Text = TestDb.Password;
-                ComboBox databases = Field<ComboBox>(form, "cboDatabase");
-                UserGui.Raise(databases, "OnDropDown");
-                databases.SelectedItem = AccountsDatabase.Name;
-                Field<TextBox>(form, "tbUsernameEMIS").Text = "admin";
-                Field<TextBox>(form, "tbPasswordEMIS").Text = "secret";
-                Field<Button>(form, "btnOk").PerformClick();
-            });
+            gui.OnLogin(AccountsDatabase.Name, "admin", "secret");
             main = new MainForm();
             main.Show();
             gui.AssertAllAnswered();

@@ -135,20 +135,7 @@ UPDATE user SET password = MD5('admin'), lastlogin = NOW() WHERE username = 'adm
         /// <summary>Starts the program and logs in through the connection form.</summary>
         protected MainForm LogIn(string user, string password)
         {
-            gui.OnConnection(form =>
-            {
-                UserGui.Field<Button>(form, "btnLock").PerformClick();
-                UserGui.Field<TextBox>(form, "tbIp").Text = TestDb.Host;
-                UserGui.Field<TextBox>(form, "tbPort").Text = TestDb.Port.ToString();
-                UserGui.Field<TextBox>(form, "tbUsername").Text = TestDb.User;
-                UserGui.Field<TextBox>(form, "tbPassword").Text = TestDb.Password;
-                ComboBox databases = UserGui.Field<ComboBox>(form, "cboDatabase");
-                UserGui.Raise(databases, "OnDropDown");
-                databases.SelectedItem = DataEntryDatabase.Name;
-                UserGui.Field<TextBox>(form, "tbUsernameEMIS").Text = user;
-                UserGui.Field<TextBox>(form, "tbPasswordEMIS").Text = password;
-                UserGui.Field<Button>(form, "btnOk").PerformClick();
-            });
+            gui.OnLogin(DataEntryDatabase.Name, user, password);
             var main = new MainForm();
             mains.Add(main);
             main.Show();

@@ -79,20 +79,7 @@ namespace EMIS.Tests.UserOlap
         /// <summary>Starts the program, logs 'admin' in through ConnectionForm and opens Query > OLAP.</summary>
         void OpenOlap()
         {
-            gui.OnConnection(form =>
-            {
-                Field<Button>(form, "btnLock").PerformClick();
-                Field<TextBox>(form, "tbIp").Text = TestDb.Host;
-                Field<TextBox>(form, "tbPort").Text = TestDb.Port.ToString();
-                Field<TextBox>(form, "tbUsername").Text = TestDb.User;
-                Field<TextBox>(form, "tbPassword").Text = TestDb.Password;
-                ComboBox databases = Field<ComboBox>(form, "cboDatabase");
-                UserGui.Raise(databases, "OnDropDown");
-                databases.SelectedItem = OlapDatabase.DbName;
-                Field<TextBox>(form, "tbUsernameEMIS").Text = "admin";
-                Field<TextBox>(form, "tbPasswordEMIS").Text = "secret";
-                Field<Button>(form, "btnOk").PerformClick();
-            });
+            gui.OnLogin(OlapDatabase.DbName, "admin", "secret");
             main = new MainForm();
             main.Show();
             gui.AssertAllAnswered();

@@ -86,20 +86,7 @@ namespace EMIS.Tests.UserQueries
         /// <summary>Starts the program and logs 'admin' in through its ConnectionForm.</summary>
         protected void StartAsAdmin()
         {
-            gui.OnConnection(form =>
-            {
-                Field<Button>(form, "btnLock").PerformClick();
-                Field<TextBox>(form, "tbIp").Text = TestDb.Host;
-                Field<TextBox>(form, "tbPort").Text = TestDb.Port.ToString();
-                Field<TextBox>(form, "tbUsername").Text = TestDb.User;
-                Field<TextBox>(form, "tbPassword").Text = TestDb.Password;
-                ComboBox databases = Field<ComboBox>(form, "cboDatabase");
-                UserGui.Raise(databases, "OnDropDown");
-                databases.SelectedItem = QueriesDatabase.DbName;
-                Field<TextBox>(form, "tbUsernameEMIS").Text = "admin";
-                Field<TextBox>(form, "tbPasswordEMIS").Text = "secret";
-                Field<Button>(form, "btnOk").PerformClick();
-            });
+            gui.OnLogin(QueriesDatabase.DbName, "admin", "secret");
             main = new MainForm();
             main.Show();
             gui.AssertAllAnswered();

@@ -160,20 +160,7 @@ namespace EMIS.Tests.UserRegisters
         /// <summary>Starts the program and logs 'admin' in through its ConnectionForm.</summary>
         void Start()
         {
-            gui.OnConnection(form =>
-            {
-                Field<Button>(form, "btnLock").PerformClick();
-                Field<TextBox>(form, "tbIp").Text = TestDb.Host;
-                Field<TextBox>(form, "tbPort").Text = TestDb.Port.ToString();
-                Field<TextBox>(form, "tbUsername").Text = TestDb.User;
-                Field<TextBox>(form, "tbPassword").Text = TestDb.Password;
-                ComboBox databases = Field<ComboBox>(form, "cboDatabase");
-                UserGui.Raise(databases, "OnDropDown");
-                databases.SelectedItem = RegistersDatabase.Name;
-                Field<TextBox>(form, "tbUsernameEMIS").Text = "admin";
-                Field<TextBox>(form, "tbPasswordEMIS").Text = "secret";
-                Field<Button>(form, "btnOk").PerformClick();
-            });
+            gui.OnLogin(RegistersDatabase.Name, "admin", "secret");
             main = new MainForm();
             main.Show();
             gui.AssertAllAnswered();

@@ -139,20 +139,7 @@ namespace EMIS.Tests.UserSchools
         /// <summary>Starts the program and logs the user in through its ConnectionForm.</summary>
         void Start(string user = "admin", string password = "secret")
         {
-            gui.OnConnection(form =>
-            {
-                Field<Button>(form, "btnLock").PerformClick();
-                Field<TextBox>(form, "tbIp").Text = TestDb.Host;
-                Field<TextBox>(form, "tbPort").Text = TestDb.Port.ToString();
-                Field<TextBox>(form, "tbUsername").Text = TestDb.User;
-                Field<TextBox>(form, "tbPassword").Text = TestDb.Password;
-                ComboBox databases = Field<ComboBox>(form, "cboDatabase");
-                UserGui.Raise(databases, "OnDropDown");
-                databases.SelectedItem = SchoolsDatabase.Name;
-                Field<TextBox>(form, "tbUsernameEMIS").Text = user;
-                Field<TextBox>(form, "tbPasswordEMIS").Text = password;
-                Field<Button>(form, "btnOk").PerformClick();
-            });
+            gui.OnLogin(SchoolsDatabase.Name, user, password);
             main = new MainForm();
             main.Show();
             gui.AssertAllAnswered();

@@ -122,20 +122,7 @@ namespace EMIS.Tests.UserTransfer
         /// <summary>Starts the program and logs in: server fields unlocked and typed, database picked in the list, EMIS user and password, OK.</summary>
         protected MainForm StartAndLogIn(string db, string user, string password)
         {
-            gui.OnConnection(form =>
-            {
-                Field<Button>(form, "btnLock").PerformClick();
-                Field<TextBox>(form, "tbIp").Text = TestDb.Host;
-                Field<TextBox>(form, "tbPort").Text = TestDb.Port.ToString();
-                Field<TextBox>(form, "tbUsername").Text = TestDb.User;
-                Field<TextBox>(form, "tbPassword").Text = TestDb.Password;
-                ComboBox databases = Field<ComboBox>(form, "cboDatabase");
-                UserGui.Raise(databases, "OnDropDown");
-                databases.SelectedItem = db;
-                Field<TextBox>(form, "tbUsernameEMIS").Text = user;
-                Field<TextBox>(form, "tbPasswordEMIS").Text = password;
-                Field<Button>(form, "btnOk").PerformClick();
-            });
+            gui.OnLogin(db, user, password);
             MainForm main = Start();
             Assert.Equal(user, UserRightsManager.CurrentUser.username);
             return main;
