@@ -95,10 +95,7 @@ namespace EMIS.Tests.User
         const string ConnectionStringName = "EmisUser.Properties.Settings.gardadexConnectionString";
 
         readonly UserDatabase database;
-        readonly string workDir;
-        readonly string previousDir;
-        readonly byte[] config;
-        readonly CultureInfo culture;
+        readonly ProgramFolder folder;
         readonly List<Form> mains = new List<Form>();
 
         public MainFormConnectionTests(UserDatabase database)
@@ -107,13 +104,7 @@ namespace EMIS.Tests.User
             database.Sql("UPDATE user SET password = MD5('" + AdminPassword + "'), lastlogin = NOW(), is_online = 0 WHERE username = 'admin'");
             database.Sql("UPDATE user SET is_online = 0 WHERE username = 'analyste'");
 
-            culture = Thread.CurrentThread.CurrentUICulture;
-            config = File.ReadAllBytes(ConfigFile);
-            previousDir = Environment.CurrentDirectory;
-            workDir = Path.Combine(Path.GetTempPath(), "emis_test_user_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(workDir);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EmisUser", "Language.config"), Path.Combine(workDir, "Language.config"));
-            Environment.CurrentDirectory = workDir;
+            folder = new ProgramFolder("emis_test_user_");
         }
 
         public void Dispose()
@@ -124,10 +115,7 @@ namespace EMIS.Tests.User
                 f.Dispose();
             if (MainForm.oedb != null && MainForm.oedb.GardaDexConnection != null)
                 MainForm.oedb.GardaDexConnection.Dispose();
-            File.WriteAllBytes(ConfigFile, config);
-            Environment.CurrentDirectory = previousDir;
-            Thread.CurrentThread.CurrentUICulture = culture;
-            Directory.Delete(workDir, true);
+            folder.Dispose();
         }
 
         static string ConfigFile
@@ -415,7 +403,7 @@ namespace EMIS.Tests.User
 
                 using (var ds = new DataSet())
                 {
-                    ds.ReadXml(Path.Combine(workDir, "Language.config"));
+                    ds.ReadXml(Path.Combine(folder.Path, "Language.config"));
                     Assert.Equal("en-US", ds.Tables[0].Rows[0]["CurrentLanguage"]);
                     Assert.Equal(new[] { "fr-FR", "en-US" }, ds.Tables[1].Rows.Cast<DataRow>().Select(r => (string)r["code"]));
                 }

@@ -243,4 +243,34 @@ namespace EMIS.Tests.User
             }
         }
     }
+
+    /// <summary>
+    /// A scratch working folder holding EmisUser's Language.config, made the program's current folder. Dispose puts back
+    /// the test run's config file (ConnectionForm writes the server parameters into the running program's config), the
+    /// working folder and the UI culture, and deletes the scratch folder.
+    /// </summary>
+    sealed class ProgramFolder : IDisposable
+    {
+        public readonly string Path;
+        readonly string previousDir = Environment.CurrentDirectory;
+        readonly byte[] config = System.IO.File.ReadAllBytes(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+        readonly System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+
+        public ProgramFolder(string prefix)
+        {
+            Path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), prefix + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(Path);
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EmisUser", "Language.config"),
+                System.IO.Path.Combine(Path, "Language.config"));
+            Environment.CurrentDirectory = Path;
+        }
+
+        public void Dispose()
+        {
+            System.IO.File.WriteAllBytes(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile, config);
+            Environment.CurrentDirectory = previousDir;
+            System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
+            System.IO.Directory.Delete(Path, true);
+        }
+    }
 }

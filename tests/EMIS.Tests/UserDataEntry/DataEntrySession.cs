@@ -92,21 +92,13 @@ UPDATE user SET password = MD5('admin'), lastlogin = NOW() WHERE username = 'adm
         protected readonly DataEntryDatabase database;
         private protected readonly UserGui gui = new UserGui();
         readonly List<Form> mains = new List<Form>();
-        readonly byte[] config;
-        readonly string previousDir, workDir;
-        readonly System.Globalization.CultureInfo culture;
+        readonly ProgramFolder folder;
 
         protected DataEntrySession(DataEntryDatabase database)
         {
             this.database = database;
             database.Reset();
-            culture = Thread.CurrentThread.CurrentUICulture;
-            config = File.ReadAllBytes(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
-            previousDir = Environment.CurrentDirectory;
-            workDir = Path.Combine(Path.GetTempPath(), "emis_test_userdataentry_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(workDir);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EmisUser", "Language.config"), Path.Combine(workDir, "Language.config"));
-            Environment.CurrentDirectory = workDir;
+            folder = new ProgramFolder("emis_test_userdataentry_");
         }
 
         public virtual void Dispose()
@@ -121,10 +113,7 @@ UPDATE user SET password = MD5('admin'), lastlogin = NOW() WHERE username = 'adm
                 f.Dispose();
             if (MainForm.oedb != null && MainForm.oedb.GardaDexConnection != null)
                 MainForm.oedb.GardaDexConnection.Dispose();
-            File.WriteAllBytes(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile, config);
-            Environment.CurrentDirectory = previousDir;
-            Thread.CurrentThread.CurrentUICulture = culture;
-            Directory.Delete(workDir, true);
+            folder.Dispose();
         }
 
         protected static string Text(string key)

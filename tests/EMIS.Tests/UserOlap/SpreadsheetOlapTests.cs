@@ -26,27 +26,18 @@ namespace EMIS.Tests.UserOlap
     /// </summary>
     public class SpreadsheetOlapTests : IClassFixture<OlapDatabase>, IDisposable
     {
-        readonly string workDir;
+        readonly ProgramFolder folder;
         readonly UserGui gui = new UserGui();
         MainForm main;
         SpreadsheetOlap olap;
-        readonly string previousDir;
-        readonly byte[] config;
-        readonly CultureInfo culture;
 
         public SpreadsheetOlapTests(OlapDatabase database)
         {
             database.Reset();
-            culture = Thread.CurrentThread.CurrentUICulture;
-            config = File.ReadAllBytes(ConfigFile);
-            previousDir = Environment.CurrentDirectory;
-            workDir = Path.Combine(Path.GetTempPath(), "emis_test_userolap_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(workDir);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EmisUser", "Language.config"), Path.Combine(workDir, "Language.config"));
-            Environment.CurrentDirectory = workDir;
+            folder = new ProgramFolder("emis_test_userolap_");
             // Mono's file dialogs open in the folder they last used, or on a Desktop that may not exist
             typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
-                .Invoke(null, new object[] { "FileDialog", "LastFolder", workDir });
+                .Invoke(null, new object[] { "FileDialog", "LastFolder", folder.Path });
         }
 
         public void Dispose()
@@ -58,15 +49,7 @@ namespace EMIS.Tests.UserOlap
                 main.Dispose();
             if (MainForm.oedb != null && MainForm.oedb.GardaDexConnection != null)
                 MainForm.oedb.GardaDexConnection.Dispose();
-            File.WriteAllBytes(ConfigFile, config);
-            Environment.CurrentDirectory = previousDir;
-            Thread.CurrentThread.CurrentUICulture = culture;
-            Directory.Delete(workDir, true);
-        }
-
-        static string ConfigFile
-        {
-            get { return AppDomain.CurrentDomain.SetupInformation.ConfigurationFile; }
+            folder.Dispose();
         }
 
         static T Field<T>(object owner, string name)
@@ -218,7 +201,7 @@ namespace EMIS.Tests.UserOlap
                 "Redoublants|Public|0.00|5.00|5.00", "Redoublants|Privé|0.00|12.00|12.00" };
             Assert.Equal(everywhere, Run());
 
-            string file = Path.Combine(workDir, "olap.xls");
+            string file = Path.Combine(folder.Path, "olap.xls");
             gui.OnFileDialog(file);
             Field<ToolStripItem>(olap, "tbtnSaveResultsToXLS").PerformClick();
             gui.AssertAllAnswered();

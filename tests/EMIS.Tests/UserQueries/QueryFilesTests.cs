@@ -43,7 +43,7 @@ namespace EMIS.Tests.UserQueries
             Apply();
             AssertNumbers(2, 18, 50);
 
-            string file = Path.Combine(workDir, "effectifs.xml");
+            string file = Path.Combine(folder.Path, "effectifs.xml");
             gui.OnFileDialog(file);
             Field<ToolStripButton>(Sheet, "tbtnSaveResultsToXML").PerformClick();
             gui.AssertAllAnswered();
@@ -81,7 +81,7 @@ namespace EMIS.Tests.UserQueries
             PupilsBy("rdoSchools", null, "2026-2027");
             AssertNumbers(1, 15, 28, 30);
 
-            string file = Path.Combine(workDir, "effectifs.xls");
+            string file = Path.Combine(folder.Path, "effectifs.xls");
             gui.OnFileDialog(file);
             Field<ToolStripButton>(Sheet, "tbtnSaveResultsToXLS").PerformClick();
             gui.AssertAllAnswered();
@@ -108,7 +108,7 @@ namespace EMIS.Tests.UserQueries
             Assert.True(Field<ToolStripButton>(Sheet, "tsb_exportSHP").Enabled);
 
             // a base map of the regions, one of which the database does not know
-            string basemap = Path.Combine(workDir, "regions.shp");
+            string basemap = Path.Combine(folder.Path, "regions.shp");
             var factory = new GeometryFactory();
             Shapefile.WriteAllFeatures(new[] { "R1", "R2", "R9" }.Select((code, i) => (IFeature)new Feature(
                 factory.CreatePolygon(new[] { new Coordinate(i, 0), new Coordinate(i + 1, 0), new Coordinate(i + 1, 1), new Coordinate(i, 0) }),
@@ -123,7 +123,7 @@ namespace EMIS.Tests.UserQueries
             ComboBox fields = Field<ComboBox>(export, "cboIdField");
             Assert.Equal(new[] { "CODE", "NOM" }, fields.Items.Cast<string>());
             fields.SelectedItem = "CODE";
-            string output = Path.Combine(workDir, "effectifs.shp");
+            string output = Path.Combine(folder.Path, "effectifs.shp");
             gui.OnFileDialog(output);
             Field<Button>(export, "btnOut").PerformClick();
             gui.AssertAllAnswered();

@@ -24,27 +24,18 @@ namespace EMIS.Tests.UserQueries
     public abstract class QueryGui : IClassFixture<QueriesDatabase>, IDisposable
     {
         protected readonly QueriesDatabase database;
-        protected readonly string workDir;
+        internal readonly ProgramFolder folder;
         internal readonly UserGui gui = new UserGui();
         protected MainForm main;
-        readonly string previousDir;
-        readonly byte[] config;
-        readonly CultureInfo culture;
 
         protected QueryGui(QueriesDatabase database)
         {
             this.database = database;
             database.Reset();
-            culture = Thread.CurrentThread.CurrentUICulture;
-            config = File.ReadAllBytes(ConfigFile);
-            previousDir = Environment.CurrentDirectory;
-            workDir = Path.Combine(Path.GetTempPath(), "emis_test_userqueries_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(workDir);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EmisUser", "Language.config"), Path.Combine(workDir, "Language.config"));
-            Environment.CurrentDirectory = workDir;
+            folder = new ProgramFolder("emis_test_userqueries_");
             // Mono's file dialogs open in the folder they last used (~/.mono/mwf_config), or on a Desktop that may not exist
             typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
-                .Invoke(null, new object[] { "FileDialog", "LastFolder", workDir });
+                .Invoke(null, new object[] { "FileDialog", "LastFolder", folder.Path });
         }
 
         public void Dispose()
@@ -62,15 +53,7 @@ namespace EMIS.Tests.UserQueries
             // the program's single-window flags, as at its next start
             Spreadsheet.open = false;
             EmisUser.DataAnalysis.StatisticsBasic.open = false;
-            File.WriteAllBytes(ConfigFile, config);
-            Environment.CurrentDirectory = previousDir;
-            Thread.CurrentThread.CurrentUICulture = culture;
-            Directory.Delete(workDir, true);
-        }
-
-        static string ConfigFile
-        {
-            get { return AppDomain.CurrentDomain.SetupInformation.ConfigurationFile; }
+            folder.Dispose();
         }
 
         protected static string Text(string key)

@@ -53,7 +53,7 @@ namespace EMIS.Tests.UserQueries
             Assert.Contains(Text("Mean") + "\t: " + (73d / 3), log);
             Assert.Contains(Text("Max") + "\t: " + 30d, log);
 
-            string file = Path.Combine(workDir, "statistiques.txt");
+            string file = Path.Combine(folder.Path, "statistiques.txt");
             gui.OnFileDialog(file);
             Field<Button>(stats, "btnSave").PerformClick();
             gui.AssertAllAnswered();

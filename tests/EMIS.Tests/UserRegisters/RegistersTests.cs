@@ -100,10 +100,7 @@ namespace EMIS.Tests.UserRegisters
     public class RegistersTests : IClassFixture<RegistersDatabase>, IDisposable
     {
         readonly RegistersDatabase database;
-        readonly string workDir;
-        readonly string previousDir;
-        readonly byte[] config;
-        readonly CultureInfo culture;
+        readonly ProgramFolder folder;
         readonly UserGui gui = new UserGui();
         MainForm main;
 
@@ -111,13 +108,7 @@ namespace EMIS.Tests.UserRegisters
         {
             this.database = database;
             database.Reset();
-            culture = Thread.CurrentThread.CurrentUICulture;
-            config = File.ReadAllBytes(ConfigFile);
-            previousDir = Environment.CurrentDirectory;
-            workDir = Path.Combine(Path.GetTempPath(), "emis_test_userregisters_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(workDir);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EmisUser", "Language.config"), Path.Combine(workDir, "Language.config"));
-            Environment.CurrentDirectory = workDir;
+            folder = new ProgramFolder("emis_test_userregisters_");
         }
 
         public void Dispose()
@@ -129,15 +120,7 @@ namespace EMIS.Tests.UserRegisters
                 main.Dispose();
             if (MainForm.oedb != null && MainForm.oedb.GardaDexConnection != null)
                 MainForm.oedb.GardaDexConnection.Dispose();
-            File.WriteAllBytes(ConfigFile, config);
-            Environment.CurrentDirectory = previousDir;
-            Thread.CurrentThread.CurrentUICulture = culture;
-            Directory.Delete(workDir, true);
-        }
-
-        static string ConfigFile
-        {
-            get { return AppDomain.CurrentDomain.SetupInformation.ConfigurationFile; }
+            folder.Dispose();
         }
 
         static string Text(string key)

@@ -81,10 +81,7 @@ namespace EMIS.Tests.UserSchools
     public class SchoolsTests : IClassFixture<SchoolsDatabase>, IDisposable
     {
         readonly SchoolsDatabase database;
-        readonly string workDir;
-        readonly string previousDir;
-        readonly byte[] config;
-        readonly CultureInfo culture;
+        readonly ProgramFolder folder;
         readonly UserGui gui = new UserGui();
         MainForm main;
 
@@ -92,13 +89,7 @@ namespace EMIS.Tests.UserSchools
         {
             this.database = database;
             database.Reset();
-            culture = Thread.CurrentThread.CurrentUICulture;
-            config = File.ReadAllBytes(ConfigFile);
-            previousDir = Environment.CurrentDirectory;
-            workDir = Path.Combine(Path.GetTempPath(), "emis_test_userschools_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(workDir);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EmisUser", "Language.config"), Path.Combine(workDir, "Language.config"));
-            Environment.CurrentDirectory = workDir;
+            folder = new ProgramFolder("emis_test_userschools_");
         }
 
         public void Dispose()
@@ -110,15 +101,7 @@ namespace EMIS.Tests.UserSchools
                 main.Dispose();
             if (MainForm.oedb != null && MainForm.oedb.GardaDexConnection != null)
                 MainForm.oedb.GardaDexConnection.Dispose();
-            File.WriteAllBytes(ConfigFile, config);
-            Environment.CurrentDirectory = previousDir;
-            Thread.CurrentThread.CurrentUICulture = culture;
-            Directory.Delete(workDir, true);
-        }
-
-        static string ConfigFile
-        {
-            get { return AppDomain.CurrentDomain.SetupInformation.ConfigurationFile; }
+            folder.Dispose();
         }
 
         static string Text(string key)

@@ -61,10 +61,7 @@ namespace EMIS.Tests.UserTransfer
 
         protected readonly TransferDatabase database;
         internal readonly UserGui gui = new UserGui();
-        protected readonly string workDir;
-        readonly string previousDir;
-        readonly byte[] config;
-        readonly CultureInfo culture;
+        internal readonly ProgramFolder folder;
         readonly List<string> databasesBefore;
         readonly List<Form> mains = new List<Form>();
 
@@ -72,13 +69,7 @@ namespace EMIS.Tests.UserTransfer
         {
             this.database = database;
             database.Sql("UPDATE user SET is_online = 0");
-            culture = Thread.CurrentThread.CurrentUICulture;
-            config = File.ReadAllBytes(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
-            previousDir = Environment.CurrentDirectory;
-            workDir = Path.Combine(Path.GetTempPath(), "emis_test_usertransfer_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(workDir);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EmisUser", "Language.config"), Path.Combine(workDir, "Language.config"));
-            Environment.CurrentDirectory = workDir;
+            folder = new ProgramFolder("emis_test_usertransfer_");
             databasesBefore = Databases();
         }
 
@@ -93,10 +84,7 @@ namespace EMIS.Tests.UserTransfer
                 MainForm.oedb.GardaDexConnection.Dispose();
             foreach (string name in new[] { Copy, Target, School })
                 database.Sql("DROP DATABASE IF EXISTS `" + name + "`");
-            File.WriteAllBytes(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile, config);
-            Environment.CurrentDirectory = previousDir;
-            Thread.CurrentThread.CurrentUICulture = culture;
-            Directory.Delete(workDir, true);
+            folder.Dispose();
         }
 
         protected static string Text(string key)
@@ -324,7 +312,7 @@ namespace EMIS.Tests.UserTransfer
             ExportModule export = OpenExport("ALPHA", "BETA");
             Assert.Equal(5, Field<ComboBox>(export, "cboExportMode").Items.Count);
 
-            string full = Path.Combine(workDir, "full.sql"), structure = Path.Combine(workDir, "structure.sql");
+            string full = Path.Combine(folder.Path, "full.sql"), structure = Path.Combine(folder.Path, "structure.sql");
             Export(export, ExportMode(0), full);
             Export(export, ExportMode(1), structure);
 
@@ -346,7 +334,7 @@ namespace EMIS.Tests.UserTransfer
             StartAndLogIn(Master, "admin", "admin");
             ExportModule export = OpenExport("ALPHA", "BETA");
 
-            string schools = Path.Combine(workDir, "schools.sql");
+            string schools = Path.Combine(folder.Path, "schools.sql");
             Export(export, ExportMode(3), schools);
             EmptyDatabase(Copy);
             Run(Copy, File.ReadAllText(schools));
@@ -355,11 +343,11 @@ namespace EMIS.Tests.UserTransfer
             Assert.Equal("ST-1,ST-2", Values(Copy, "SELECT national_id FROM i_staff ORDER BY id"));
             Assert.Equal("alpha,beta,nord", Values(Copy, "SELECT username FROM user ORDER BY id"));
 
-            Export(export, ExportMode(3), Path.Combine(workDir, "each.sql"), true);
+            Export(export, ExportMode(3), Path.Combine(folder.Path, "each.sql"), true);
             Assert.Equal(new[] { "each_1_École Alpha.sql", "each_2_École Beta.sql" },
-                Directory.GetFiles(workDir, "each_*").Select(Path.GetFileName).OrderBy(f => f));
+                Directory.GetFiles(folder.Path, "each_*").Select(Path.GetFileName).OrderBy(f => f));
 
-            string package = Path.Combine(workDir, "package.sql");
+            string package = Path.Combine(folder.Path, "package.sql");
             Export(export, ExportMode(4), package);
             EmptyDatabase(Copy);
             Run(Copy, File.ReadAllText(package));
@@ -367,7 +355,7 @@ namespace EMIS.Tests.UserTransfer
             Assert.Equal("1.00,2.00,3.00,4.00,5.00", Values(Copy, "SELECT value FROM nb_staff ORDER BY value"));
             Assert.Equal("2026-2027", Values(Copy, "SELECT name FROM y_school_year WHERE is_current"));
             Assert.Equal("alpha,beta,nord", Values(Copy, "SELECT username FROM user ORDER BY id"));
-            Assert.Empty(Directory.GetFiles(workDir, "*.tmp").Concat(Directory.GetFiles(workDir, "temp*")));
+            Assert.Empty(Directory.GetFiles(folder.Path, "*.tmp").Concat(Directory.GetFiles(folder.Path, "temp*")));
         }
 
         [Fact]
@@ -377,7 +365,7 @@ namespace EMIS.Tests.UserTransfer
             ExportModule export = OpenExport("ALPHA", "BETA");
             Assert.Equal(new[] { ExportMode(1), ExportMode(2), ExportMode(3), ExportMode(4) }, Field<ComboBox>(export, "cboExportMode").Items.Cast<string>());
 
-            string mine = Path.Combine(workDir, "mine.sql");
+            string mine = Path.Combine(folder.Path, "mine.sql");
             Export(export, ExportMode(3), mine);
             EmptyDatabase(Copy);
             Run(Copy, File.ReadAllText(mine));
@@ -389,7 +377,7 @@ namespace EMIS.Tests.UserTransfer
             gui.AssertAllAnswered();
             Assert.Equal(Text("ConnParIncorrect"), gui.Messages.Last().Trim());
             Assert.True(Field<Button>(export, "btnOk").Enabled);
-            Assert.Equal(new[] { "Language.config", "mine.sql" }, Directory.GetFiles(workDir).Select(Path.GetFileName).OrderBy(f => f));
+            Assert.Equal(new[] { "Language.config", "mine.sql" }, Directory.GetFiles(folder.Path).Select(Path.GetFileName).OrderBy(f => f));
         }
     }
 
@@ -405,7 +393,7 @@ namespace EMIS.Tests.UserTransfer
             Run(Target, File.ReadAllText(TestDb.SchemaFile));
             Run(Target, Seed);
             Run(Target, "DELETE FROM school WHERE id IN (1, 2); DELETE FROM i_staff; DELETE FROM user WHERE id IN (2, 3)");
-            file = Path.Combine(workDir, "schools.sql");
+            file = Path.Combine(folder.Path, "schools.sql");
         }
 
         ImportModule OpenImport()
@@ -502,7 +490,7 @@ namespace EMIS.Tests.UserTransfer
         public void SetsUpADisconnectedSchoolFromItsPackageAndLogsInToIt()
         {
             MainForm master = StartAndLogIn(Master, "admin", "admin");
-            string package = Path.Combine(workDir, "alpha.sql");
+            string package = Path.Combine(folder.Path, "alpha.sql");
             Export(OpenExport("ALPHA"), ExportMode(4), package);
             master.Dispose();
             MainForm.oedb.GardaDexConnection.Dispose();
@@ -532,7 +520,7 @@ namespace EMIS.Tests.UserTransfer
         [Fact]
         public void AnExistingDatabaseIsNotOverwritten()
         {
-            string package = Path.Combine(workDir, "package.sql");
+            string package = Path.Combine(folder.Path, "package.sql");
             File.WriteAllText(package, "DROP TABLE IF EXISTS `school`;");
             gui.OnConnection(form => Field<Button>(form, "btnClose").PerformClick());
             ImportToDisconnectedSchoolModule import = OpenImport(Start());
@@ -573,7 +561,7 @@ namespace EMIS.Tests.UserTransfer
         public void TheUserGuideOpensTheGuideOfTheLanguageWithTheDesktopsProgram()
         {
             // the desktop's opener, as the program finds it on the PATH, notes what it is asked to open
-            string bin = Path.Combine(workDir, "bin"), opened = Path.Combine(workDir, "opened.txt");
+            string bin = Path.Combine(folder.Path, "bin"), opened = Path.Combine(folder.Path, "opened.txt");
             Directory.CreateDirectory(bin);
             File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$PWD|$1\" >> '" + opened + "'\n");
             System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
@@ -582,7 +570,7 @@ namespace EMIS.Tests.UserTransfer
             try
             {
                 foreach (string guide in new[] { "UsersGuide_en.pdf", "UsersGuide_mn.pdf" })
-                    File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, guide), Path.Combine(workDir, guide));
+                    File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, guide), Path.Combine(folder.Path, guide));
 
                 gui.OnConnection(form => Field<Button>(form, "btnClose").PerformClick());
                 Menu(Start(), "tsmiGuide").PerformClick();
@@ -597,7 +585,7 @@ namespace EMIS.Tests.UserTransfer
             {
                 Environment.SetEnvironmentVariable("PATH", path);
             }
-            Assert.Equal(new[] { workDir + "|UsersGuide_en.pdf", workDir + "|UsersGuide_mn.pdf" }, File.ReadAllLines(opened));
+            Assert.Equal(new[] { folder.Path + "|UsersGuide_en.pdf", folder.Path + "|UsersGuide_mn.pdf" }, File.ReadAllLines(opened));
             foreach (string guide in new[] { "UsersGuide_en.pdf", "UsersGuide_mn.pdf" })
                 Assert.StartsWith("%PDF-", File.ReadAllText(guide));
         }
