@@ -63,7 +63,9 @@ namespace EmisUser.DataAggregation
                     }
                     catch (MySqlException e)
                     {
-                        MessageBox.Show(MainForm.locRM.GetString("_MysqlError") + e.Message);
+                        string error = MainForm.locRM.GetString("_MysqlError") + e.Message;
+                        // shown by the UI thread: Mono's WinForms fail when a worker thread runs a message box
+                        MainForm.thisMainForm.BeginInvoke(new MethodInvoker(delegate { MessageBox.Show(error); }));
                         MysqlQueryEnded();
                         return;
                     }
