@@ -30,6 +30,21 @@ namespace EMIS.Tests.Builder
         Form unexpected;
         DateTime unexpectedSince;
 
+        /// <summary>EmisBuilder's Language.config in the common application data folder, where its first start puts it.</summary>
+        public static readonly string LanguageConfig = System.IO.Path.Combine(
+            Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Unesco", "GardaDexBuilder", "Language.config");
+
+        /// <summary>
+        /// Sets up what EmisBuilder's first start from its own folder leaves: MainForm copies Language.config from
+        /// Application.StartupPath, which under the test runner is the runner's folder.
+        /// </summary>
+        static Gui()
+        {
+            if (System.IO.File.Exists(LanguageConfig)) return;
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(LanguageConfig));
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EmisBuilder", "Language.config"), LanguageConfig);
+        }
+
         public Gui()
         {
             timer.Tick += Tick;

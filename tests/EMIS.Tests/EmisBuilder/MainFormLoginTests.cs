@@ -216,8 +216,7 @@ namespace EMIS.Tests.Builder
         [Fact]
         public void ChoosingALanguageWritesLanguageConfig()
         {
-            string config = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData),
-                "Unesco", "GardaDexBuilder", "Language.config");
+            string config = Gui.LanguageConfig;
             using (var gui = new Gui())
             {
                 gui.OnLogin(l => OpenDatabase(l, BuilderDatabase.Name));
