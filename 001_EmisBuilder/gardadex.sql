@@ -871,7 +871,7 @@ CREATE VIEW `olap_nb_student` AS SELECT n.`y_school_year_id`, b.`school_id`, b.`
   n.`es_grade_id`, g.`rank` AS `es_grade_rank_id`, n.`gender_id`, n.`age` AS `age_id`, n.`cat_student_id`, n.`value`
   FROM `nb_student` n JOIN `school_branch` b ON b.`id` = n.`school_branch_educ_prog_school_branch_id` JOIN `school` s ON s.`id` = b.`school_id`
   JOIN `es_educ_programme` p ON p.`id` = n.`school_branch_educ_prog_es_educ_programme_id` JOIN `es_level_cycle` c ON c.`id` = p.`es_level_cycle_id`
-  JOIN `es_level` l ON l.`id` = c.`es_level_id` JOIN `es_grade` g ON g.`id` = n.`es_grade_id`;
+  JOIN `es_level` l ON l.`id` = c.`es_level_id` JOIN `es_grade` g ON g.`id` = n.`es_grade_id` WHERE n.`gender_id` <> 3;
 
 DROP VIEW IF EXISTS `olap_nb_students_double_shift`;
 CREATE VIEW `olap_nb_students_double_shift` AS SELECT n.`y_school_year_id`, b.`school_id`, b.`id` AS `school_branch_id`, b.`school_branch_type_id`, s.`school_sector_id`,
@@ -879,7 +879,7 @@ CREATE VIEW `olap_nb_students_double_shift` AS SELECT n.`y_school_year_id`, b.`s
   n.`es_grade_id`, g.`rank` AS `es_grade_rank_id`, n.`gender_id`, n.`cat_student_id`, n.`cat_student_id` AS `cat_students_double_shift_id`, n.`value`
   FROM `nb_students_double_shift` n JOIN `school_branch` b ON b.`id` = n.`school_branch_educ_prog_school_branch_id` JOIN `school` s ON s.`id` = b.`school_id`
   JOIN `es_educ_programme` p ON p.`id` = n.`school_branch_educ_prog_es_educ_programme_id` JOIN `es_level_cycle` c ON c.`id` = p.`es_level_cycle_id`
-  JOIN `es_level` l ON l.`id` = c.`es_level_id` JOIN `es_grade` g ON g.`id` = n.`es_grade_id`;
+  JOIN `es_level` l ON l.`id` = c.`es_level_id` JOIN `es_grade` g ON g.`id` = n.`es_grade_id` WHERE n.`gender_id` <> 3;
 
 DROP VIEW IF EXISTS `olap_nb_teacher`;
 CREATE VIEW `olap_nb_teacher` AS SELECT n.`y_school_year_id`, b.`school_id`, b.`id` AS `school_branch_id`, b.`school_branch_type_id`, s.`school_sector_id`,
@@ -887,12 +887,12 @@ CREATE VIEW `olap_nb_teacher` AS SELECT n.`y_school_year_id`, b.`school_id`, b.`
   NULL AS `es_grade_rank_id`, n.`gender_id`, n.`cat_teacher_id`, n.`value`
   FROM `nb_teacher` n JOIN `school_branch` b ON b.`id` = n.`school_branch_educ_prog_school_branch_id` JOIN `school` s ON s.`id` = b.`school_id`
   JOIN `es_educ_programme` p ON p.`id` = n.`school_branch_educ_prog_es_educ_programme_id` JOIN `es_level_cycle` c ON c.`id` = p.`es_level_cycle_id`
-  JOIN `es_level` l ON l.`id` = c.`es_level_id`;
+  JOIN `es_level` l ON l.`id` = c.`es_level_id` WHERE n.`gender_id` <> 3;
 
 DROP VIEW IF EXISTS `olap_nb_staff`;
 CREATE VIEW `olap_nb_staff` AS SELECT n.`y_school_year_id`, b.`school_id`, b.`id` AS `school_branch_id`, b.`school_branch_type_id`, s.`school_sector_id`,
   n.`gender_id`, n.`cat_staff_id`, n.`value`
-  FROM `nb_staff` n JOIN `school_branch` b ON b.`id` = n.`school_branch_id` JOIN `school` s ON s.`id` = b.`school_id`;
+  FROM `nb_staff` n JOIN `school_branch` b ON b.`id` = n.`school_branch_id` JOIN `school` s ON s.`id` = b.`school_id` WHERE n.`gender_id` <> 3;
 
 DROP VIEW IF EXISTS `olap_nb_building`;
 CREATE VIEW `olap_nb_building` AS SELECT n.`y_school_year_id`, b.`school_id`, b.`id` AS `school_branch_id`, b.`school_branch_type_id`, s.`school_sector_id`,

@@ -7,7 +7,8 @@ namespace EMIS.Tests.UserOlap
     /// A GardaDex database for the OLAP form: schools Alpha (Public, branch type Principal, in the unit Nord) and Bêta
     /// (Privé, Annexe, in Sud); programmes Primaire (grades CP rank 1, CE1 rank 2, level Primaire) and Collège (6e, level
     /// Secondaire); years 2026-2027 and 2025-2026; two items of every category; and the aggregated rows (nb_*) of both
-    /// schools in both years that the olap_* views pivot. 'admin' logs in with 'secret'.
+    /// schools in both years that the olap_* views pivot, with the total of both sexes (gender 3) as data entry stores it.
+    /// 'admin' logs in with 'secret'.
     /// </summary>
     public class OlapDatabase : UserDatabase
     {
@@ -56,6 +57,13 @@ INSERT INTO nb_class (nb_of_classes, nb_of_seats, y_school_year_id, school_branc
         {
             foreach (string sql in Seed.Split(';').Select(s => s.Trim()).Where(s => s.Length > 0))
                 Sql(sql);
+            // aggregated data entry stores the total of both sexes (gender 3) beside them
+            foreach (string table in new[] { "nb_student", "nb_students_double_shift", "nb_teacher", "nb_staff" })
+            {
+                Sql("CREATE OR REPLACE TEMPORARY TABLE total SELECT * FROM " + table);
+                Sql("UPDATE total SET gender_id = 3");
+                Sql("INSERT INTO " + table + " SELECT * FROM total ON DUPLICATE KEY UPDATE value = " + table + ".value + total.value");
+            }
         }
 
         /// <summary>The admin's login every test starts from.</summary>
