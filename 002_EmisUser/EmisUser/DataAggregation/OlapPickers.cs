@@ -67,7 +67,7 @@ namespace EmisUser.DataAggregation
     /// <summary>
     /// Chooses items of a category table: all of them are listed, several may be chosen.
     /// </summary>
-    public abstract class ItemsPicker<T> : OlapDialog where T : class
+    public abstract class ItemsPicker<T> : OlapDialog
     {
         private readonly ListBox _items;
 
@@ -293,6 +293,24 @@ namespace EmisUser.DataAggregation
         protected override void Chosen(List<cat_equipment_status> items)
         {
             _listSelectedCat = items;
+        }
+    }
+
+    /// <summary>
+    /// Chooses values of a dimension that has no category picker (schools, sexes, ages, school years), given as ids and names.
+    /// </summary>
+    public class OlapValuePicker : ItemsPicker<KeyValuePair<int, string>>
+    {
+        public List<int> _listSelectedIds = new List<int>();
+
+        public OlapValuePicker(string title, List<KeyValuePair<int, string>> values)
+            : base(title, true, values, "Value", null)
+        {
+        }
+
+        protected override void Chosen(List<KeyValuePair<int, string>> items)
+        {
+            _listSelectedIds = items.Select(i => i.Key).ToList();
         }
     }
 }

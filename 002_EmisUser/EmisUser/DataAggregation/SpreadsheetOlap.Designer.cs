@@ -34,15 +34,19 @@ namespace EmisUser.DataAggregation
             this.programmeEducToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.annéesDétudeToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
             this.etablissementÉducatifToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ajouterToolStripMenuItem15 = new System.Windows.Forms.ToolStripMenuItem();
             this.typeDeSiteDenseignementToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ajouterToolStripMenuItem5 = new System.Windows.Forms.ToolStripMenuItem();
             this.secteurToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ajouterToolStripMenuItem6 = new System.Windows.Forms.ToolStripMenuItem();
             this.sexeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ajouterToolStripMenuItem16 = new System.Windows.Forms.ToolStripMenuItem();
             this.ageToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.ajouterToolStripMenuItem17 = new System.Windows.Forms.ToolStripMenuItem();
             this.catégorieToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ajouterToolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
             this.annéesScolairesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ajouterToolStripMenuItem18 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
             this.catégoriesBatimentsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ajouterToolStripMenuItem7 = new System.Windows.Forms.ToolStripMenuItem();
@@ -70,6 +74,8 @@ namespace EmisUser.DataAggregation
             this.systèmeÉducatifToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.sélectionnerDesÉlémentsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.etablissementsEducatifsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.créerUneColonneParÉtablissementToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.définirUneColonneToolStripMenuItem13 = new System.Windows.Forms.ToolStripMenuItem();
             this.typeDeSiteDenseignementToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.créerUneColonneParTypeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.définirUneColonneToolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
@@ -77,11 +83,17 @@ namespace EmisUser.DataAggregation
             this.créerUneColonneParSecteurToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.définirUneColonneToolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
             this.sexesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.créerUneColonneParSexeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.définirUneColonneToolStripMenuItem14 = new System.Windows.Forms.ToolStripMenuItem();
             this.agesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.créerUneColonneParÂgeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.définirUneColonneToolStripMenuItem15 = new System.Windows.Forms.ToolStripMenuItem();
             this.catégorieToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.créerUneColonneParCatégorieToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.définirUneColonneToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
             this.annéesScolaireToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.créerUneColonneParAnnéeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.définirUneColonneToolStripMenuItem16 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
             this.catégoriesDeBâtimentsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.créerUneColonneParCatégorieToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -265,7 +277,12 @@ namespace EmisUser.DataAggregation
             this.programmeEducToolStripMenuItem1.Click += new System.EventHandler(this.programmeEducToolStripMenuItem1_Click);
             resources.ApplyResources(this.annéesDétudeToolStripMenuItem2, "annéesDétudeToolStripMenuItem2");
             this.annéesDétudeToolStripMenuItem2.Click += new System.EventHandler(this.annéesDétudeToolStripMenuItem2_Click);
+            this.etablissementÉducatifToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.ajouterToolStripMenuItem15});
             resources.ApplyResources(this.etablissementÉducatifToolStripMenuItem, "etablissementÉducatifToolStripMenuItem");
+            resources.ApplyResources(this.ajouterToolStripMenuItem15, "ajouterToolStripMenuItem15");
+            this.ajouterToolStripMenuItem15.Tag = "school";
+            this.ajouterToolStripMenuItem15.Click += new System.EventHandler(this.ajouterToolStripMenuItem15_Click);
             this.typeDeSiteDenseignementToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ajouterToolStripMenuItem5});
             resources.ApplyResources(this.typeDeSiteDenseignementToolStripMenuItem, "typeDeSiteDenseignementToolStripMenuItem");
@@ -276,14 +293,29 @@ namespace EmisUser.DataAggregation
             resources.ApplyResources(this.secteurToolStripMenuItem, "secteurToolStripMenuItem");
             resources.ApplyResources(this.ajouterToolStripMenuItem6, "ajouterToolStripMenuItem6");
             this.ajouterToolStripMenuItem6.Click += new System.EventHandler(this.ajouterToolStripMenuItem6_Click);
+            this.sexeToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.ajouterToolStripMenuItem16});
             resources.ApplyResources(this.sexeToolStripMenuItem, "sexeToolStripMenuItem");
+            resources.ApplyResources(this.ajouterToolStripMenuItem16, "ajouterToolStripMenuItem16");
+            this.ajouterToolStripMenuItem16.Tag = "gender";
+            this.ajouterToolStripMenuItem16.Click += new System.EventHandler(this.ajouterToolStripMenuItem15_Click);
+            this.ageToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.ajouterToolStripMenuItem17});
             resources.ApplyResources(this.ageToolStripMenuItem1, "ageToolStripMenuItem1");
+            resources.ApplyResources(this.ajouterToolStripMenuItem17, "ajouterToolStripMenuItem17");
+            this.ajouterToolStripMenuItem17.Tag = "age";
+            this.ajouterToolStripMenuItem17.Click += new System.EventHandler(this.ajouterToolStripMenuItem15_Click);
             this.catégorieToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ajouterToolStripMenuItem3});
             resources.ApplyResources(this.catégorieToolStripMenuItem, "catégorieToolStripMenuItem");
             resources.ApplyResources(this.ajouterToolStripMenuItem3, "ajouterToolStripMenuItem3");
             this.ajouterToolStripMenuItem3.Click += new System.EventHandler(this.ajouterToolStripMenuItem3_Click);
+            this.annéesScolairesToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.ajouterToolStripMenuItem18});
             resources.ApplyResources(this.annéesScolairesToolStripMenuItem, "annéesScolairesToolStripMenuItem");
+            resources.ApplyResources(this.ajouterToolStripMenuItem18, "ajouterToolStripMenuItem18");
+            this.ajouterToolStripMenuItem18.Tag = "y_school_year";
+            this.ajouterToolStripMenuItem18.Click += new System.EventHandler(this.ajouterToolStripMenuItem15_Click);
             this.catégoriesBatimentsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ajouterToolStripMenuItem7});
             resources.ApplyResources(this.catégoriesBatimentsToolStripMenuItem, "catégoriesBatimentsToolStripMenuItem");
@@ -397,7 +429,16 @@ namespace EmisUser.DataAggregation
             resources.ApplyResources(this.systèmeÉducatifToolStripMenuItem1, "systèmeÉducatifToolStripMenuItem1");
             resources.ApplyResources(this.sélectionnerDesÉlémentsToolStripMenuItem, "sélectionnerDesÉlémentsToolStripMenuItem");
             this.sélectionnerDesÉlémentsToolStripMenuItem.Click += new System.EventHandler(this.sélectionnerDesÉlémentsToolStripMenuItem_Click);
+            this.etablissementsEducatifsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.créerUneColonneParÉtablissementToolStripMenuItem,
+            this.définirUneColonneToolStripMenuItem13});
             resources.ApplyResources(this.etablissementsEducatifsToolStripMenuItem, "etablissementsEducatifsToolStripMenuItem");
+            resources.ApplyResources(this.créerUneColonneParÉtablissementToolStripMenuItem, "créerUneColonneParÉtablissementToolStripMenuItem");
+            this.créerUneColonneParÉtablissementToolStripMenuItem.Tag = "school";
+            this.créerUneColonneParÉtablissementToolStripMenuItem.Click += new System.EventHandler(this.agesToolStripMenuItem_Click);
+            resources.ApplyResources(this.définirUneColonneToolStripMenuItem13, "définirUneColonneToolStripMenuItem13");
+            this.définirUneColonneToolStripMenuItem13.Tag = "school";
+            this.définirUneColonneToolStripMenuItem13.Click += new System.EventHandler(this.définirUneColonneToolStripMenuItem13_Click);
             this.typeDeSiteDenseignementToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.créerUneColonneParTypeToolStripMenuItem,
             this.définirUneColonneToolStripMenuItem3});
@@ -414,9 +455,26 @@ namespace EmisUser.DataAggregation
             this.créerUneColonneParSecteurToolStripMenuItem.Click += new System.EventHandler(this.créerUneColonneParSecteurToolStripMenuItem_Click);
             resources.ApplyResources(this.définirUneColonneToolStripMenuItem4, "définirUneColonneToolStripMenuItem4");
             this.définirUneColonneToolStripMenuItem4.Click += new System.EventHandler(this.définirUneColonneToolStripMenuItem4_Click);
+            this.sexesToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.créerUneColonneParSexeToolStripMenuItem,
+            this.définirUneColonneToolStripMenuItem14});
             resources.ApplyResources(this.sexesToolStripMenuItem, "sexesToolStripMenuItem");
+            resources.ApplyResources(this.créerUneColonneParSexeToolStripMenuItem, "créerUneColonneParSexeToolStripMenuItem");
+            this.créerUneColonneParSexeToolStripMenuItem.Tag = "gender";
+            this.créerUneColonneParSexeToolStripMenuItem.Click += new System.EventHandler(this.agesToolStripMenuItem_Click);
+            resources.ApplyResources(this.définirUneColonneToolStripMenuItem14, "définirUneColonneToolStripMenuItem14");
+            this.définirUneColonneToolStripMenuItem14.Tag = "gender";
+            this.définirUneColonneToolStripMenuItem14.Click += new System.EventHandler(this.définirUneColonneToolStripMenuItem13_Click);
+            this.agesToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.créerUneColonneParÂgeToolStripMenuItem,
+            this.définirUneColonneToolStripMenuItem15});
             resources.ApplyResources(this.agesToolStripMenuItem, "agesToolStripMenuItem");
-            this.agesToolStripMenuItem.Click += new System.EventHandler(this.agesToolStripMenuItem_Click);
+            resources.ApplyResources(this.créerUneColonneParÂgeToolStripMenuItem, "créerUneColonneParÂgeToolStripMenuItem");
+            this.créerUneColonneParÂgeToolStripMenuItem.Tag = "age";
+            this.créerUneColonneParÂgeToolStripMenuItem.Click += new System.EventHandler(this.agesToolStripMenuItem_Click);
+            resources.ApplyResources(this.définirUneColonneToolStripMenuItem15, "définirUneColonneToolStripMenuItem15");
+            this.définirUneColonneToolStripMenuItem15.Tag = "age";
+            this.définirUneColonneToolStripMenuItem15.Click += new System.EventHandler(this.définirUneColonneToolStripMenuItem13_Click);
             this.catégorieToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.créerUneColonneParCatégorieToolStripMenuItem,
             this.définirUneColonneToolStripMenuItem2});
@@ -425,7 +483,16 @@ namespace EmisUser.DataAggregation
             this.créerUneColonneParCatégorieToolStripMenuItem.Click += new System.EventHandler(this.créerUneColonneParCatégorieToolStripMenuItem_Click);
             resources.ApplyResources(this.définirUneColonneToolStripMenuItem2, "définirUneColonneToolStripMenuItem2");
             this.définirUneColonneToolStripMenuItem2.Click += new System.EventHandler(this.définirUneColonneToolStripMenuItem2_Click);
+            this.annéesScolaireToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.créerUneColonneParAnnéeToolStripMenuItem,
+            this.définirUneColonneToolStripMenuItem16});
             resources.ApplyResources(this.annéesScolaireToolStripMenuItem, "annéesScolaireToolStripMenuItem");
+            resources.ApplyResources(this.créerUneColonneParAnnéeToolStripMenuItem, "créerUneColonneParAnnéeToolStripMenuItem");
+            this.créerUneColonneParAnnéeToolStripMenuItem.Tag = "y_school_year";
+            this.créerUneColonneParAnnéeToolStripMenuItem.Click += new System.EventHandler(this.agesToolStripMenuItem_Click);
+            resources.ApplyResources(this.définirUneColonneToolStripMenuItem16, "définirUneColonneToolStripMenuItem16");
+            this.définirUneColonneToolStripMenuItem16.Tag = "y_school_year";
+            this.définirUneColonneToolStripMenuItem16.Click += new System.EventHandler(this.définirUneColonneToolStripMenuItem13_Click);
             this.catégoriesDeBâtimentsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.créerUneColonneParCatégorieToolStripMenuItem1,
             this.définirUneColonneToolStripMenuItem5});
@@ -565,15 +632,23 @@ namespace EmisUser.DataAggregation
             resources.ApplyResources(this.systèmeÉducatifToolStripMenuItem2, "systèmeÉducatifToolStripMenuItem2");
             this.systèmeÉducatifToolStripMenuItem2.Click += new System.EventHandler(this.systèmeÉducatifToolStripMenuItem2_Click);
             resources.ApplyResources(this.ecolesToolStripMenuItem, "ecolesToolStripMenuItem");
+            this.ecolesToolStripMenuItem.Tag = "school";
+            this.ecolesToolStripMenuItem.Click += new System.EventHandler(this.ecolesToolStripMenuItem_Click);
             resources.ApplyResources(this.typeDeSiteDenseignementToolStripMenuItem2, "typeDeSiteDenseignementToolStripMenuItem2");
             this.typeDeSiteDenseignementToolStripMenuItem2.Click += new System.EventHandler(this.typeDeSiteDenseignementToolStripMenuItem2_Click);
             resources.ApplyResources(this.secteursToolStripMenuItem1, "secteursToolStripMenuItem1");
             this.secteursToolStripMenuItem1.Click += new System.EventHandler(this.secteursToolStripMenuItem1_Click);
             resources.ApplyResources(this.sexesToolStripMenuItem1, "sexesToolStripMenuItem1");
+            this.sexesToolStripMenuItem1.Tag = "gender";
+            this.sexesToolStripMenuItem1.Click += new System.EventHandler(this.ecolesToolStripMenuItem_Click);
             resources.ApplyResources(this.ageToolStripMenuItem, "ageToolStripMenuItem");
+            this.ageToolStripMenuItem.Tag = "age";
+            this.ageToolStripMenuItem.Click += new System.EventHandler(this.ecolesToolStripMenuItem_Click);
             resources.ApplyResources(this.catégoriesToolStripMenuItem, "catégoriesToolStripMenuItem");
             this.catégoriesToolStripMenuItem.Click += new System.EventHandler(this.catégoriesToolStripMenuItem_Click);
             resources.ApplyResources(this.annéesScolairesToolStripMenuItem1, "annéesScolairesToolStripMenuItem1");
+            this.annéesScolairesToolStripMenuItem1.Tag = "y_school_year";
+            this.annéesScolairesToolStripMenuItem1.Click += new System.EventHandler(this.ecolesToolStripMenuItem_Click);
             resources.ApplyResources(this.catégoriesDeBâtimentsToolStripMenuItem1, "catégoriesDeBâtimentsToolStripMenuItem1");
             this.catégoriesDeBâtimentsToolStripMenuItem1.Click += new System.EventHandler(this.catégoriesDeBâtimentsToolStripMenuItem1_Click);
             resources.ApplyResources(this.appartenanceDesBâtimentsToolStripMenuItem2, "appartenanceDesBâtimentsToolStripMenuItem2");
@@ -693,15 +768,19 @@ namespace EmisUser.DataAggregation
         private System.Windows.Forms.ToolStripMenuItem programmeEducToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem annéesDétudeToolStripMenuItem2;
         private System.Windows.Forms.ToolStripMenuItem etablissementÉducatifToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ajouterToolStripMenuItem15;
         private System.Windows.Forms.ToolStripMenuItem typeDeSiteDenseignementToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ajouterToolStripMenuItem5;
         private System.Windows.Forms.ToolStripMenuItem secteurToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ajouterToolStripMenuItem6;
         private System.Windows.Forms.ToolStripMenuItem sexeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ajouterToolStripMenuItem16;
         private System.Windows.Forms.ToolStripMenuItem ageToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem ajouterToolStripMenuItem17;
         private System.Windows.Forms.ToolStripMenuItem catégorieToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ajouterToolStripMenuItem3;
         private System.Windows.Forms.ToolStripMenuItem annéesScolairesToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ajouterToolStripMenuItem18;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
         private System.Windows.Forms.ToolStripMenuItem catégoriesBatimentsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ajouterToolStripMenuItem7;
@@ -729,6 +808,8 @@ namespace EmisUser.DataAggregation
         private System.Windows.Forms.ToolStripMenuItem systèmeÉducatifToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem sélectionnerDesÉlémentsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem etablissementsEducatifsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem créerUneColonneParÉtablissementToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem définirUneColonneToolStripMenuItem13;
         private System.Windows.Forms.ToolStripMenuItem typeDeSiteDenseignementToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem créerUneColonneParTypeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem définirUneColonneToolStripMenuItem3;
@@ -736,11 +817,17 @@ namespace EmisUser.DataAggregation
         private System.Windows.Forms.ToolStripMenuItem créerUneColonneParSecteurToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem définirUneColonneToolStripMenuItem4;
         private System.Windows.Forms.ToolStripMenuItem sexesToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem créerUneColonneParSexeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem définirUneColonneToolStripMenuItem14;
         private System.Windows.Forms.ToolStripMenuItem agesToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem créerUneColonneParÂgeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem définirUneColonneToolStripMenuItem15;
         private System.Windows.Forms.ToolStripMenuItem catégorieToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem créerUneColonneParCatégorieToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem définirUneColonneToolStripMenuItem2;
         private System.Windows.Forms.ToolStripMenuItem annéesScolaireToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem créerUneColonneParAnnéeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem définirUneColonneToolStripMenuItem16;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
         private System.Windows.Forms.ToolStripMenuItem catégoriesDeBâtimentsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem créerUneColonneParCatégorieToolStripMenuItem1;

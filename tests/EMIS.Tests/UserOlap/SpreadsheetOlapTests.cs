@@ -327,6 +327,51 @@ namespace EMIS.Tests.UserOlap
             Assert.Equal(new[] { "Programme|Public|Privé|Total", "Primaire|3|3|6" }, Run());
         }
 
+        // ---- schools, sexes, ages and school years: as rows, as columns, as filters ----
+
+        [Fact]
+        public void PupilsBySchoolSexAgeAndSchoolYear()
+        {
+            OpenOlap();
+            Cube("Nombre d'élèves");
+            Title("Ecole").Menu("ajouterToolStripMenuItem15");
+            Title("Sexe").Menu("ajouterToolStripMenuItem16");
+            Title("Age").Menu("ajouterToolStripMenuItem17");
+            Title("Année").Menu("ajouterToolStripMenuItem18");
+            Menu("créerUneColonneParCatégorieToolStripMenuItem");
+            Assert.Equal(new[] { "Ecole|Sexe|Age|Année|Nouveaux|Redoublants", "École Alpha|Masculin|6|2026-2027|10.00|0.00", "École Alpha|Masculin|6|2025-2026|9.00|0.00",
+                "École Alpha|Masculin|8|2026-2027|0.00|5.00", "École Alpha|Féminin|6|2026-2027|7.00|0.00", "École Bêta|Masculin|7|2026-2027|20.00|0.00",
+                "École Bêta|Masculin|12|2025-2026|0.00|4.00", "École Bêta|Féminin|12|2026-2027|0.00|8.00" }, Run());
+        }
+
+        [Fact]
+        public void PupilsBySectorWithAColumnPerSchoolAndPerAgeAndColumnsOfASexAndOfASchoolYear()
+        {
+            OpenOlap();
+            Cube("Nombre d'élèves");
+            Title("Secteur").Menu("ajouterToolStripMenuItem6");
+            Menu("créerUneColonneParÉtablissementToolStripMenuItem");
+            Menu("créerUneColonneParÂgeToolStripMenuItem");
+            Pick<OlapValuePicker>("Féminin").Title("Filles").Menu("définirUneColonneToolStripMenuItem14");
+            Pick<OlapValuePicker>("2025-2026").Title("2025-2026").Menu("définirUneColonneToolStripMenuItem16");
+            Assert.Equal(new[] { "Secteur|École Alpha|École Bêta|6|7|8|12|Filles|2025-2026", "Public|31.00|0.00|26.00|0.00|5.00|0.00|7.00|9.00",
+                "Privé|0.00|32.00|0.00|20.00|0.00|12.00|8.00|4.00" }, Run());
+        }
+
+        [Fact]
+        public void PupilsFilteredOnASchoolASexTwoAgesAndASchoolYear()
+        {
+            OpenOlap();
+            Cube("Nombre d'élèves");
+            Title("Secteur").Menu("ajouterToolStripMenuItem6");
+            Menu("créerUneColonneParCatégorieToolStripMenuItem");
+            Pick<OlapValuePicker>("École Alpha").Title("Alpha").Menu("ecolesToolStripMenuItem");
+            Pick<OlapValuePicker>("Masculin").Title("Garçons").Menu("sexesToolStripMenuItem1");
+            Pick<OlapValuePicker>("6", "7").Title("6 et 7 ans").Menu("ageToolStripMenuItem");
+            Pick<OlapValuePicker>("2026-2027").Title("2026-2027").Menu("annéesScolairesToolStripMenuItem1");
+            Assert.Equal(new[] { "Secteur|Nouveaux|Redoublants", "Public|10.00|0.00" }, Run());
+        }
+
         // ---- the rules the jobs rest on ----
 
         [Fact]

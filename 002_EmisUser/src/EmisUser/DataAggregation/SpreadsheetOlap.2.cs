@@ -89,9 +89,21 @@ namespace EmisUser.DataAggregation
 
         }
 
+        /// <summary>
+        /// One column per value of the item's dimension (its Tag): schools, sexes, ages or school years
+        /// </summary>
         private void agesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            string tableName = (string)((ToolStripItem)sender).Tag;
+            foreach (var value in OlapValues(tableName))
+            {
+                var olapCol = new OlapColumn();
+                olapCol.TableName = tableName;
+                olapCol.Ids.Add(value.Key);
+                olapCol.Title = value.Value;
+                _olapColumns.Add(olapCol);
+            }
+            UpdateSpreadsheetColumns();
         }
 
         protected override void Dispose(bool disposing)

@@ -462,6 +462,68 @@ namespace EmisUser.DataAggregation
             UpdateSpreadsheetWheres();
         }
 
+        // Schools, sexes, ages and school years: the menu item's Tag names the dimension (school, gender, age, y_school_year)
+
+        private void ajouterToolStripMenuItem15_Click(object sender, EventArgs e)
+        {
+            var sp = new StringPicker();
+            if (sp.ShowDialog() == DialogResult.OK)
+            {
+                _OlapRows.Add(new KeyValuePair<string, string>((string)((ToolStripItem)sender).Tag, sp.str));
+                UpdateSpreadsheetRows();
+            }
+        }
+
+        private void définirUneColonneToolStripMenuItem13_Click(object sender, EventArgs e)
+        {
+            AddPickedOlapColumn((ToolStripItem)sender, ((ToolStripItem)sender).OwnerItem.Text, _olapColumns);
+            UpdateSpreadsheetColumns();
+        }
+
+        private void ecolesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            AddPickedOlapColumn((ToolStripItem)sender, ((ToolStripItem)sender).Text, _OlapWhereClauses);
+            UpdateSpreadsheetWheres();
+        }
+
+        /// <summary>
+        /// Adds to the list the column (or filter) of the values of the item's dimension chosen in a picker, titled through StringPicker
+        /// </summary>
+        private void AddPickedOlapColumn(ToolStripItem item, string title, List<OlapColumn> list)
+        {
+            var pc = new OlapValuePicker(title, OlapValues((string)item.Tag));
+            if (pc.ShowDialog() == DialogResult.OK)
+            {
+                var olapCol = new OlapColumn();
+                olapCol.TableName = (string)item.Tag;
+                olapCol.Ids.AddRange(pc._listSelectedIds);
+                var sp = new StringPicker();
+                if (sp.ShowDialog() == DialogResult.OK)
+                {
+                    olapCol.Title = sp.str;
+                    list.Add(olapCol);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The ids and names of the values of a dimension (school, gender without the total, y_school_year, age of nb_student)
+        /// </summary>
+        private List<KeyValuePair<int, string>> OlapValues(string tableName)
+        {
+            switch (tableName)
+            {
+                case "school":
+                    return MainForm.oedb.Context.schools.ToList().Select(s => new KeyValuePair<int, string>(s.id, s.name)).ToList();
+                case "gender":
+                    return MainForm.oedb.Context.genders.Where(g => g.id <= 2).ToList().Select(g => new KeyValuePair<int, string>(g.id, g.name)).ToList();
+                case "y_school_year":
+                    return MainForm.oedb.Context.y_school_year.ToList().Select(y => new KeyValuePair<int, string>(y.id, y.name)).ToList();
+                default:
+                    return MainForm.oedb.Context.nb_student.Select(n => n.age).Distinct().ToList().OrderBy(a => a).Select(a => new KeyValuePair<int, string>(a, a.ToString())).ToList();
+            }
+        }
+
 
         private void sélectionnerToolStripMenuItem1_Click(object sender, EventArgs e)
         {
