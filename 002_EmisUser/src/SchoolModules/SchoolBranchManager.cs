@@ -337,6 +337,7 @@ namespace EmisUser.SchoolModules
             tbPhone.Text = _currentSchoolBranch.tel;
             tbFax.Text = _currentSchoolBranch.fax;
             tbEmail.Text = _currentSchoolBranch.email;
+            cboSchoolBranchType.BindingContext = new BindingContext();
             cboSchoolBranchType.DataSource = MainForm.oedb.Context.school_branch_type;
 
             tbLatitude.Text = _currentSchoolBranch.latitude.ToString();

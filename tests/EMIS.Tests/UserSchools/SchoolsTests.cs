@@ -343,6 +343,26 @@ namespace EMIS.Tests.UserSchools
         }
 
         [Fact]
+        public void TwoSchoolCardsAndTwoBranchCardsOpenEachSaveTheirOwnSectorAndType()
+        {
+            database.Sql("UPDATE school SET school_sector_id = id");
+            database.Sql("UPDATE school_branch SET school_branch_type_id = id");
+            Start();
+            SchoolManager alpha = Card("Alpha"), beta = Card("Beta");
+            SchoolBranchManager alphaCentre = BranchCard(alpha, "Alpha centre");
+            BranchCard(beta, "Beta centre");
+
+            Press(alpha, "tsbEditSchool");
+            Field<TextBox>(alpha, "tbPhone").Text = "33 833 33 33";
+            Press(alpha, "tsbSave");
+            Press(alphaCentre, "tsbEditSchoolBranch");
+            Field<TextBox>(alphaCentre, "tbPhone").Text = "33 844 44 44";
+            Press(alphaCentre, "tsbSaveSchoolBranch");
+            Assert.Equal("1:1:33 833 33 33,2:2", database.Value("SELECT GROUP_CONCAT(CONCAT_WS(':', id, school_sector_id, tel) ORDER BY id) FROM school"));
+            Assert.Equal("1:1:33 844 44 44,2:2", database.Value("SELECT GROUP_CONCAT(CONCAT_WS(':', id, school_branch_type_id, tel) ORDER BY id) FROM school_branch"));
+        }
+
+        [Fact]
         public void ClosingASchoolClosesItsBranchesAndReopeningReopensTheSchoolOnly()
         {
             Start();

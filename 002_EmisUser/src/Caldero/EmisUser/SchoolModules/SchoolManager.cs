@@ -153,6 +153,7 @@ namespace EmisUser.SchoolModules
                 lblStatus.Text = MainForm.locRM.GetString("StatusOpen") ;
 
             // Remplissage de cboSchoolSector
+            cboSchoolSector.BindingContext = new BindingContext();
             cboSchoolSector.DataSource = MainForm.oedb.Context.school_sector;
             cboSchoolSector.DisplayMember = "name";
             _currentSchool.school_sectorReference.Load();
