@@ -108,6 +108,24 @@ namespace EMIS.Tests.UserDataEntry
         }
 
         [Fact]
+        public void EachDataEntryOpenAtOnceKeepsAndSavesInItsOwnYear()
+        {
+            MainForm main;
+            SchoolBranchManager branch = OpenBranchCard(out main);
+            var classes = OpenDataEntry<DataEntryNbClasses>(main, branch, "btnNbClasses", 1);
+            Control<ComboBox>(classes, "cboSchoolYear").SelectedIndex = 1;
+            var staff = OpenDataEntry<DataEntryNbNonTeachingStaff>(main, branch, "btnNbNonTeachingStaffs", -1);
+            Control<ComboBox>(staff, "cboSchoolYear").SelectedIndex = 1;
+            OpenDataEntry<DataEntryNbClasses>(main, branch, "btnNbClasses", 0);   // these open in the current year
+            OpenDataEntry<DataEntryNbNonTeachingStaff>(main, branch, "btnNbNonTeachingStaffs", -1);
+
+            Assert.True(Type(classes.dataGridView1, 0, 1, "2") && Type(staff.dgv, 0, 1, "1") && Type(staff.dgv, 2, 1, "1"));
+            Press(classes, "tsbSaveClasses");
+            Press(staff, "tsbSave");
+            Assert.Equal(new[] { "class 2", "staff 2" }, Rows("SELECT 'class', y_school_year_id FROM nb_class UNION SELECT 'staff', y_school_year_id FROM nb_staff"));
+        }
+
+        [Fact]
         public void EntersTheTextbooksOfEachSubjectOfAGrade()
         {
             MainForm main;

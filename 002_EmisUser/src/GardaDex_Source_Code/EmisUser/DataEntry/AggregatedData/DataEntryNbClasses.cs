@@ -250,6 +250,7 @@ namespace EmisUser.DataEntry.AggregatedData
             _selectedSchoolBrancheEd_Prog.es_educ_programmeReference.Load();
             _selectedSchoolBrancheEd_Prog.es_educ_programme.es_grade.Load();
             _selectedSchoolYear = MainForm.CurrentSchoolyear;
+            cboSchoolYear.BindingContext = new BindingContext();
             cboSchoolYear.DataSource = MainForm.oedb.Context.y_school_year;
             cboSchoolYear.DisplayMember = "name";
             cboSchoolYear.SelectedItem = MainForm.CurrentSchoolyear;

@@ -168,6 +168,7 @@ namespace EmisUser.DataEntry.AggregatedData
 
         private void DataEntryNbNonTeachingStaff_Load(object sender, EventArgs e)
         {
+            cboSchoolYear.BindingContext = new BindingContext();
             cboSchoolYear.DataSource = MainForm.oedb.Context.y_school_year;
             cboSchoolYear.DisplayMember = "name";
             cboSchoolYear.SelectedItem = MainForm.CurrentSchoolyear;
