@@ -146,6 +146,7 @@ namespace EmisBuilder
             this.nudAge.Size = new System.Drawing.Size(100, 20);
             this.nudAge.TabIndex = 0;
             this.nudAge.ValueChanged += new System.EventHandler(this.Cycle_ValueChanged);
+            this.nudAge.Leave += new System.EventHandler(this.Number_Leave);
             // 
             // lblDuration
             // 
@@ -162,6 +163,7 @@ namespace EmisBuilder
             this.nudDuration.Size = new System.Drawing.Size(100, 20);
             this.nudDuration.TabIndex = 1;
             this.nudDuration.ValueChanged += new System.EventHandler(this.Cycle_ValueChanged);
+            this.nudDuration.Leave += new System.EventHandler(this.Number_Leave);
             // 
             // lblRank
             // 
@@ -178,6 +180,7 @@ namespace EmisBuilder
             this.nudRank.Size = new System.Drawing.Size(100, 20);
             this.nudRank.TabIndex = 2;
             this.nudRank.ValueChanged += new System.EventHandler(this.Cycle_ValueChanged);
+            this.nudRank.Leave += new System.EventHandler(this.Number_Leave);
             // 
             // grpProgramme
             // 
@@ -216,6 +219,7 @@ namespace EmisBuilder
             this.nudProgDuration.Size = new System.Drawing.Size(80, 20);
             this.nudProgDuration.TabIndex = 0;
             this.nudProgDuration.ValueChanged += new System.EventHandler(this.nudProgDuration_ValueChanged);
+            this.nudProgDuration.Leave += new System.EventHandler(this.Number_Leave);
             // 
             // lblGrades
             // 

@@ -289,6 +289,14 @@ namespace EmisBuilder
             Save();
         }
 
+        /// <summary>
+        /// En quittant un champ numérique, son texte tapé est pris (ValueChanged l'enregistre)
+        /// </summary>
+        private void Number_Leave(object sender, EventArgs e)
+        {
+            SharedFunctions.TypedValue((NumericUpDown)sender);
+        }
+
         #region Grades et diplômes du programme sélectionné
 
         private List<Es_grade> Grades

@@ -123,7 +123,7 @@ namespace EmisBuilder
 
         private void btnAddCivilYear_Click(object sender, EventArgs e)
         {
-            long year = (long)nudCivilYear.Value;
+            long year = (long)SharedFunctions.TypedValue(nudCivilYear);
             if (MainForm.context.Y_civil_year_set.Any(o => o.id == year))
             {
                 MessageBox.Show(MainForm.locRM.GetString("NameExiste"), MainForm.locRM.GetString("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -98,6 +98,16 @@ namespace EmisBuilder
             LoadListBoxContext(listBox, items.ToArray(), "name");
         }
 
+        /// <summary>
+        /// Valeur d'un NumericUpDown avec le texte tapé : celle de Mono ne le prend pas toujours, celle de Windows si
+        /// </summary>
+        public static decimal TypedValue(NumericUpDown nud)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                typeof(UpDownBase).GetMethod("ValidateEditText", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(nud, null);
+            return nud.Value;
+        }
+
         #region Listes de catégories : ajout, renommage, suppression (enregistrés aussitôt)
 
         private static string NameOf(object item)

@@ -5,6 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using OfficeOpenXml;
 using System.IO;
+using System.Reflection;
 using System.Drawing;
 using System.Text.RegularExpressions;
 using MySql.Data.MySqlClient;
@@ -816,6 +817,16 @@ namespace EmisUser
 
 
 
+        /// <summary>
+        /// Value of a NumericUpDown with the text typed in it: Mono's Value does not always take it, Windows' does
+        /// </summary>
+        public static decimal TypedValue(NumericUpDown aNud)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                typeof(UpDownBase).GetMethod("ValidateEditText", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(aNud, null);
+            return aNud.Value;
+        }
+
         public static void SaveExtraFieldsComplexKey(Panel p, string tablename, List<KeyValuePair<string, int>> keycollection)
         {
             try
@@ -847,11 +858,11 @@ namespace EmisUser
 
                             if (nud.DecimalPlaces == 0)
                             {
-                                intValue = (int)nud.Value;
+                                intValue = (int)TypedValue(nud);
                                 isInt = true;
                             }
                             else
-                                decimalValue = nud.Value;
+                                decimalValue = TypedValue(nud);
 
                             inputname = nud.Tag.ToString();
                             if (isInt)
@@ -925,11 +936,11 @@ namespace EmisUser
 
                             if (nud.DecimalPlaces == 0)
                             {
-                                intValue = (int)nud.Value;
+                                intValue = (int)TypedValue(nud);
                                 isInt = true;
                             }
                             else
-                                decimalValue = nud.Value;
+                                decimalValue = TypedValue(nud);
 
                             inputname = nud.Tag.ToString();
                             if (isInt)

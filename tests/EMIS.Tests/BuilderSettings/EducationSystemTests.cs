@@ -36,14 +36,23 @@ namespace EMIS.Tests.BuilderSettings
             Gui.Handler(form, "btnAdd_Click");
         }
 
+        /// <summary>Types a number into the field, which Mono's NumericUpDown does not commit, then Tab leaves it.</summary>
+        static void TypeNumber(Form form, string field, int value)
+        {
+            var number = Gui.Field<NumericUpDown>(form, field);
+            number.Focus();
+            number.Controls.OfType<TextBox>().Single().Text = value.ToString();
+            form.SelectNextControl(number, true, true, true, true);
+        }
+
         void Level(AddEducationalSystem form, string level, string cycle, int age, int duration, string programme, string diploma)
         {
             var tree = Gui.Field<TreeView>(form, "treeStructure");
             tree.SelectedNode = tree.Nodes[0];
             Add(form, level);
             Add(form, cycle);
-            Gui.Field<NumericUpDown>(form, "nudAge").Value = age;
-            Gui.Field<NumericUpDown>(form, "nudDuration").Value = duration;
+            TypeNumber(form, "nudAge", age);
+            TypeNumber(form, "nudDuration", duration);
             Add(form, "Général");
             Add(form, "Enseignement général");
             Add(form, programme);

@@ -322,7 +322,7 @@ namespace EMIS.Tests.UserSchools
             ComboBox sectors = Field<ComboBox>(card, "cboSchoolSector");
             sectors.SelectedItem = sectors.Items.Cast<school_sector>().Single(s => s.Name == "Privé");
             Assert.True(latrines.Enabled);
-            latrines.Value = 4;
+            latrines.Controls.OfType<TextBox>().Single().Text = "4"; // typed, not committed: the toolbar takes no focus
             land.Text = "Titre foncier";
             canteen.Checked = true;
             Press(card, "tsbSave");

@@ -197,8 +197,8 @@ namespace EmisUser.DataEntry.IndividualData
                 }
             }
             _teacherCurriculum.cat_teacher = (cat_teacher)cboTeacherCategory.SelectedItem;
-            _teacherCurriculum.required_hours = Convert.ToInt32(nudWorkingHours.Value);
-            _teacherCurriculum.salary = Convert.ToInt32(nudSalary.Value);
+            _teacherCurriculum.required_hours = Convert.ToInt32(SharedMethods.TypedValue(nudWorkingHours));
+            _teacherCurriculum.salary = Convert.ToInt32(SharedMethods.TypedValue(nudSalary));
 
             var validationResult =
                     Validation.Validate(_teacherCurriculum);
@@ -257,7 +257,7 @@ namespace EmisUser.DataEntry.IndividualData
 
                     newTeaches.es_grade_subject = ((Es_grade_subject_wrapper)cboSubjects.SelectedItem).gs;
                     newTeaches.i_teacher_curriculum = _teacherCurriculum;
-                    newTeaches.number_teaching_hours = (Int16)Convert.ToInt16(nudTeachingHours.Value);
+                    newTeaches.number_teaching_hours = (Int16)Convert.ToInt16(SharedMethods.TypedValue(nudTeachingHours));
                     newTeaches.i_class = class_id;
 
                     MainForm.oedb.Context.AddToi_teaches(newTeaches);

@@ -335,7 +335,7 @@ namespace EmisUser.DataEntry.IndividualData
 			_studentCurriculum.cat_student = (cat_student)cboStudentCategory.SelectedItem;
 			_studentCurriculum.beginning_date = dtpBegin.Value.Date;
 			_studentCurriculum.ending_date = dtpEnd.Value.Date;
-			_studentCurriculum.attendance_hours = Convert.ToInt32(nudAttendanceHours.Value);
+			_studentCurriculum.attendance_hours = Convert.ToInt32(SharedMethods.TypedValue(nudAttendanceHours));
 			_studentCurriculum.final_score = tbFinalScore.Text;
 			_studentCurriculum.has_scholarship = cbScolarship.Checked;
 			_studentCurriculum.is_promoted = (byte)Convert.ToSByte(cbIsPromoted.Checked);

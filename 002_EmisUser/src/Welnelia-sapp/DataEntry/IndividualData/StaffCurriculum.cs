@@ -527,9 +527,9 @@ namespace EmisUser.DataEntry.IndividualData
             }
 
             _staffCurriculum.cat_staff = (cat_staff)cboStaffCategory.SelectedItem;
-            _staffCurriculum.working_hours = Convert.ToInt32(nudWorkingHours.Value);
-            _staffCurriculum.salary = Convert.ToInt32(nudSalary.Value);
-            _staffCurriculum.required_hours = Convert.ToInt32(nudRequiredHours.Value);
+            _staffCurriculum.working_hours = Convert.ToInt32(SharedMethods.TypedValue(nudWorkingHours));
+            _staffCurriculum.salary = Convert.ToInt32(SharedMethods.TypedValue(nudSalary));
+            _staffCurriculum.required_hours = Convert.ToInt32(SharedMethods.TypedValue(nudRequiredHours));
             _staffCurriculum.user_has_changed_id = UserRightsManager.CurrentUser.id;
 
             ValidationResults vr = Microsoft.Practices.EnterpriseLibrary.Validation.Validation.Validate(_staffCurriculum);
