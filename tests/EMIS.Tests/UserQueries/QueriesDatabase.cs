@@ -16,7 +16,7 @@ namespace EMIS.Tests.UserQueries
 
         const string Seed = @"
 INSERT INTO y_school_year (id, name, date_start, date_end, is_current, is_available) VALUES (2, '2025-2026', '2025-09-01', '2026-08-31', 0, 1);
-INSERT INTO y_civil_year (id) VALUES (2026);
+INSERT INTO y_civil_year (id) VALUES (2026), (2027);
 INSERT INTO geo_division (id, name, is_main) VALUES (1, 'Administratif', 1);
 INSERT INTO geo_unit_type (id, name, contains_demographic, rank, geo_division_id) VALUES (1, 'Pays', 0, 1, 1), (2, 'Région', 1, 2, 1);
 INSERT INTO geo_unit (id, name, id_national, geo_unit_type_id, geo_unit_id_parent, lineage, depth) VALUES
@@ -81,7 +81,7 @@ INSERT INTO i_teaches (number_teaching_hours, i_teacher_curriculum_i_teacher_id,
 INSERT INTO i_staff (id, national_id, first_name, last_name, date_of_birth, current_address, gender_id) VALUES
  (1, 'A1', 'Gus', 'G', '1975-01-01', 'Nord', 1), (2, 'A2', 'Hal', 'H', '1995-01-01', 'Sud', 1);
 INSERT INTO i_staff_curriculum (y_school_year_id, working_hours, i_staff_id, cat_staff_id, school_branch_id) VALUES (1, 40, 1, 1, 2), (1, 20, 2, 2, 3);
-INSERT INTO geo_demography (age, value, geo_unit_id, gender_id, y_civil_year_id) VALUES (6, 100, 2, 1, 2026), (7, 90, 2, 1, 2026), (6, 80, 3, 1, 2026), (10, 50, 3, 1, 2026)";
+INSERT INTO geo_demography (age, value, geo_unit_id, gender_id, y_civil_year_id) VALUES (6, 100, 2, 1, 2026), (7, 90, 2, 1, 2026), (6, 80, 3, 1, 2026), (10, 50, 3, 1, 2026), (6, 120, 2, 1, 2027), (7, 85, 3, 1, 2027)";
 
         /// <summary>
         /// Pupils (nb_student): 2026-2027, boys: Alpha 10 new CP age 6 + 5 repeating CE1 age 8, Bêta 20 CP age 7 + 8 6e age 12,

@@ -106,6 +106,15 @@ namespace EMIS.Tests.UserQueries
             return Field<T>(Properties, name);
         }
 
+        /// <summary>Whether the user sees a control of the properties: shown, and inside each parent up to the (scrolling) properties panel.</summary>
+        protected bool Shown(Control control)
+        {
+            bool inside = true;
+            for (Control c = control; c.Parent != Properties; c = c.Parent)
+                inside &= c.Parent.ClientRectangle.Contains(c.Bounds);
+            return control.Visible && inside;
+        }
+
         /// <summary>Query > New query: the spreadsheet and its properties panel open.</summary>
         protected void NewQuery()
         {

@@ -115,6 +115,17 @@ namespace EMIS.Tests.UserQueries
             Prop<CheckBox>("cbxAdressPlaceUse").Checked = true;
             Apply();
             AssertNumbers(1, 1, 0, 0);
+
+            // a column of the pupils whose father is a farmer: Bio, of Alpha
+            database.Sql("UPDATE i_student SET father_profession_id = 1 WHERE id = 2");
+            AddColumn("tbtnAddIStudentColumn");
+            Filters("2026-2027", "Masculin", "lstCatStudents", "lst_SchoolBranchType", "lstSchoolSectors");
+            Prop<CheckBox>("cbxAdressPlaceUse").Checked = false;
+            Assert.True(Shown(Prop<ListBox>("lbx_profFather")));
+            Choose(Prop<ListBox>("lbx_profFather"), "Agriculteur");
+            Prop<CheckBox>("cbxProfFather").Checked = true;
+            Apply();
+            AssertNumbers(4, 1, 0, 0);
         }
 
         [Fact]
@@ -128,10 +139,14 @@ namespace EMIS.Tests.UserQueries
 
             AddColumn("demographicDataToolStripMenuItem");
             Assert.False(Prop<Panel>("pnlSectors").Visible);
-            Choose(Prop<ComboBox>("cb_civilyear"), "2026");
+            Assert.True(Shown(Prop<ComboBox>("cb_civilyear")));
+            Choose(Prop<ComboBox>("cb_civilyear"), "2027");
             Choose(Prop<ComboBox>("cmbGender"), "Masculin");
             Choose(Prop<ComboBox>("cmbAgeMin"), "6");
             Choose(Prop<ComboBox>("cmbAgeMax"), "7");
+            Apply();
+            AssertNumbers(2, 120, 85);
+            Choose(Prop<ComboBox>("cb_civilyear"), "2026");
             Apply();
             AssertNumbers(2, 190, 80);
 
