@@ -78,8 +78,10 @@ namespace EMIS.Tests.UserQueries
         {
             StartAsAdmin();
             NewQuery();
-            PupilsBy("rdoSchools", null, "2026-2027");
-            AssertNumbers(1, 15, 28, 30);
+            PupilsBy("rdoSchools", null, "2025-2026");
+            AssertNumbers(1, 9, 0, 25);
+            // a click on a header selects its column and leaves the rows in their order
+            SelectColumn(1);
 
             string file = Path.Combine(folder.Path, "effectifs.xls");
             gui.OnFileDialog(file);
@@ -91,7 +93,7 @@ namespace EMIS.Tests.UserQueries
                 Assert.Equal(new object[] { Text("_NationalID"), Text("school"), "Élèvesgarçons" }, Enumerable.Range(1, 3).Select(c => sheet.Cells[1, c].Value));
                 Assert.Equal(new[] { "E1", "E2", "E3" }, Enumerable.Range(2, 3).Select(r => sheet.Cells[r, 1].Value));
                 Assert.Equal(new[] { "École Alpha", "École Bêta", "École Gamma" }, Enumerable.Range(2, 3).Select(r => sheet.Cells[r, 2].Value));
-                Assert.Equal(F(15, 28, 30), Enumerable.Range(2, 3).Select(r => sheet.Cells[r, 3].Value));
+                Assert.Equal(F(9, 0, 25), Enumerable.Range(2, 3).Select(r => sheet.Cells[r, 3].Value));
             }
         }
 

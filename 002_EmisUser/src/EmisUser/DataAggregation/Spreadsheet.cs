@@ -264,6 +264,7 @@ namespace EmisUser.DataAggregation
             for (int i = 0; i < this.dgvResults.Columns.Count; i++)
             {
                 DataGridViewColumn col = this.dgvResults.Columns[i];
+                col.SortMode = DataGridViewColumnSortMode.Programmatic;
                 if (col.Index != 0)
                 {
                     if (m_resultTable.GetColumn(col.Index).Hide)
