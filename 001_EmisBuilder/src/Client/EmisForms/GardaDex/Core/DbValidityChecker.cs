@@ -145,7 +145,7 @@ namespace EmisBuilder
             {
                 var geotypes = _oecontext.Geo_unit_type_set.Where(gut => gut.geo_division.id == g.id);
                 var maxRank = geotypes.OrderByDescending(gut => gut.rank).First().rank;
-                var geounitsdeepest = _oecontext.Geo_unit_set.Where(gu => gu.depth == maxRank-1);
+                var geounitsdeepest = geotypes.SelectMany(gut => gut.geo_units).Where(gu => gu.depth == maxRank-1);
                 foreach(var geounit in geounitsdeepest)
                 {
                     geounit.geo_unit_first_childs.Load();
@@ -328,7 +328,7 @@ namespace EmisBuilder
         {
             _stringBuilder.Append("==== CATEGORIES ====");
             _stringBuilder.AppendLine();
-            if (CheckCatStudents() && CheckCatTeachers())
+            if (_oecontext != null && CheckCatStudents() && CheckCatTeachers())
             {
                 _stringBuilder.Append("==== CATEGORIES - OK ====");
                 _stringBuilder.AppendLine();
@@ -370,7 +370,7 @@ namespace EmisBuilder
         public bool CheckCatTeachers()
         {
             _stringBuilder.Append("Check for Teaching Staff categories: ");
-            if (_oecontext.Cat_teacher_set.Where(c => c.es_level_cycle == null).Count() == 0 || _oecontext.Cat_teacher_set.Where(c => c.es_level_cycle != null).Count() == _oecontext.Es_level_cycle_set.Count())
+            if (_oecontext.Cat_teacher_set.Where(c => c.es_level_cycle == null).Count() == 0 || _oecontext.Cat_teacher_set.Where(c => c.es_level_cycle != null).Count() != _oecontext.Es_level_cycle_set.Count())
             {
                 _stringBuilder.Append("FAILED!");
                 _stringBuilder.AppendLine();
