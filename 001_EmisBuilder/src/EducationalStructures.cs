@@ -126,7 +126,7 @@ namespace EmisBuilder
                                 if (nb != 0)//si il y a des données liées
                                 {
                                     DialogResult dialogResult = MessageBox.Show(MainForm.locRM.GetString("Attention") + " " + MainForm.locRM.GetString("DelProgEduc") + " " + nb, MainForm.locRM.GetString("Information"), MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
-                                    if (dialogResult != DialogResult.OK) throw new Exception();//si on clique sur cancel, on annule la suppression
+                                    if (dialogResult != DialogResult.OK) throw new OperationCanceledException();//si on clique sur cancel, on annule la suppression
                                 }
                             }
 
@@ -149,8 +149,17 @@ namespace EmisBuilder
                             //on recharge le tableaux
                             SharedFunctions.FillEducationProgram(this.treeView_edu_prog);
                         }
-                        catch(Exception)//à l'alerte, si on dit cancel, on sort
+                        catch(OperationCanceledException)//à l'alerte, si on dit cancel, on sort
                         {
+                        }
+                        catch(Exception ex)
+                        {
+                            foreach (ObjectStateEntry entry in MainForm.context.ObjectStateManager.GetObjectStateEntries(EntityState.Deleted).Where(o => !o.IsRelationship).ToList())
+                            {
+                                MainForm.context.Detach(entry.Entity);
+                            }
+                            SharedFunctions.FillEducationProgram(this.treeView_edu_prog);
+                            MessageBox.Show(ex.Message, MainForm.locRM.GetString("Information"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
 
                         break;

@@ -184,6 +184,19 @@ namespace EMIS.Tests.BuilderSettings
             Start();
             var structures = OpenStructures();
             var programmes = Gui.Field<TreeView>(structures, "treeView_edu_prog");
+
+            // a deletion the database refuses is reported and undone, so that no later save makes it
+            database.Sql("CREATE TRIGGER keep_programme BEFORE DELETE ON es_educ_programme FOR EACH ROW SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'kept'");
+            programmes.SelectedNode = Node(programmes, "Programme");
+            gui.OnMessage(DialogResult.Yes).OnMessage(DialogResult.OK);
+            Gui.Handler(structures, "button4_Click");
+            database.Sql("DROP TRIGGER keep_programme");
+            gui.AssertAllAnswered();
+            Assert.Equal(2, gui.Messages.Count);
+            MainForm.context.SaveChanges();
+            Assert.Equal(new[] { "1" }, database.Column("SELECT COUNT(*) FROM es_educ_programme"));
+            gui.Messages.Clear();
+
             programmes.SelectedNode = Node(programmes, "Programme");
             gui.OnMessage(DialogResult.Yes);
             Gui.Handler(structures, "button4_Click");
