@@ -88,6 +88,7 @@ namespace EmisBuilder
 
             Grades_wrapper gwrap = (Grades_wrapper)comboBox1.SelectedItem;
             Es_grade grade = gwrap.getGrade();
+            if (listSubject.SelectedItem == null) return;
 
             Subject_wrapper swrap = (Subject_wrapper)listSubject.SelectedItem;
             Es_subject subject = swrap.getSujet();
@@ -155,7 +156,7 @@ namespace EmisBuilder
                     DialogResult result = diag.ShowDialog(this);
                     if (result == DialogResult.Cancel || result == DialogResult.Abort)
                     {
-                        throw new Exception();
+                        return;
                     }
                     bool exist=false ;
                     foreach (Es_subject s in MainForm.context.Es_subject_set)
@@ -192,6 +193,7 @@ namespace EmisBuilder
         /// </summary>
         private void delSubject_Click(object sender, EventArgs e)
         {
+            if (listSubject.SelectedItem == null) return;
             Subject_wrapper swrap = (Subject_wrapper)listSubject.SelectedItem;
             Es_subject subject = swrap.getSujet();
           
@@ -205,6 +207,7 @@ namespace EmisBuilder
         /// </summary>
         private void renSubject_Click(object sender, EventArgs e)
         {
+            if (listSubject.SelectedItem == null) return;
             Subject_wrapper swrap = (Subject_wrapper)listSubject.SelectedItem;
             Es_subject subject = swrap.getSujet();
 
@@ -215,7 +218,7 @@ namespace EmisBuilder
                     DialogResult result = diag.ShowDialog(this);
                     if (result == DialogResult.Cancel || result == DialogResult.Abort)
                     {
-                        throw new Exception();
+                        return;
                     }
                     bool exist = false;
                     foreach (Es_subject s in MainForm.context.Es_subject_set)
