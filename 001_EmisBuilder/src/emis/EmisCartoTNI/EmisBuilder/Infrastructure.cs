@@ -417,7 +417,7 @@ namespace EmisBuilder
             {
                 MainForm.context.SaveChanges(true);
             }
-            catch (Exception ex) { MessageBox.Show(ex.InnerException.Message, MainForm.locRM.GetString("ExceptionError")); }
+            catch (Exception ex) { MessageBox.Show((ex.InnerException ?? ex).Message, MainForm.locRM.GetString("ExceptionError")); }
             finally
             {
                 MainForm.context.Refresh(RefreshMode.ClientWins, MainForm.context.Cat_room_set);
