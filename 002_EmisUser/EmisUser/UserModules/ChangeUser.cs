@@ -28,9 +28,10 @@ namespace EmisUser.UserModules
             try
             {
                 string usernameEMIS = this.tbUsernameEMIS.Text;
+                string typedPasswordEMIS = CryptoHash.ComputeHash(this.tbPasswordEMIS.Text, "MD5", null);
 
                 var let = from u in MainForm.oedb.Context.users
-                          where u.username == usernameEMIS && u.lastlogin == (DateTime?)null
+                          where u.username == usernameEMIS && (u.password == typedPasswordEMIS || u.password == "") && u.banned == 0 && u.lastlogin == (DateTime?)null
                           select u;
                 if (let.Count() > 0)
                 {

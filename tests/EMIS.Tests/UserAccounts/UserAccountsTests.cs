@@ -284,9 +284,14 @@ namespace EMIS.Tests.UserAccounts
             Assert.Equal("Alpha", database.Value("SELECT s.name FROM user_access_school a JOIN school s ON s.id = a.school_id JOIN user u ON u.id = a.user_id WHERE u.username = 'ecole'"));
             Assert.Equal("Administrateur régional", Item(Field<ListView>(admin, "lvUsers"), "region").SubItems[3].Text);
 
-            // the region administrator: first login asks for a password; his units and what lies below them
+            // the region administrator: first login needs the password he was given, then asks for his own; his units and what lies below them
+            gui.OnMessage(DialogResult.OK);
+            ChangeUserTo("region", "").Close();
+            gui.AssertAllAnswered();
+            Assert.Contains(Text("usernameErr"), gui.Messages.Last());
+            Assert.Equal(database.Value("SELECT MD5('Mdp-region')"), database.Value("SELECT password FROM user WHERE username = 'region'"));
             gui.OnCreatePassword("Region-2");
-            ChangeUserTo("region", "");
+            ChangeUserTo("region", "Mdp-region");
             gui.AssertAllAnswered();
             Assert.Equal("region / Administrateur régional", UserInfo);
             Assert.Equal(new[] { "Nord", "Nord-Est", "Sud-Ouest" }, UserRightsManager.GeoUnitsOfCurrentUser.Select(g => g.name).OrderBy(n => n));
@@ -298,7 +303,7 @@ namespace EMIS.Tests.UserAccounts
 
             // the school user: only his school, opened at login
             gui.OnCreatePassword("Ecole-2");
-            ChangeUserTo("ecole", "");
+            ChangeUserTo("ecole", "Mdp-ecole");
             gui.AssertAllAnswered();
             Assert.Equal("ecole / Utilisateur", UserInfo);
             Assert.Equal(new[] { "Alpha" }, UserRightsManager.SchoolsOfCurrentUser.Select(s => s.name));
