@@ -242,6 +242,14 @@ namespace EmisUser.SchoolModules
                 duplicateNationalID = false;
             if (!duplicateNationalID)
             {
+                string oldIdNational = _currentSchool.id_national;
+                string oldName = _currentSchool.name;
+                string oldAddress = _currentSchool.address;
+                string oldEmail = _currentSchool.email;
+                string oldDirectorName = _currentSchool.director_name;
+                string oldFax = _currentSchool.fax;
+                string oldTel = _currentSchool.tel;
+                school_sector oldSector = _currentSchool.school_sector;
                 _currentSchool.id_national = tbSchoolId.Text;
                 _currentSchool.name = tbSchoolName.Text;
                 _currentSchool.address = tbAddress.Text;
@@ -278,6 +286,14 @@ namespace EmisUser.SchoolModules
                 }
                 else
                 {
+                    _currentSchool.id_national = oldIdNational;
+                    _currentSchool.name = oldName;
+                    _currentSchool.address = oldAddress;
+                    _currentSchool.email = oldEmail;
+                    _currentSchool.director_name = oldDirectorName;
+                    _currentSchool.fax = oldFax;
+                    _currentSchool.tel = oldTel;
+                    _currentSchool.school_sector = oldSector;
                     string errors = "";
                     foreach (ValidationResult r in results)
                     {
@@ -536,21 +552,21 @@ namespace EmisUser.SchoolModules
                         schoolBranch.i_student_curriculum.Load();
                         schoolBranch.i_teacher_curriculum.Load();
 
-                        for (int i = 0; i < schoolBranch.i_staff_curriculum.Count(); i++)
+                        for (int i = schoolBranch.i_staff_curriculum.Count() - 1; i >= 0; i--)
                         {
                             i_staff_curriculum c = schoolBranch.i_staff_curriculum.ElementAt(i);
                             MainForm.oedb.Context.DeleteObject(c);
 
                         }
                         MainForm.oedb.Context.SaveChanges();
-                        for (int i = 0; i < schoolBranch.i_student_curriculum.Count(); i++)
+                        for (int i = schoolBranch.i_student_curriculum.Count() - 1; i >= 0; i--)
                         {
                             i_student_curriculum c = schoolBranch.i_student_curriculum.ElementAt(i);
                             MainForm.oedb.Context.DeleteObject(c);
 
                         }
                         MainForm.oedb.Context.SaveChanges();
-                        for (int i = 0; i < schoolBranch.i_teacher_curriculum.Count(); i++)
+                        for (int i = schoolBranch.i_teacher_curriculum.Count() - 1; i >= 0; i--)
                         {
                             i_teacher_curriculum c = schoolBranch.i_teacher_curriculum.ElementAt(i);
                             MainForm.oedb.Context.DeleteObject(c);
@@ -558,11 +574,11 @@ namespace EmisUser.SchoolModules
                         }
                         MainForm.oedb.Context.SaveChanges();
                         schoolBranch.i_class.Load();
-                        for (int i = 0; i < schoolBranch.i_class.Count(); i++)
+                        for (int i = schoolBranch.i_class.Count() - 1; i >= 0; i--)
                         {
                             i_class c = schoolBranch.i_class.ElementAt(i);
                             c.i_teaches.Load();
-                            for (int a = 0; a < c.i_teaches.Count(); a++)
+                            for (int a = c.i_teaches.Count() - 1; a >= 0; a--)
                             {
                                 i_teaches d = c.i_teaches.ElementAt(a);
                                 MainForm.oedb.Context.DeleteObject(d);
