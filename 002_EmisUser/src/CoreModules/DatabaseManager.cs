@@ -288,6 +288,7 @@ namespace EmisUser.CoreModules
 			catch (MySqlException ex)
 			{
 				MainForm.ConsoleEMIS.AddStatement(ex.Message);
+				throw;
 			}
 			timer.Stop();
 			MainForm.ConsoleEMIS.AddStatement(string.Format("{0} {1} {2} {3} ({4} {5} {6})", MainForm.locRM.GetString("DatabaseRestoredFrom"), aDumpFile, MainForm.locRM.GetString("Into"), _tempDBConnection.Database,
@@ -355,8 +356,9 @@ namespace EmisUser.CoreModules
 				com = new MySqlCommand(myquery, MasterDbConnection);
 				com.ExecuteNonQuery();
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MainForm.ConsoleEMIS.AddStatement(ex.Message);
 			}
 			
 			try { 
@@ -366,8 +368,9 @@ namespace EmisUser.CoreModules
 			com = new MySqlCommand(myquery, MasterDbConnection);
 			com.ExecuteNonQuery();
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MainForm.ConsoleEMIS.AddStatement(ex.Message);
 			}
 			try
 			{
@@ -377,8 +380,9 @@ namespace EmisUser.CoreModules
 				com = new MySqlCommand(myquery, MasterDbConnection);
 				com.ExecuteNonQuery();
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MainForm.ConsoleEMIS.AddStatement(ex.Message);
 			}
 			try
 			{
@@ -388,8 +392,9 @@ namespace EmisUser.CoreModules
 				com = new MySqlCommand(myquery, MasterDbConnection);
 				com.ExecuteNonQuery();
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MainForm.ConsoleEMIS.AddStatement(ex.Message);
 			}
 			try
 			{
@@ -399,8 +404,9 @@ namespace EmisUser.CoreModules
 				com = new MySqlCommand(myquery, MasterDbConnection);
 				com.ExecuteNonQuery();
             }
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MainForm.ConsoleEMIS.AddStatement(ex.Message);
 			}
 			try
 			{
@@ -410,8 +416,9 @@ namespace EmisUser.CoreModules
 				com = new MySqlCommand(myquery, MasterDbConnection);
 				com.ExecuteNonQuery();
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MainForm.ConsoleEMIS.AddStatement(ex.Message);
 			}
 			try
 			{
@@ -421,8 +428,9 @@ namespace EmisUser.CoreModules
 				com = new MySqlCommand(myquery, MasterDbConnection);
 				com.ExecuteNonQuery();
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MainForm.ConsoleEMIS.AddStatement(ex.Message);
 			}
 			myquery = "SET foreign_key_checks = 1";
 			com = new MySqlCommand(myquery, MasterDbConnection);
@@ -815,7 +823,7 @@ namespace EmisUser.CoreModules
 							quoteIdentifier(Table_name) + ".id not in (select DISTINCT curri." + quoteIdentifier(Table_name + "_id") + " from " + quoteIdentifier(Table_name + "_curriculum") + " curri)";
 			MySqlCommand com = new MySqlCommand(query, MasterDbConnection);
 
-			com = new MySqlCommand(query, _tempDBConnection);
+			com = new MySqlCommand(query, MasterDbConnection);
 			com.ExecuteNonQuery();
 
 			MasterDbConnection.Close();
