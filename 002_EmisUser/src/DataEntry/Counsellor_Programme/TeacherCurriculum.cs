@@ -234,12 +234,13 @@ namespace EmisUser.DataEntry.IndividualData
             }
 
 
-            gbSubjects.Enabled = true;
+            if (validationResult.IsValid)
+                gbSubjects.Enabled = true;
         }
 
         private void btnSaveSubject_Click(object sender, EventArgs e)
         {
-            if (_teaches != null)
+            if (_teaches != null && cboSubjects.SelectedItem != null && this.cboClass.SelectedItem != null)
             {
                 if (_teaches.Any(o => o.es_grade_subject == ((Es_grade_subject_wrapper)cboSubjects.SelectedItem).gs &&
                     o.i_class_id == ((i_class)this.cboClass.SelectedItem).id))
