@@ -235,6 +235,8 @@ namespace EmisUser.CoreModules
                     g = (geo_unit)((ComboBox)_comboBoxes[i]).SelectedItem;    
                 }
             }
+            if (g == null)
+                return;
             _geoUnitToBeAttached = MainForm.oedb.Context.geo_unit.Where(gu => gu.id == g.id).First();
             String UnitLongName = _geoUnitToBeAttached.name;
             _geoUnitToBeAttachedLongName = UnitLongName.ToString();
@@ -283,7 +285,8 @@ namespace EmisUser.CoreModules
                     lowerItem = selectedItem.geo_unit1.ToList<geo_unit>();
                 }
                 //clear combo box 
-                ((ComboBox)_comboBoxes[indexOfSender + 1]).Items.Clear();
+                for (int i = indexOfSender + 1; i < _comboBoxes.Count; i++)
+                    ((ComboBox)_comboBoxes[i]).Items.Clear();
                 if (lowerItem.Count != 0)
                 {
                     //Fill combo box with the right values
@@ -324,7 +327,8 @@ namespace EmisUser.CoreModules
                 lowerItem = MainForm.oedb.Context.geo_unit.Where(gu => gu.id == selectedItem.id).Select(gu => gu.geo_unit1).First().ToList<geo_unit>();
 
                 //clear combo box 
-                ((ComboBox)_comboBoxes[indexOfSender + 1]).Items.Clear();
+                for (int i = indexOfSender + 1; i < _comboBoxes.Count; i++)
+                    ((ComboBox)_comboBoxes[i]).Items.Clear();
                 if (lowerItem.Count != 0)
                 {
                     //Fill combo box with the right values
