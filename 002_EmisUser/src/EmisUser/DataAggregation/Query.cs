@@ -508,7 +508,7 @@ namespace EmisUser.DataAggregation
 
                     case 0:
                         {
-                            sqlWhereClause = sqlWhereClause.Substring(3, sqlWhereClause.Length - 4);
+                            sqlWhereClause = sqlWhereClause.Substring(0, sqlWhereClause.Length - 4);
                             break;
                         }
                     case 1:
