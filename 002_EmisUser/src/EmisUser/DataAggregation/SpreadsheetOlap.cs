@@ -262,7 +262,7 @@ namespace EmisUser.DataAggregation
                         if (pc.ShowDialog() == DialogResult.OK)
                         {
                             var olapCol = new OlapColumn();
-                            olapCol.TableName = "cat_students_double_shift";
+                            olapCol.TableName = "cat_student";
                             foreach (var student in pc._listSelectedCatStudent)
                             {
                                 olapCol.Ids.Add(student.id);
