@@ -743,7 +743,7 @@ namespace EMIS.Tests.UserRegisters
             database.Sql("INSERT INTO i_teacher (id, national_id, first_name, last_name, gender_id) VALUES (1, 'T-002', 'Aminata', 'Faye', 2)");
             database.Sql("INSERT INTO i_teacher_curriculum (i_teacher_id, y_school_year_id, school_branch_id, cat_teacher_id, required_hours, salary) VALUES (1, 1, 1, 2, 20, 180000)");
             database.Sql("INSERT INTO i_teaches VALUES (5, 1, 1, 1, 1, 1, 1)");
-            database.Sql("INSERT INTO i_staff (id, national_id, first_name, last_name, date_of_birth, current_address, gender_id) VALUES (1, 'P-002', 'Cheikh', 'Gueye', '1980-01-01', 'Thiaroye', 1)");
+            database.Sql("INSERT INTO i_staff (id, national_id, first_name, last_name, date_of_birth, current_address, gender_id, geo_unit_current) VALUES (1, 'P-002', 'Cheikh', 'Gueye', '1980-01-01', 'Thiaroye', 1, 3)");
             database.Sql("INSERT INTO i_staff_curriculum (i_staff_id, y_school_year_id, school_branch_id, cat_staff_id, working_hours, salary) VALUES (1, 1, 1, 1, 40, 100000)");
             Start();
 
@@ -788,6 +788,9 @@ namespace EMIS.Tests.UserRegisters
             Select(Field<ObjectListView>(staff, "olvStaff"), o => true);
             Press(staff, "tsbViewStaff");
             StaffProfil member = Shown<StaffProfil>();
+            Press(member, "tsbEdit");
+            Press(member, "tsbSave");
+            Assert.Null(database.Value("SELECT date_of_first_appointment FROM i_staff WHERE id = 1"));
             Press(member, "btnNewCurriculum");
             StaffCurriculum second = Shown<StaffCurriculum>();
             gui.OnMessage(DialogResult.OK);

@@ -110,6 +110,11 @@ namespace EmisUser.DataEntry.IndividualData
             {
                 dtpDateFirstAppoitment.Value = (DateTime)_staff.date_of_first_appointment;
             }
+            else
+            {
+                dtpDateFirstAppoitment.ShowCheckBox = true;
+                dtpDateFirstAppoitment.Checked = false;
+            }
             if (_staff.geo_unit_birth.HasValue)
             {
                 _birthPlace = MainForm.oedb.Context.geo_unit.Where(i => i.id == _staff.geo_unit_birth).First();
@@ -401,7 +406,7 @@ namespace EmisUser.DataEntry.IndividualData
         {
             if (_isNewStaff)
             {
-                _staff.national_id = tbNationalID.Text.Trim();
+                tbNationalID.Text = _staff.national_id;
             }
             if (tbFirstName.Text == "")
                 MessageBox.Show(MainForm.locRM.GetString("FillStaffFirstName"), MainForm.locRM.GetString("stop"), MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -415,7 +420,7 @@ namespace EmisUser.DataEntry.IndividualData
                     _staff.last_name = tbLastName.Text;
                     _staff.current_address = tbCurrentAdress.Text;
                     _staff.date_of_birth = dtpBirthDate.Value;
-                    _staff.date_of_first_appointment = dtpDateFirstAppoitment.Value;
+                    _staff.date_of_first_appointment = dtpDateFirstAppoitment.Checked ? (DateTime?)dtpDateFirstAppoitment.Value : null;
                     _staff.gender = (gender)cboGender.SelectedItem;
 
                     if (_birthPlace != null)
