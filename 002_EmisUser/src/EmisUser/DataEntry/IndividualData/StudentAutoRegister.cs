@@ -112,11 +112,14 @@ namespace EmisUser.DataEntry.IndividualData
             _currentYear = MainForm.CurrentSchoolyear;
             var listYear = MainForm.oedb.Context.y_school_year
                                .Where(o => (o.date_end <= _currentYear.date_end) && (o.is_current == false)).ToList();
-            var datePreviousYear = listYear.Max(o => o.date_end);
-            _previousYear = listYear.First(o => o.date_end == datePreviousYear);
+            if (listYear.Count > 0)
+            {
+                var datePreviousYear = listYear.Max(o => o.date_end);
+                _previousYear = listYear.First(o => o.date_end == datePreviousYear);
+            }
 
             lblCurrentYear.Text = _currentYear.name.ToString();
-            lbPreviousYear.Text = _previousYear.name.ToString();
+            lbPreviousYear.Text = Convert.ToString(_previousYear.name);
         }
 
         private void AutoRegister()
@@ -191,6 +194,7 @@ namespace EmisUser.DataEntry.IndividualData
                         var studentCurritem = new i_student_curriculum { i_student = item.i_student, y_school_year = _currentYear, es_grade = lastGrade, school_branch = _schoolBranchEducProgrm.school_branch,
                             cat_student = MainForm.oedb.Context.cat_student.Where(o => o.id == 3).First(), beginning_date = _currentYear.date_start };
                         MainForm.oedb.Context.i_student_curriculum.AddObject(studentCurritem);
+                        clas.i_student_curriculum.Add(studentCurritem);
                     }
                 }
 
