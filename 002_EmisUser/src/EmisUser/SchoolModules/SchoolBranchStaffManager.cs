@@ -597,7 +597,8 @@ namespace EmisUser.SchoolModules
 
         private void tsmiClose_Click(object sender, EventArgs e)
         {
-            DockPanel.Contents[DockPanel.Contents.Count - 2].DockHandler.Activate();
+            if (DockPanel.Contents.Count >= 2)
+                DockPanel.Contents[DockPanel.Contents.Count - 2].DockHandler.Activate();
             Close();
         }
 
