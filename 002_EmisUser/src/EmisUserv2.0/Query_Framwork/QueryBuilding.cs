@@ -232,7 +232,7 @@ namespace EmisUser.DataAggregation
             String SQL_search = "";
             if (this.BuildEducationQueryParameters() != "")
             {
-                SQL_search = SQL_search + "SELECT s.id, sum(n.`value`)/count(distinct(educ.id)) as value ";
+                SQL_search = SQL_search + "SELECT gg.id, sum(gg.value) FROM \n( SELECT s.id, sum(n.`value`)/count(distinct(educ.id)) as value ";
             }
             else
                 SQL_search = SQL_search + "SELECT s.id,sum(n.`value`) ";
@@ -281,7 +281,10 @@ namespace EmisUser.DataAggregation
             SQL_search += BuildCustomControlQueryParameters();
 
             SQL_search += ") \n";
-            SQL_search += "GROUP BY s.id ;";
+            if (this.BuildEducationQueryParameters() != "")
+                SQL_search += "GROUP BY s.id, sb.id) as gg group by gg.id;";
+            else
+                SQL_search += "GROUP BY s.id ;";
 
 
             foreach (school_branch_type sbt in this._schoolBranchTypes)
@@ -496,7 +499,7 @@ namespace EmisUser.DataAggregation
                 switch (criteria.value.Count)
                 {
                     case 0:
-                        query_params = query_params.Substring(3, query_params.Length - 4);
+                        query_params = query_params.Substring(0, query_params.Length - 4);
                         break;
                     case 1:
                         query_params += attribute + "='" + EscapeSqlValue(criteria.value.First()) + "' ";
