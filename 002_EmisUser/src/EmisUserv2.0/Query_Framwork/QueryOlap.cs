@@ -66,7 +66,7 @@ namespace EmisUser.DataAggregation
             foreach(KeyValuePair<string, string> row in _rows)//builds row sql
             {
                 if (row.Key == "age"){
-                     select += "olap.age_id AS '" + row.Value + "', ";}
+                     select += "olap.age_id AS '" + row.Value.Replace("'", "''") + "', ";}
                 else{
                     select += row.Key + ".name AS '" + row.Value.Replace("'", "''") + "', ";}
             }
