@@ -544,7 +544,7 @@ namespace EmisUser.DataAggregation
                 switch (custom_criteria.value.Count)
                 {
                     case 0:
-                        criteria = criteria.Substring(3, criteria.Length - 4);
+                        criteria = criteria.Substring(0, criteria.Length - 4);
                         break;
                     case 1:
                         criteria = criteria +criteria_name+ "='" + EscapeSqlValue(custom_criteria.value.First()) + "' ";
