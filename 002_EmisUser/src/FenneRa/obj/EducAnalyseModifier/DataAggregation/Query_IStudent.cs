@@ -608,12 +608,12 @@ namespace EmisUser.DataAggregation
             {
                 q += " AND i_s.physical_disable = " + (m_hasPhysicalDisable ? "1" : "0") + " ";
             }
-            if (m_diplomaFatherUsed)
+            if (m_diplomaFatherUsed && m_diplomaFather != null && m_diplomaFather.Count != 0)
             {
                 q += " AND i_s.father_higher_diploma_id in (" + GetIdListAsSqlString(
                     m_diplomaFather.Select(o => o.id).ToList()) + ") ";
             }
-            if (m_diplomaMotherUsed)
+            if (m_diplomaMotherUsed && m_diplomaMother != null && m_diplomaMother.Count != 0)
             {
                 q += " AND i_s.mother_higher_diploma_id in (" + GetIdListAsSqlString(
                     m_diplomaMother.Select(o => o.id).ToList()) + ") ";
@@ -633,7 +633,7 @@ namespace EmisUser.DataAggregation
             string value_name="";
             foreach (CustomizedCriteriaValues c_q in this.customized_criteria)
             {
-                if (c_q.table != "i_student")
+                if (c_q.table != "i_student" && c_q.table != "i_student_curriculum")
                 {
                     q += "and " ;
                     if (c_q.table == "school")
@@ -647,7 +647,7 @@ namespace EmisUser.DataAggregation
                     value_name = b_table+"" + QuoteSqlIdentifier(c_q.name);
                     switch (c_q.value.Count)
                     {
-                        case 0: q = q.Substring(3, q.Length - 4); break;
+                        case 0: q = q.Substring(0, q.Length - 4); break;
                         case 1:
                             q += value_name +  "='" + EscapeSqlValue(c_q.value.First()) + "' ";
                             break;
@@ -678,7 +678,7 @@ namespace EmisUser.DataAggregation
                     value_name = i_table + "" + QuoteSqlIdentifier(c_q.name);
                     switch (c_q.value.Count)
                     {
-                        case 0: q = q.Substring(3, q.Length - 4); break;
+                        case 0: q = q.Substring(0, q.Length - 4); break;
                         case 1:
                             q += value_name +  "='" + EscapeSqlValue(c_q.value.First()) + "' ";
                             break;
@@ -698,7 +698,7 @@ namespace EmisUser.DataAggregation
                     value_name = i_table + "" + QuoteSqlIdentifier(c_q.name);
                     switch (c_q.value.Count)
                     {
-                        case 0: q = q.Substring(3, q.Length - 4); break;
+                        case 0: q = q.Substring(0, q.Length - 5); break;
                         case 1:
                             q += value_name + "='" + EscapeSqlValue(c_q.value.First()) + "' ";
                             break;
