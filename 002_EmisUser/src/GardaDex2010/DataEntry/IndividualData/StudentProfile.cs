@@ -122,6 +122,13 @@ namespace EmisUser.DataEntry.IndividualData
             {
                 _birthGeoUnit = MainForm.oedb.Context.geo_unit.Where(i => i.id == _student.geo_unit_birth).First();
                 tbBirthGeoUnit.Text = _birthGeoUnit.name;
+            }
+            catch (Exception)
+            {
+                //didn't check to see which are invalid
+            }
+            try
+            {
                 _currentGeoUnit = MainForm.oedb.Context.geo_unit.Where(i => i.id == _student.geo_unit_current).First();
                 tbCurrentGeoUnit.Text = _currentGeoUnit.name;
             }
@@ -532,7 +539,7 @@ namespace EmisUser.DataEntry.IndividualData
         public static Boolean HasRightsOnCurriculum(i_student_curriculum isc, school_branch_educ_prog sbep)
         {
             school sch = new school();
-            if(sbep != null)
+            if(sbep != null && sbep.school_branch.school.id == isc.school_branch.school.id)
                     sch = sbep.school_branch.school;
             else sch = isc.school_branch.school;
             List<geo_unit> lGeo = new List<geo_unit>();
