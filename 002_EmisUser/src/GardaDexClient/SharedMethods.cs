@@ -137,7 +137,9 @@ namespace EmisUser
                 }
             }
             catch (Exception ex)
-            { }
+            {
+                MessageBox.Show(string.Format("{0} Exception caught.", ex));
+            }
         }
 
         public static void SetCustomColumnValueKeyCollection(string aTableName, List<KeyValuePair<string, int>> aKeyValueCollection, string aColumnName, object aValue)
@@ -177,7 +179,9 @@ namespace EmisUser
                 }
             }
             catch (Exception ex)
-            { }
+            {
+                MessageBox.Show(string.Format("{0} Exception caught.", ex));
+            }
         }
 
         public static string GetCustomColumnValue(string aTableName, int aId, string aColumnName)
@@ -322,7 +326,7 @@ namespace EmisUser
                             try
                             {
                                 value = GetCustomColumnValue(aTableName, aId, column.Name);
-                                nud.Value = (Decimal)Convert.ToInt16(value);
+                                nud.Value = (Decimal)Convert.ToInt32(value);
                             }
                             catch (Exception)
                             { }
@@ -659,7 +663,7 @@ namespace EmisUser
                             {
                                 value = value = GetCustomColumnValueKeyCollection(aTableName, aKeyValueCollection, column.Name);
 
-                                nud.Value = (Decimal)Convert.ToInt16(value);
+                                nud.Value = (Decimal)Convert.ToInt32(value);
                             }
                             catch (Exception)
                             { }
@@ -753,7 +757,7 @@ namespace EmisUser
                             {
                                 value = value = GetCustomColumnValueKeyCollection(aTableName, aKeyValueCollection, column.Name);
 
-                                if (value == "1")
+                                if (value == "1" || string.Equals(value, "true", StringComparison.OrdinalIgnoreCase))
                                     cbox.Checked = true;
                             }
                             catch (Exception)
@@ -888,7 +892,7 @@ namespace EmisUser
                             break;
                         case "System.Windows.Forms.ComboBox":
                             comboBox = (ComboBox)p.Controls[i];
-                            value = comboBox.SelectedItem.ToString();
+                            value = comboBox.SelectedItem == null ? "" : comboBox.SelectedItem.ToString();
                             inputname = comboBox.Tag.ToString();
                             if (value != "")
                                 SetCustomColumnValueKeyCollection(tablename, keycollection, inputname, value);
@@ -966,9 +970,10 @@ namespace EmisUser
                             break;
                         case "System.Windows.Forms.ComboBox":
                             comboBox = (ComboBox)aPanel.Controls[i];
-                            value = comboBox.SelectedItem.ToString();
+                            value = comboBox.SelectedItem == null ? "" : comboBox.SelectedItem.ToString();
                             inputname = comboBox.Tag.ToString();
-                            SetCustomColumnValue(aTablename, aId, inputname, value);
+                            if (comboBox.SelectedItem != null)
+                                SetCustomColumnValue(aTablename, aId, inputname, value);
                             break;
                         default:
                             break;
@@ -977,6 +982,7 @@ namespace EmisUser
             }
             catch (Exception ex)
             {
+                MessageBox.Show(string.Format("{0} Exception caught.", ex));
             }
             Cursor.Current = Cursors.Default;
         }
