@@ -13,6 +13,7 @@ namespace EmisUser.DataEntry.AggregatedData
 {
     public partial class  DataEntryNbClasses : DockContent
     {
+        private bool _enableDataEntry;
         
         public DataEntryNbClasses(school_branch_educ_prog sentSchoolBranchEdProg, bool enableDataEntry)
         {
@@ -20,6 +21,7 @@ namespace EmisUser.DataEntry.AggregatedData
             InitializeComponent();
             tsbExport.Enabled = true;   
             _selectedSchoolBrancheEd_Prog = sentSchoolBranchEdProg;
+            _enableDataEntry = enableDataEntry;
             if (enableDataEntry)
             { tsbSaveClasses.Enabled = true; }
             else
@@ -238,7 +240,7 @@ namespace EmisUser.DataEntry.AggregatedData
             }
             else
             {
-                this.tsbSaveClasses.Enabled = true;
+                this.tsbSaveClasses.Enabled = _enableDataEntry;
                 this.label_year_not_available.Visible = false;
             }
         }
