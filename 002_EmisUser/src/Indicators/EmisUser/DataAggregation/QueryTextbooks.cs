@@ -434,7 +434,7 @@ namespace EmisUser.DataAggregation
                 switch (cv.value.Count)
                 {
                     case 0: //No value selected
-                        sOutput = sOutput.Substring(3, sOutput.Length - 4);
+                        sOutput = sOutput.Substring(0, sOutput.Length - 4);
                         break;
 
                     case 1://Enum or Number
