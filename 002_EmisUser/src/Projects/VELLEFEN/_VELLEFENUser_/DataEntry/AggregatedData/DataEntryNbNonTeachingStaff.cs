@@ -218,9 +218,9 @@ namespace EmisUser.DataEntry.AggregatedData
             else
             {
                 dgv.ReadOnly = false;
-                tsbSave.Enabled = true;
-                toolStripButton_calculate.Enabled = true;
-                lblErrYear.Visible = false;
+                tsbSave.Enabled = _dataEntryAllowed;
+                toolStripButton_calculate.Enabled = _dataEntryAllowed && MainForm.oedb.Context.gardadex_config.First().is_i_staff_enable != 0;
+                lblErrYear.Visible = !_dataEntryAllowed;
             }
         }
 
@@ -249,8 +249,21 @@ namespace EmisUser.DataEntry.AggregatedData
                         {
                             if (iCol + i < this.dgv.ColumnCount)
                             {
-                                dgv[iCol + i, iFail].Value = Convert.ChangeType(
-                                    cells[i], dgv[iCol + i, iFail].ValueType);
+                                try
+                                {
+                                    dgv[iCol + i, iFail].Value = Convert.ChangeType(
+                                        cells[i], dgv[iCol + i, iFail].ValueType);
+                                    _saved = false;
+                                }
+                                catch (FormatException)
+                                {
+                                }
+                                catch (OverflowException)
+                                {
+                                }
+                                catch (InvalidCastException)
+                                {
+                                }
                             }
                             else
                             {
@@ -300,7 +313,9 @@ namespace EmisUser.DataEntry.AggregatedData
 				{
 					double sum = Convert.ToDouble(_dataSet.Tables[0].Rows[0][i].ToString()) +
                                  Convert.ToDouble(_dataSet.Tables[0].Rows[1][i].ToString());
-					if (Convert.ToDouble(_dataSet.Tables[0].Rows[2][i].ToString()) != sum)
+					if (Convert.ToDecimal(_dataSet.Tables[0].Rows[0][i].ToString()) +
+                        Convert.ToDecimal(_dataSet.Tables[0].Rows[1][i].ToString()) !=
+                        Convert.ToDecimal(_dataSet.Tables[0].Rows[2][i].ToString()))
 					    {
                             lblErrGender.Text = MainForm.locRM.GetString("errorpart1") + " (" + sum + ") " + MainForm.locRM.GetString("errorpart2") + " (" +
                                 Convert.ToDouble(_dataSet.Tables[0].Rows[2][i].ToString()) + ") " + MainForm.locRM.GetString("errorpart3") + " " + i;
