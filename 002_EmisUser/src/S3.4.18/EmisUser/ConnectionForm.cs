@@ -86,11 +86,14 @@ namespace EmisUser
 
                         if (conSetting.Name == "EmisUser.Properties.Settings.gardadexConnectionString")
                         {
-                            string[] ms = conSetting.ConnectionString.Split(char.Parse(";"));
+                            string[] ms = conSetting.ConnectionString.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
                             foreach (string m in ms)
                             {
-                                string temp = m.Split(char.Parse("="))[0].ToString();
-                                string val = m.Split(char.Parse("="))[1].ToString();
+                                string[] kv = m.Split(new char[] { '=' }, 2);
+                                if (kv.Length < 2)
+                                    continue;
+                                string temp = kv[0].ToString();
+                                string val = kv[1].ToString();
 
                                 switch (temp)
                                 {
@@ -192,7 +195,11 @@ namespace EmisUser
             ArrayList aList = new ArrayList();
 
             _host = tbIp.Text;
-            _port = Convert.ToUInt32(tbPort.Text);
+            if (!uint.TryParse(tbPort.Text, out _port))
+            {
+                MessageBox.Show(this, MainForm.locRM.GetString("connParamIncorrect") + "Port: " + tbPort.Text, MainForm.locRM.GetString("warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             _username = tbUsername.Text;
             _password = tbPassword.Text;
 
