@@ -303,7 +303,10 @@ namespace EmisUser.SchoolModules
                     {
                         MainForm.oedb.Context.Refresh(RefreshMode.StoreWins, MainForm.oedb.Context.school_location);
                         MainForm.oedb.Context.Refresh(RefreshMode.StoreWins, this._currentSchool);
-                        var x = from sl1 in _currentSchool.school_branch select sl1.school_location;
+                        var x = (from sb1 in _currentSchool.school_branch
+                                 from sl1 in sb1.school_location
+                                 where sl1.EntityState != EntityState.Added
+                                 select sl1).ToList();
                         MainForm.oedb.Context.Refresh(RefreshMode.StoreWins, x);
 
                         MessageBox.Show(MainForm.locRM.GetString("LoczlisationErr"), MainForm.locRM.GetString("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
