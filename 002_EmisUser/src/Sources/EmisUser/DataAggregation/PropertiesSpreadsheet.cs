@@ -464,7 +464,7 @@ namespace EmisUser.DataAggregation
                 rdoSectors.Checked = m_spreadsheet.ResultsTable.TypeRows == ResultTableRows.SchoolSectors;
                 rdoGeoUnits.Checked = m_spreadsheet.ResultsTable.TypeRows == ResultTableRows.GeoUnits;
 
-                if (rdoGeoUnits.Checked)
+                if (rdoGeoUnits.Checked && m_spreadsheet.ResultsTable.RowGeoDivision != null && m_spreadsheet.ResultsTable.RowGeoUnitType != null)
                 {
                     cmbDivisions.SelectedItem = cmbDivisions.Items.Cast<geo_division>().First(o => o.id == m_spreadsheet.ResultsTable.RowGeoDivision.id);
                     cmbGeoUnits.SelectedItem = cmbGeoUnits.Items.Cast<geo_unit_type>().First(o => o.id == m_spreadsheet.ResultsTable.RowGeoUnitType.id);
@@ -721,6 +721,7 @@ namespace EmisUser.DataAggregation
 
         private void refresh_pnlSchool_year(y_school_year y)
         {
+            if (y == null) return;
             foreach (y_school_year item in cmbSchoolYears.Items)
                 if (item.id == y.id) y = item;
             this.cmbSchoolYears.SelectedItem = y;
@@ -1483,6 +1484,7 @@ namespace EmisUser.DataAggregation
                 }
             }
             string iTable = qe is QueryITeachers ? "i_teacher" : qe is QueryIStaffs ? "i_staff" : "i_student";
+            if (qe is QueryIStudents || qe is QueryITeachers || qe is QueryIStaffs)
             for (int i = 0; i < this.gbxCustomICriteria.Controls.Count; i++)
             {
                 Control cntrl = this.gbxCustomICriteria.Controls[i];
