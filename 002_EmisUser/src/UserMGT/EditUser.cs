@@ -70,6 +70,11 @@ namespace EmisUser.AdminModules
         {
             if (_editMode)
             {
+                if (UsernameAlreadyInUse(tbUserName.Text))
+                {
+                    MessageBox.Show(MainForm.locRM.GetString("usernameAlreadyExists"));
+                    return;
+                }
                 _newUser.firstname = tbFirstName.Text;
                 _newUser.lastname = tbLastName.Text;
                 
