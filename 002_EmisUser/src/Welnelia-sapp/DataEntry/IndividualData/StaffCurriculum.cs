@@ -478,7 +478,10 @@ namespace EmisUser.DataEntry.IndividualData
                 {
                     nudWorkingHours.Value = Convert.ToInt32(_staffCurriculum.working_hours.Value);
                 }
-                nudSalary.Value = _staffCurriculum.salary.Value;
+                if (_staffCurriculum.salary != null)
+                {
+                    nudSalary.Value = _staffCurriculum.salary.Value;
+                }
 
                 if (_staffCurriculum.required_hours != null)
                 {
