@@ -505,7 +505,7 @@ namespace EmisUser.EducationModule
 
                 List<es_educ_programme> _list_educ_programme = new List<es_educ_programme>(MainForm.oedb.Context.es_educ_programme.Where(o => o.es_level_cycle.id == cycle.id));
 
-                duration_max = _list_educ_programme.Max(o => o.duration);
+                duration_max = _list_educ_programme.Select(o => o.duration).DefaultIfEmpty().Max();
             }
 
             if(toolStripProgramOrientation.Enabled == true && _list_Orientation.Count > 0)
@@ -515,7 +515,7 @@ namespace EmisUser.EducationModule
                 List<es_educ_programme> _list_educ_programme = new List<es_educ_programme>(MainForm.oedb.Context.es_educ_programme);
                 List<es_educ_programme> _educ_prog = _list_educ_programme.Where(o => _list_Orientation.Contains(o.es_prog_orientation)).ToList();
 
-                duration_max = _educ_prog.Max(o => o.duration);
+                duration_max = _educ_prog.Select(o => o.duration).DefaultIfEmpty().Max();
             }
 
             if(toolStripFieldStudy.Enabled == true && _list_FieldStudy.Count > 0)
@@ -525,7 +525,7 @@ namespace EmisUser.EducationModule
                 List<es_educ_programme> _list_educ_programme = new List<es_educ_programme>(MainForm.oedb.Context.es_educ_programme);
                 List<es_educ_programme> _educ_prog = _list_educ_programme.Where(o => _list_FieldStudy.Contains(o.es_field_study)).ToList();
 
-                duration_max = _educ_prog.Max(o => o.duration);
+                duration_max = _educ_prog.Select(o => o.duration).DefaultIfEmpty().Max();
             }
 
             rankPicker rp = new rankPicker(false, duration_max, _list_Rank);
