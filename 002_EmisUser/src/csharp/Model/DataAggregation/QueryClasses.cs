@@ -434,7 +434,7 @@ namespace EmisUser.DataAggregation
                 switch (item.value.Count)
                 {
                     case 0:
-                        resultat = resultat.Substring(3, resultat.Length - 4);
+                        resultat = resultat.Substring(0, resultat.Length - 4);
                         break;
                     case 1:
                         resultat += full_string + "='" + EscapeSqlValue(item.value.First()) + "' ";
