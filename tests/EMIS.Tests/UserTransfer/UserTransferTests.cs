@@ -355,6 +355,13 @@ namespace EMIS.Tests.UserTransfer
             Assert.Equal("1.00,2.00,3.00,4.00,5.00", Values(Copy, "SELECT value FROM nb_staff ORDER BY value"));
             Assert.Equal("2026-2027", Values(Copy, "SELECT name FROM y_school_year WHERE is_current"));
             Assert.Equal("alpha,beta,nord", Values(Copy, "SELECT username FROM user ORDER BY id"));
+
+            // a package a school: only the users of that school and of the units above it
+            Export(export, ExportMode(4), Path.Combine(folder.Path, "pack.sql"), true);
+            EmptyDatabase(Copy);
+            Run(Copy, File.ReadAllText(Path.Combine(folder.Path, "pack1.sql")));
+            Assert.Equal("ALPHA", Values(Copy, "SELECT id_national FROM school ORDER BY id"));
+            Assert.Equal("alpha,nord", Values(Copy, "SELECT username FROM user ORDER BY id"));
             Assert.Empty(Directory.GetFiles(folder.Path, "*.tmp").Concat(Directory.GetFiles(folder.Path, "temp*")));
         }
 

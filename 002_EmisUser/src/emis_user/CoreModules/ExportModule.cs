@@ -465,10 +465,10 @@ namespace EmisUser.CoreModules
                 _databaseManager.export1SchoolToTempDB(listOfBranch);
 
                 //On ajoute les users
-                _databaseManager.exportUser(_schools);
-
                 List<school> listOfSchool = new List<school>();
                 listOfSchool.Add(school);
+                _databaseManager.exportUser(listOfSchool);
+
                 _databaseManager.cleanBySchool(listOfSchool);
 
                 if (_file.IndexOf(".sql") > 0) _file = _file.Substring(0, _file.IndexOf(".sql"));
