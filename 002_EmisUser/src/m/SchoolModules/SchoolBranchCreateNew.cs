@@ -189,6 +189,7 @@ namespace EmisUser.SchoolModules
 
                     if (cboSchoolbranchType.SelectedItem != null) sb.school_branch_type = ((wrapper_school_branch_type)cboSchoolbranchType.SelectedItem)._sbt;
                     else sb.school_branch_type = null;
+                    List<school_location> locations = new List<school_location>();
 
                     foreach (couple_Division_unit couple in olvAttachedGeoUnits.Objects)
                     {
@@ -197,6 +198,7 @@ namespace EmisUser.SchoolModules
                             sl.geo_division = couple.div;
                             sl.geo_unit = couple.unit;
                             sl.school_branch = sb;
+                            locations.Add(sl);
                    
                     }
 
@@ -210,6 +212,7 @@ namespace EmisUser.SchoolModules
                         else
                         {
 
+                            foreach (school_location l in locations) MainForm.oedb.Context.DeleteObject(l);
                             MainForm.oedb.Context.DeleteObject(sb);
 
 
