@@ -365,7 +365,7 @@ namespace EmisUser.DataAggregation
                 switch (current.value.Count())
                 {
                     case 0:
-                        Parameters = Parameters.Substring(3, Parameters.Length - 4);
+                        Parameters = Parameters.Substring(0, Parameters.Length - 4);
                         break;
                     case 1:
                         Parameters += columnName + "='" + EscapeSqlLiteral(current.value.First()) + "' ";
