@@ -85,7 +85,7 @@ namespace EmisUser.DataEntry.AggregatedData
 
         void ShowExistedValues(nb_textbook existed_effect)
         {
-            int line = 1; //no seeting =1;
+            int line = -1; //no seeting =-1;
 
             for (int counterLine = 0; counterLine < _counterLines; counterLine++)
             {
@@ -93,6 +93,8 @@ namespace EmisUser.DataEntry.AggregatedData
 
                 if (existed_effect.es_subject_id == lookedSubject) { line = counterLine; break; }
             }
+
+            if (line < 0) return;
 
             _dataSet.Tables[0].Rows[line][1] = existed_effect.value;
         }
