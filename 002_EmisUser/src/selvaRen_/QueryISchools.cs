@@ -107,7 +107,7 @@ namespace EmisUser.DataAggregation
             }
             else
             {
-                sQuery += BuildEducationQueryParameters() +" AND \n";
+                sQuery += BuildEducationQueryParameters().Replace("geo_selected.sbid", "sb.id") +" AND \n";
             }
             
             //School Branch Type
