@@ -90,7 +90,7 @@ namespace GardaDexDatabaseFramework
                 _mySQLCSB.Database = _database;
                 _mySQLCSB.AllowBatch = true;
 
-                _mySQLCSB.ConnectionTimeout = 30000;
+                _mySQLCSB.ConnectionTimeout = 30;
 
                 return true;
             }
