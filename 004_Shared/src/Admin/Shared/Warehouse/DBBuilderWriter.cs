@@ -69,6 +69,7 @@ namespace Shared
 
             }
 
+                if (result != -1) return result;
                 MySqlCommand cmd2 = new MySqlCommand(req2, this.CONN);
                 using (cmd2)
                 {
