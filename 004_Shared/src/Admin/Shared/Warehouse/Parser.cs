@@ -42,7 +42,7 @@ namespace Shared
                         line1 = "";
                     }
                     else
-                        line1 += line;
+                        line1 += line + "\n";
 
                 }
                 reader.Close();
