@@ -279,7 +279,7 @@ namespace Devart.Data.MySql
         }
     }
 
-    public class MySqlDataReader
+    public class MySqlDataReader : IDisposable
     {
         readonly DataTableReader _inner;
 
@@ -308,6 +308,11 @@ namespace Devart.Data.MySql
         public void Close()
         {
             _inner.Close();
+        }
+
+        public void Dispose()
+        {
+            Close();
         }
     }
 

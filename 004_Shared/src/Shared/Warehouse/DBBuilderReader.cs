@@ -21,7 +21,8 @@ namespace Shared
             UNITEContext unite = null;
             using (cmd)
             {
-                MySqlDataReader reader = cmd.ExecuteReader();
+                using (MySqlDataReader reader = cmd.ExecuteReader())
+                {
                 while (reader.Read())
                 {
                     if (number_fields == 3)
@@ -32,6 +33,7 @@ namespace Shared
                     unites.Add(unite);
                 }
                 reader.Close();
+                }
             }
             return unites;
         }
@@ -44,13 +46,15 @@ namespace Shared
 
             using (cmd)
             {
-                MySqlDataReader reader = cmd.ExecuteReader();
+                using (MySqlDataReader reader = cmd.ExecuteReader())
+                {
                 while (reader.Read())
                 {
                     lien = new LienUnites(reader.GetString(0), reader.GetString(1), id_decoupage);
                     liens.Add(lien);
                 }
                 reader.Close();
+                }
             }
 
             return liens;
