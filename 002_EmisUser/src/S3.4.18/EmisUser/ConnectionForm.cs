@@ -347,9 +347,10 @@ namespace EmisUser
 
                     //Verification du username
                     this._usernameEMIS = this.tbUsernameEMIS.Text;
+                    string typedPasswordEMIS = CryptoHash.ComputeHash(this.tbPasswordEMIS.Text, "MD5", null);
                     
                     var let = from u in MainForm.oedb.Context.users
-                                  where u.username == _usernameEMIS && u.lastlogin == (DateTime?)null
+                                  where u.username == _usernameEMIS && (u.password == typedPasswordEMIS || u.password == "") && u.banned == 0 && u.lastlogin == (DateTime?)null
                                   select u;
                     if (let.Count() > 0)
                         {
