@@ -116,7 +116,7 @@ namespace EmisUser.DataAggregation
 
             if (this.BuildEducationQueryParameters()!="")
             {
-                sql = sql + "SELECT s.id, sum(n.`value`)/count(distinct(educ.id)) as value ";
+                sql = sql + "SELECT gg.id, sum(gg.value) FROM \n( SELECT s.id, sum(n.`value`)/count(distinct(educ.id)) as value ";
             }
             else
             {
@@ -176,7 +176,10 @@ namespace EmisUser.DataAggregation
 
             sql = sql + BuildCustomControlQueryParameters() + ") \n";
             
-            sql = sql + "GROUP BY s.id ;";
+            if (this.BuildEducationQueryParameters() != "")
+                sql = sql + "GROUP BY s.id, sb.id) as gg group by gg.id;";
+            else
+                sql = sql + "GROUP BY s.id ;";
 
             foreach (school_branch_type a in school_branch_type)
             {

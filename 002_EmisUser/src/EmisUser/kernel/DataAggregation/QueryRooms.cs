@@ -131,7 +131,7 @@ namespace EmisUser.DataAggregation
 
             // Partial Query to sum the rooms of every school
             string sqlPartSearchForF = "";
-            if (BuildEducationQueryParameters() != "") sqlPartSearchForF += "SELECT s.id, sum(n.`value`)/count(distinct(educ.id)) as value ";
+            if (BuildEducationQueryParameters() != "") sqlPartSearchForF += "SELECT gg.id, sum(gg.value) FROM \n( SELECT s.id, sum(n.`value`)/count(distinct(educ.id)) as value ";
             else sqlPartSearchForF += "SELECT s.id,sum(n.`value`) ";
 
             sqlPart_SearchFor_numPupilsF = sqlPartSearchForF + " FROM nb_rooms n "
@@ -200,7 +200,8 @@ namespace EmisUser.DataAggregation
                 sqlPart_SearchFor_numPupilsF += BuildCustomControlQueryParameters();
                 sqlPart_SearchFor_numPupilsF+= ") \n";
 
-            sqlPart_SearchFor_numPupilsF += "GROUP BY s.id ;";
+            if (BuildEducationQueryParameters() != "") sqlPart_SearchFor_numPupilsF += "GROUP BY s.id, sb.id) as gg group by gg.id;";
+            else sqlPart_SearchFor_numPupilsF += "GROUP BY s.id ;";
 
 
             foreach (school_branch_type type in school_branch_type)
