@@ -231,7 +231,7 @@ namespace EmisUser.DataEntry.IndividualData
         {
             if (_isNewTeacher)
             {
-                _teacher.national_id = tbNationalID.Text.Trim();
+                tbNationalID.Text = _teacher.national_id;
             }
             if (tbFirstName.Text == "")
             {

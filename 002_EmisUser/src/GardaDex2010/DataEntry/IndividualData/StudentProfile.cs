@@ -314,7 +314,7 @@ namespace EmisUser.DataEntry.IndividualData
         {
             if (_isNewStudent == true)
             {
-                _student.national_id = tbNationalID.Text.Trim();
+                tbNationalID.Text = _student.national_id;
             }
             if (tbFirstName.Text == "")
             {
