@@ -817,7 +817,8 @@ namespace EmisUser.DataAggregation
 
         private void tbtnCloseThisTab_Click(object sender, EventArgs e)
         {
-            this.DockPanel.Contents[this.DockPanel.Contents.Count - 2].DockHandler.Activate();
+            if (this.DockPanel.Contents.Count >= 2)
+                this.DockPanel.Contents[this.DockPanel.Contents.Count - 2].DockHandler.Activate();
             this.Close();
         }
 
