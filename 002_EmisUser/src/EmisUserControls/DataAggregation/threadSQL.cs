@@ -52,7 +52,7 @@ namespace EmisUser.DataAggregation
             if (message != "")
             {
                 MySqlConnectionStringBuilder msqlstrb = MainForm.oedb.MySQLCSB;
-                msqlstrb.ConnectionTimeout = 300000;
+                msqlstrb.ConnectionTimeout = 300;
                 using (MySqlConnection conn = new MySqlConnection(msqlstrb.ConnectionString))
                 {
                     conn.Open();
