@@ -326,7 +326,7 @@ namespace EmisUser
                             try
                             {
                                 value = GetCustomColumnValue(aTableName, aId, column.Name);
-                                nud.Value = (Decimal)Convert.ToInt32(value);
+                                nud.Value = Convert.ToInt32(value);
                             }
                             catch (Exception)
                             { }
@@ -661,9 +661,9 @@ namespace EmisUser
                         {
                             try
                             {
-                                value = value = GetCustomColumnValueKeyCollection(aTableName, aKeyValueCollection, column.Name);
+                                value = GetCustomColumnValueKeyCollection(aTableName, aKeyValueCollection, column.Name);
 
-                                nud.Value = (Decimal)Convert.ToInt32(value);
+                                nud.Value = Convert.ToInt32(value);
                             }
                             catch (Exception)
                             { }
@@ -680,7 +680,7 @@ namespace EmisUser
                         {
                             try
                             {
-                                value = value = GetCustomColumnValueKeyCollection(aTableName, aKeyValueCollection, column.Name);
+                                value = GetCustomColumnValueKeyCollection(aTableName, aKeyValueCollection, column.Name);
 
                                 nud.Value = Convert.ToDecimal(value);
                             }
@@ -698,7 +698,7 @@ namespace EmisUser
                         {
                             try
                             {
-                                value = value = GetCustomColumnValueKeyCollection(aTableName, aKeyValueCollection, column.Name);
+                                value = GetCustomColumnValueKeyCollection(aTableName, aKeyValueCollection, column.Name);
 
                                 if (value != "")
                                     dtp.Value = Convert.ToDateTime(value);
@@ -724,7 +724,7 @@ namespace EmisUser
                         {
                             try
                             {
-                                value = value = GetCustomColumnValueKeyCollection(aTableName, aKeyValueCollection, column.Name);
+                                value = GetCustomColumnValueKeyCollection(aTableName, aKeyValueCollection, column.Name);
 
                                 if (value != "")
                                     dtp.Value = Convert.ToDateTime(value);
@@ -755,7 +755,7 @@ namespace EmisUser
                         {
                             try
                             {
-                                value = value = GetCustomColumnValueKeyCollection(aTableName, aKeyValueCollection, column.Name);
+                                value = GetCustomColumnValueKeyCollection(aTableName, aKeyValueCollection, column.Name);
 
                                 if (value == "1" || string.Equals(value, "true", StringComparison.OrdinalIgnoreCase))
                                     cbox.Checked = true;
@@ -783,7 +783,7 @@ namespace EmisUser
                         {
                             try
                             {
-                                value = value = GetCustomColumnValueKeyCollection(aTableName, aKeyValueCollection, column.Name);
+                                value = GetCustomColumnValueKeyCollection(aTableName, aKeyValueCollection, column.Name);
                                 if (value != "")
                                 {
                                     for (int j = 0; j < values.Length; j++)

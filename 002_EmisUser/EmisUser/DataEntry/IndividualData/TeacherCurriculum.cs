@@ -90,9 +90,9 @@ namespace EmisUser.DataEntry.IndividualData
                 }
                 cboTeacherCategory.SelectedItem = _teacherCurriculum.cat_teacher;
                 if (_teacherCurriculum.required_hours != null)
-                    nudWorkingHours.Value = (Int32)Convert.ToInt32(_teacherCurriculum.required_hours);
+                    nudWorkingHours.Value = Convert.ToInt32(_teacherCurriculum.required_hours);
                 if (_teacherCurriculum.salary != null)
-                    nudSalary.Value = (Int32)Convert.ToInt32(_teacherCurriculum.salary);
+                    nudSalary.Value = Convert.ToInt32(_teacherCurriculum.salary);
             }
             else
             {
@@ -258,7 +258,7 @@ namespace EmisUser.DataEntry.IndividualData
 
                     newTeaches.es_grade_subject = ((Es_grade_subject_wrapper)cboSubjects.SelectedItem).gs;
                     newTeaches.i_teacher_curriculum = _teacherCurriculum;
-                    newTeaches.number_teaching_hours = (Int16)Convert.ToInt16(SharedMethods.TypedValue(nudTeachingHours));
+                    newTeaches.number_teaching_hours = Convert.ToInt16(SharedMethods.TypedValue(nudTeachingHours));
                     newTeaches.i_class = class_id;
 
                     MainForm.oedb.Context.AddToi_teaches(newTeaches);
