@@ -7,6 +7,7 @@ using System.Linq;
 using BrightIdeasSoftware;
 using GardaDexDatabaseFramework;
 using WeifenLuo.WinFormsUI.Docking;
+using EmisUser.DataEntry.AggregatedData;
 using EmisUser.Properties;
 using EmisUser.CoreModules;
 using EmisUser.DataEntry.IndividualData;
@@ -586,8 +587,8 @@ namespace EmisUser.SchoolModules
         private void Summarize()
         {
             lblTotal.Text = MainForm.locRM.GetString("Total") + ": " + _staffCurriculums.Count.ToString();
-            lblMale.Text = MainForm.locRM.GetString("Males") + ": " + _staffCurriculums.Where(i => i.i_staff.gender.id == 1).Count().ToString();
-            lblFemale.Text = MainForm.locRM.GetString("Females") + ": " + _staffCurriculums.Where(i => i.i_staff.gender.id == 2).Count().ToString();
+            lblMale.Text = MainForm.locRM.GetString("Males") + ": " + _staffCurriculums.Where(i => i.i_staff.gender.id == (int)Genders.eMale).Count().ToString();
+            lblFemale.Text = MainForm.locRM.GetString("Females") + ": " + _staffCurriculums.Where(i => i.i_staff.gender.id == (int)Genders.eFeMale).Count().ToString();
         }
 
         private void SchoolBranchStaffManager_Load(object sender, EventArgs e)

@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using EmisUser.DataEntry.AggregatedData;
 using EmisUser.DataEntry.IndividualData;
 using GardaDexDatabaseFramework;
 using WeifenLuo.WinFormsUI.Docking;
@@ -285,8 +286,8 @@ namespace EmisUser.SchoolModules
             }
 
             lblTotal.Text = MainForm.locRM.GetString("Total") + ": " + l.Distinct().Count().ToString();
-            lblMale.Text = MainForm.locRM.GetString("Males") + ": " + l.Distinct().Where(i => i.gender.id == 1).Count().ToString();
-            lblFemale.Text = MainForm.locRM.GetString("Females") + ": " + l.Distinct().Where(i => i.gender.id == 2).Count().ToString();
+            lblMale.Text = MainForm.locRM.GetString("Males") + ": " + l.Distinct().Where(i => i.gender.id == (int)Genders.eMale).Count().ToString();
+            lblFemale.Text = MainForm.locRM.GetString("Females") + ": " + l.Distinct().Where(i => i.gender.id == (int)Genders.eFeMale).Count().ToString();
             lblClass.Text = MainForm.locRM.GetString("Class") + ": " + getNbClassByEducProg();
         }
 

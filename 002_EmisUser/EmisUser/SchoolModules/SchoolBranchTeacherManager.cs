@@ -8,6 +8,7 @@ using System.Linq;
 using GardaDexDatabaseFramework;
 using WeifenLuo.WinFormsUI.Docking;
 using BrightIdeasSoftware;
+using EmisUser.DataEntry.AggregatedData;
 
 namespace EmisUser.SchoolModules
 {
@@ -596,8 +597,8 @@ namespace EmisUser.SchoolModules
         private void Summarize()
         {
             this.lblTotal.Text = MainForm.locRM.GetString("Total") + ": " + (_list_i_teaches.Select(o => o.i_teacher_curriculum).Distinct().Count()).ToString();
-            this.lblMale.Text = MainForm.locRM.GetString("Males") + ": " + (_list_i_teaches.Select(o => o.i_teacher_curriculum).Distinct().Where(i => i.i_teacher.gender.id == 1).Count()).ToString();
-            this.lblFemale.Text = MainForm.locRM.GetString("Females") + ": " + (_list_i_teaches.Select(o => o.i_teacher_curriculum).Distinct().Where(i => i.i_teacher.gender.id == 2).Count()).ToString();
+            this.lblMale.Text = MainForm.locRM.GetString("Males") + ": " + (_list_i_teaches.Select(o => o.i_teacher_curriculum).Distinct().Where(i => i.i_teacher.gender.id == (int)Genders.eMale).Count()).ToString();
+            this.lblFemale.Text = MainForm.locRM.GetString("Females") + ": " + (_list_i_teaches.Select(o => o.i_teacher_curriculum).Distinct().Where(i => i.i_teacher.gender.id == (int)Genders.eFeMale).Count()).ToString();
 
         }
         private void SchoolBranch_TeacherManager_Load(object sender, EventArgs e)

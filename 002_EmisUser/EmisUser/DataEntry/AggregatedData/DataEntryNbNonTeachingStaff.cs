@@ -455,8 +455,8 @@ namespace EmisUser.DataEntry.AggregatedData
                     {
                         curriStaff.i_staff.genderReference.Load();
                     }
-                    var massList = ListeCurricu.Where(malles => malles.i_staff.gender.id == 1);
-                    var femalList = ListeCurricu.Where(femalles => femalles.i_staff.gender.id == 2);
+                    var massList = ListeCurricu.Where(malles => malles.i_staff.gender.id == (int)Genders.eMale);
+                    var femalList = ListeCurricu.Where(femalles => femalles.i_staff.gender.id == (int)Genders.eFeMale);
                     double totalList;
                     double massTotal = 0;
                     double femalTotal = 0;
