@@ -349,14 +349,14 @@ namespace EmisUser
                     this._usernameEMIS = this.tbUsernameEMIS.Text;
                     string typedPasswordEMIS = CryptoHash.ComputeHash(this.tbPasswordEMIS.Text, "MD5", null);
                     
-                    var let = from u in MainForm.oedb.Context.users
+                    var firstLogin = from u in MainForm.oedb.Context.users
                                   where u.username == _usernameEMIS && (u.password == typedPasswordEMIS || u.password == "") && u.banned == 0 && u.lastlogin == (DateTime?)null
                                   select u;
-                    if (let.Count() > 0)
+                    if (firstLogin.Count() > 0)
                         {
                             performance.message("USER EXIST OK");
                             MainForm.ConsoleEMIS.AddStatement(MainForm.locRM.GetString("firstlogin"));
-                            user u = let.First<user>();
+                            user u = firstLogin.First<user>();
                             
                             using (CreatePassword create = new CreatePassword(this))
                             {
@@ -373,17 +373,17 @@ namespace EmisUser
                     this._passwordEMIS = CryptoHash.ComputeHash(this.tbPasswordEMIS.Text, "MD5", null);
                     performance.message("PASSWORD CRYPT OK");
 
-                    var let2 = from u in MainForm.oedb.Context.users
+                    var matchingUsers = from u in MainForm.oedb.Context.users
                                   where u.username == _usernameEMIS && u.password == _passwordEMIS && u.banned == 0
                                   select u;
-                    if (let2.Count() == 1)
+                    if (matchingUsers.Count() == 1)
                         {
                             performance.message("USER EXIST OK");
-                            user currentUser = let2.First<user>();
+                            user currentUser = matchingUsers.First<user>();
                             currentUser.is_online = (sbyte)1;
                             MainForm.oedb.Context.SaveChanges(); 
 
-                            message += MainForm.locRM.GetString("asa") + let2.First<GardaDexDatabaseFramework.user>().username;
+                            message += MainForm.locRM.GetString("asa") + matchingUsers.First<GardaDexDatabaseFramework.user>().username;
                         
                             //On va chercher les droits de l'utilisateur connecté
                             currentUser.user_rightsReference.Load();
@@ -408,7 +408,7 @@ namespace EmisUser
                             MainForm.CurrentSchoolyear = MainForm.oedb.Context.y_school_year.First<y_school_year>(o => o.is_current == true);
                         }
 
-                        else if (let2.Count() != 1)
+                        else if (matchingUsers.Count() != 1)
                         {
                             performance.message("USER INVALIDED");
                             message += MainForm.locRM.GetString("butusernotvalid");

@@ -30,10 +30,10 @@ namespace EmisUser.UserModules
                 string usernameEMIS = this.tbUsernameEMIS.Text;
                 string typedPasswordEMIS = CryptoHash.ComputeHash(this.tbPasswordEMIS.Text, "MD5", null);
 
-                var let = from u in MainForm.oedb.Context.users
+                var firstLogin = from u in MainForm.oedb.Context.users
                           where u.username == usernameEMIS && (u.password == typedPasswordEMIS || u.password == "") && u.banned == 0 && u.lastlogin == (DateTime?)null
                           select u;
-                if (let.Count() > 0)
+                if (firstLogin.Count() > 0)
                 {
                     MainForm.ConsoleEMIS.AddStatement(MainForm.locRM.GetString("firstlogin"));
                     using (CreatePassword create = new CreatePassword(this))
@@ -41,23 +41,23 @@ namespace EmisUser.UserModules
                         if (create.ShowDialog(this) != DialogResult.OK)
                             return;
                     }
-                    let.First<user>().password = CryptoHash.ComputeHash(this.CreatedPassword, "MD5", null);
+                    firstLogin.First<user>().password = CryptoHash.ComputeHash(this.CreatedPassword, "MD5", null);
                     MainForm.oedb.Context.SaveChanges();
                     this.tbPasswordEMIS.Text = this.CreatedPassword;
                 }
 
                 string passwordEMIS = CryptoHash.ComputeHash(this.tbPasswordEMIS.Text, "MD5", null);
-                var let2 = from u in MainForm.oedb.Context.users
+                var matchingUsers = from u in MainForm.oedb.Context.users
                            where u.username == usernameEMIS && u.password == passwordEMIS && u.banned == 0
                            select u;
-                if (let2.Count() != 1)
+                if (matchingUsers.Count() != 1)
                 {
                     performance.message("USER INVALIDED");
                     MessageBox.Show(this, MainForm.locRM.GetString("usernameErr"));
                     return;
                 }
 
-                user newUser = let2.First<user>();
+                user newUser = matchingUsers.First<user>();
                 if (UserRightsManager.CurrentUser != null)
                     UserRightsManager.CurrentUser.is_online = (sbyte)0;
                 newUser.is_online = (sbyte)1;
