@@ -90,10 +90,10 @@ namespace EmisUser
                 {
                     string v1 = reader.GetString(0);
                     string v2 = v1.Substring(5, v1.Length - 6);
-                    string test2 = Regex.Replace(v2, "'", "");
-                    test2 = Regex.Replace(v2, @"\""", "");
+                    string enumValues = Regex.Replace(v2, "'", "");
+                    enumValues = Regex.Replace(v2, @"\""", "");
 
-                    values = test2.Split(',');
+                    values = enumValues.Split(',');
                     result = values;
                     for (int i = 0; i < values.Count(); i++)
                     {

@@ -454,17 +454,17 @@ namespace EmisUser.CoreModules
 			if (list_school_id.Length > 1) list_school_id = list_school_id.Substring(0, list_school_id.Length - 1);
 
 			List<school_branch> all_tes = new List<school_branch>();
-			foreach (school school_branch in L_s)
+			foreach (school item in L_s)
 			{
-				school local_te = school_branch;
+				school local_te = item;
 				all_tes.AddRange(local_te.school_branch);
 			}
 			//== Recherche la liste des Id_national administratifs =====
 			List<Int32> ils = new List<int>();
-			foreach (GardaDexDatabaseFramework.school_branch test1 in all_tes)
+			foreach (GardaDexDatabaseFramework.school_branch sb in all_tes)
 			{
-				test1.school_location.Load();
-				foreach (GardaDexDatabaseFramework.school_location fr in test1.school_location)
+				sb.school_location.Load();
+				foreach (GardaDexDatabaseFramework.school_location fr in sb.school_location)
 				{
 					fr.geo_unitReference.Load();
 					string s2 = fr.geo_unit.lineage;

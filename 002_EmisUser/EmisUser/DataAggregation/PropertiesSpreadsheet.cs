@@ -732,8 +732,8 @@ namespace EmisUser.DataAggregation
             List<K> L_set = lstBox.Items.Cast<K>().ToList();
             if (L.Count != 0)
             {
-                K test1 = L.ElementAt(0);
-                System.Type t = test1.GetType();
+                K first = L.ElementAt(0);
+                System.Type t = first.GetType();
 
                 System.Reflection.PropertyInfo pi = t.GetProperty(parametre);
 

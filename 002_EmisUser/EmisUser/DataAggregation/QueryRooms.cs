@@ -127,81 +127,81 @@ namespace EmisUser.DataAggregation
 
             //NOW BUILD THE SEARCH STRINGS FOR THE SEARCH QUERY
 
-            string sqlPart_SearchFor_numPupilsF = "";
+            string sqlPart_SearchFor_numRoomsF = "";
 
             // Partial Query to sum the rooms of every school
             string sqlPartSearchForF = "";
             if (BuildEducationQueryParameters() != "") sqlPartSearchForF += "SELECT gg.id, sum(gg.value) FROM \n( SELECT s.id, sum(n.`value`)/count(distinct(educ.id)) as value ";
             else sqlPartSearchForF += "SELECT s.id,sum(n.`value`) ";
 
-            sqlPart_SearchFor_numPupilsF = sqlPartSearchForF + " FROM nb_rooms n "
+            sqlPart_SearchFor_numRoomsF = sqlPartSearchForF + " FROM nb_rooms n "
             + "\nINNER JOIN school_branch as sb ON sb.id=n.school_branch_id "
             + "\nINNER JOIN school as s ON s.id=sb.school_id \n";
              if (school_branch_type.Count > 0 && school_branch_type.Count < MainForm.oedb.Context.school_branch_type.Count())
-                 sqlPart_SearchFor_numPupilsF += "INNER JOIN school_branch_type as sbt ON sb.school_branch_type_id=sbt.id \n";
+                 sqlPart_SearchFor_numRoomsF += "INNER JOIN school_branch_type as sbt ON sb.school_branch_type_id=sbt.id \n";
 
-            sqlPart_SearchFor_numPupilsF +=    "INNER JOIN school_sector as ss ON ss.id=s.school_sector_id\n"
+            sqlPart_SearchFor_numRoomsF +=    "INNER JOIN school_sector as ss ON ss.id=s.school_sector_id\n"
             ;
 
             // CONNECT THE ENTIRE SQL STRING
 
                 // Add Education Condition types on Query 
                 if (BuildEducationQueryParameters()!=""){
-                    sqlPart_SearchFor_numPupilsF +=  BuildEducationQueryParameters() +" AND \n";
+                    sqlPart_SearchFor_numRoomsF +=  BuildEducationQueryParameters() +" AND \n";
                 }
                 else {
-                    sqlPart_SearchFor_numPupilsF += " WHERE  (\n";
+                    sqlPart_SearchFor_numRoomsF += " WHERE  (\n";
                 }
 
                 // Add the condition to filter in specific school_branch_type, if a certain subset of school branch_types have been selected.
                 if (school_branch_type.Count > 0 && school_branch_type.Count < MainForm.oedb.Context.school_branch_type.Count() )
                 {
-                    sqlPart_SearchFor_numPupilsF +="sbt.id in (" + BuildSchoolBranchTypeQueryParameters() + ") AND \n";
+                    sqlPart_SearchFor_numRoomsF +="sbt.id in (" + BuildSchoolBranchTypeQueryParameters() + ") AND \n";
                 }
 
                 // Add condition to filter the query, if a certain subset of school_sectors has been selected
-                 sqlPart_SearchFor_numPupilsF += BuildSchoolQueryParametersClauseOnSchoolSector();
+                 sqlPart_SearchFor_numRoomsF += BuildSchoolQueryParametersClauseOnSchoolSector();
 
 
                 if (BuildSchoolQueryParametersClauseOnSchoolSector() != "")
                 {
-                    sqlPart_SearchFor_numPupilsF += " AND \n";
+                    sqlPart_SearchFor_numRoomsF += " AND \n";
                 }
 
                 // Filter on room, wall and wall state categories
                 if (roomCategories.Count > 0 && roomCategories.Count < MainForm.oedb.Context.cat_room.Count())
                 {
-                    sqlPart_SearchFor_numPupilsF += "n.cat_room_id in (" + GetRoomsCategoriesIdList() + ") AND \n";
+                    sqlPart_SearchFor_numRoomsF += "n.cat_room_id in (" + GetRoomsCategoriesIdList() + ") AND \n";
                 }
                 if (WallCategories.Count >0 && WallCategories.Count < MainForm.oedb.Context.cat_wall.Count())
                 {
-                    sqlPart_SearchFor_numPupilsF += "n.cat_wall_id in (" + GetWallCategoriesIdList() + ") AND \n";
+                    sqlPart_SearchFor_numRoomsF += "n.cat_wall_id in (" + GetWallCategoriesIdList() + ") AND \n";
                 }
 
                 if (Wallstate.Count > 0 && Wallstate.Count < MainForm.oedb.Context.cat_wall_state.Count())
                 {
-                    sqlPart_SearchFor_numPupilsF += "n.cat_wall_state_id in (" + GetWallStatesIdList() + ") AND \n";
+                    sqlPart_SearchFor_numRoomsF += "n.cat_wall_state_id in (" + GetWallStatesIdList() + ") AND \n";
                 }
 
 
                 // Add Condition to SQL string that belongs to n.year_school
                 // enforce that we only use the data
                 // from this years school statistics
-                sqlPart_SearchFor_numPupilsF += "n.y_school_year_id =" + _schoolYear.id + "  \n";
+                sqlPart_SearchFor_numRoomsF += "n.y_school_year_id =" + _schoolYear.id + "  \n";
 
 
                 if (BuildCustomControlQueryParameters() != "") 
                 {
-                    sqlPart_SearchFor_numPupilsF += " and ";
+                    sqlPart_SearchFor_numRoomsF += " and ";
                 }
 
 
                 // Add Condition to SQL string that belongs to CustomControl
-                sqlPart_SearchFor_numPupilsF += BuildCustomControlQueryParameters();
-                sqlPart_SearchFor_numPupilsF+= ") \n";
+                sqlPart_SearchFor_numRoomsF += BuildCustomControlQueryParameters();
+                sqlPart_SearchFor_numRoomsF+= ") \n";
 
-            if (BuildEducationQueryParameters() != "") sqlPart_SearchFor_numPupilsF += "GROUP BY s.id, sb.id) as gg group by gg.id;";
-            else sqlPart_SearchFor_numPupilsF += "GROUP BY s.id ;";
+            if (BuildEducationQueryParameters() != "") sqlPart_SearchFor_numRoomsF += "GROUP BY s.id, sb.id) as gg group by gg.id;";
+            else sqlPart_SearchFor_numRoomsF += "GROUP BY s.id ;";
 
 
             foreach (school_branch_type type in school_branch_type)
@@ -210,8 +210,8 @@ namespace EmisUser.DataAggregation
             }
 
             // Print the SQL to some console area
-            monitor.message("SQL: \n" + sqlPart_SearchFor_numPupilsF);
-            ts.setMessage(sqlPart_SearchFor_numPupilsF, threadSQL.queryAgregedBy.bySchool);
+            monitor.message("SQL: \n" + sqlPart_SearchFor_numRoomsF);
+            ts.setMessage(sqlPart_SearchFor_numRoomsF, threadSQL.queryAgregedBy.bySchool);
             Thread oldestThreadF = new Thread(new ThreadStart(ts.start));
             oldestThreadF.Start();
 
@@ -236,7 +236,7 @@ namespace EmisUser.DataAggregation
 
             //NOW BUILD THE SEARCH STRINGS FOR THE SEARCH QUERY
 
-            string sqlPart_SearchFor_numPupilsF = "";
+            string sqlPart_SearchFor_numRoomsF = "";
 
             // Partial Query to sum the rooms of every school sector
             string sqlPartSearchForF = "";
@@ -246,13 +246,13 @@ namespace EmisUser.DataAggregation
 
 
 
-            sqlPart_SearchFor_numPupilsF = sqlPartSearchForF + "FROM nb_rooms n "
+            sqlPart_SearchFor_numRoomsF = sqlPartSearchForF + "FROM nb_rooms n "
             + "\nINNER JOIN school_branch as sb ON sb.id=n.school_branch_id "
             + "\nINNER JOIN school as s ON s.id=sb.school_id \n";
             if (school_branch_type.Count > 0 && school_branch_type.Count < MainForm.oedb.Context.school_branch_type.Count())
-                sqlPart_SearchFor_numPupilsF += "INNER JOIN school_branch_type as sbt ON sb.school_branch_type_id=sbt.id \n";
+                sqlPart_SearchFor_numRoomsF += "INNER JOIN school_branch_type as sbt ON sb.school_branch_type_id=sbt.id \n";
 
-            sqlPart_SearchFor_numPupilsF += "INNER JOIN school_sector as ss ON ss.id=s.school_sector_id\n"
+            sqlPart_SearchFor_numRoomsF += "INNER JOIN school_sector as ss ON ss.id=s.school_sector_id\n"
             ;
             
             // CONNECT THE ENTIRE SQL STRING
@@ -261,62 +261,62 @@ namespace EmisUser.DataAggregation
             // Add Education Condition types on Query
             if (BuildEducationQueryParameters() != "")
             {
-                sqlPart_SearchFor_numPupilsF += BuildEducationQueryParameters() + " AND \n";
+                sqlPart_SearchFor_numRoomsF += BuildEducationQueryParameters() + " AND \n";
             }
             else
             {
-                sqlPart_SearchFor_numPupilsF += " WHERE  (\n";
+                sqlPart_SearchFor_numRoomsF += " WHERE  (\n";
             }
 
                
             // Add the condition to filter in specific school_branch_type
             if (school_branch_type.Count > 0 && school_branch_type.Count < MainForm.oedb.Context.school_branch_type.Count())
             {
-                sqlPart_SearchFor_numPupilsF += "sbt.id in (" + BuildSchoolBranchTypeQueryParameters() + ") AND \n";
+                sqlPart_SearchFor_numRoomsF += "sbt.id in (" + BuildSchoolBranchTypeQueryParameters() + ") AND \n";
             }
 
              if (roomCategories.Count > 0 && roomCategories.Count< MainForm.oedb.Context.cat_room.Count())
              {
-                sqlPart_SearchFor_numPupilsF += "n.cat_room_id in (" + GetRoomsCategoriesIdList() + ") AND \n";
+                sqlPart_SearchFor_numRoomsF += "n.cat_room_id in (" + GetRoomsCategoriesIdList() + ") AND \n";
              }
             if (WallCategories.Count > 0 && WallCategories.Count < MainForm.oedb.Context.cat_wall.Count())
             {
-                sqlPart_SearchFor_numPupilsF += "n.cat_wall_id in (" + GetWallCategoriesIdList() + ") AND \n";
+                sqlPart_SearchFor_numRoomsF += "n.cat_wall_id in (" + GetWallCategoriesIdList() + ") AND \n";
             }
 
             if (Wallstate.Count > 0 && Wallstate.Count < MainForm.oedb.Context.cat_wall_state.Count())
             {
-                sqlPart_SearchFor_numPupilsF += "n.cat_wall_state_id in (" + GetWallStatesIdList() + ") AND \n";
+                sqlPart_SearchFor_numRoomsF += "n.cat_wall_state_id in (" + GetWallStatesIdList() + ") AND \n";
             }
 
                 // Add Condition to SQL string that belongs to n.year_school
                 // enforce that we only use the data
                 // from this years school statistics
-            sqlPart_SearchFor_numPupilsF += "n.y_school_year_id =" + _schoolYear.id + "  \n";
+            sqlPart_SearchFor_numRoomsF += "n.y_school_year_id =" + _schoolYear.id + "  \n";
 
             if (BuildCustomControlQueryParameters() != "")
             {
-                sqlPart_SearchFor_numPupilsF += " and ";
+                sqlPart_SearchFor_numRoomsF += " and ";
             }
 
                 // Add Condition to SQL string that belongs to CustomControl
-                sqlPart_SearchFor_numPupilsF += BuildCustomControlQueryParameters();
-                sqlPart_SearchFor_numPupilsF += ") \n";
+                sqlPart_SearchFor_numRoomsF += BuildCustomControlQueryParameters();
+                sqlPart_SearchFor_numRoomsF += ") \n";
 
             if (BuildEducationQueryParameters() != "")
             {
-                sqlPart_SearchFor_numPupilsF += " GROUP BY ss.id, sb.id)as gg group by gg.id" ;
+                sqlPart_SearchFor_numRoomsF += " GROUP BY ss.id, sb.id)as gg group by gg.id" ;
                  
             }
             else
             {
-                sqlPart_SearchFor_numPupilsF += " GROUP BY ss.id ;";
+                sqlPart_SearchFor_numRoomsF += " GROUP BY ss.id ;";
             }
 
             // Print the SQL to some console area
-            monitor.message("SQL: \n" + sqlPart_SearchFor_numPupilsF);
+            monitor.message("SQL: \n" + sqlPart_SearchFor_numRoomsF);
 
-            ts.setMessage(sqlPart_SearchFor_numPupilsF, threadSQL.queryAgregedBy.bySector);
+            ts.setMessage(sqlPart_SearchFor_numRoomsF, threadSQL.queryAgregedBy.bySector);
             Thread oldestThreadF = new Thread(new ThreadStart(ts.start));
             oldestThreadF.Start();
             
@@ -345,12 +345,12 @@ namespace EmisUser.DataAggregation
 
             //NOW BUILD THE SEARCH STRINGS FOR THE SEARCH QUERY
 
-            string sqlPart_SearchFor_numPupilsF = "";
+            string sqlPart_SearchFor_numRoomsF = "";
             geo_unit_type rowUnitType = _resultTable.RowGeoUnitType;
 
             
             if (BuildEducationQueryParameters() != "") {
-                sqlPart_SearchFor_numPupilsF = "SELECT gg.geoid, sum(gg.value) from \n(select geo_selected.geoid, geo_selected.lineage, geo_selected.sbid, \nsum(n.value)/count(distinct(educ.id)) as value from "
+                sqlPart_SearchFor_numRoomsF = "SELECT gg.geoid, sum(gg.value) from \n(select geo_selected.geoid, geo_selected.lineage, geo_selected.sbid, \nsum(n.value)/count(distinct(educ.id)) as value from "
                 + "\n(select geo.id as geoid , geo.lineage as lineage, sb.id as sbid from \n" 
                 + "( \nselect id, lineage from geo_unit where  geo_unit_type_id = " + rowUnitType.id + " \n) \nas geo"
                 + " \nINNER JOIN geo_unit as child on child.lineage like concat(geo.lineage, '%')"
@@ -363,93 +363,93 @@ namespace EmisUser.DataAggregation
                 // Units above the lowest level of the division collect the schools of their children
                 if (rowUnitType.rank != MainForm.oedb.Context.geo_unit_type.Where(o => o.geo_division.id == _resultTable.RowGeoDivision.id).OrderByDescending(o => o.rank).First().rank)
                 {
-                    sqlPart_SearchFor_numPupilsF = "SELECT geo_selected.geoid, sum(n.value) FROM "
+                    sqlPart_SearchFor_numRoomsF = "SELECT geo_selected.geoid, sum(n.value) FROM "
                     +"( select geo.id as geoid , sb.id as sbid from ( select id, lineage from geo_unit where  geo_unit_type_id = " + rowUnitType.id + "  ) as geo\n"; 
-                    sqlPart_SearchFor_numPupilsF +=" INNER JOIN geo_unit as child on child.lineage like concat(geo.lineage, '%')";
-                    sqlPart_SearchFor_numPupilsF += "\n INNER JOIN school_location as sl on sl.geo_unit_id=child.id"; 
+                    sqlPart_SearchFor_numRoomsF +=" INNER JOIN geo_unit as child on child.lineage like concat(geo.lineage, '%')";
+                    sqlPart_SearchFor_numRoomsF += "\n INNER JOIN school_location as sl on sl.geo_unit_id=child.id"; 
 
                 
                 }else
                 {
-                    sqlPart_SearchFor_numPupilsF = " select geo_selected.geoid, sum(n.value) from ( "
+                    sqlPart_SearchFor_numRoomsF = " select geo_selected.geoid, sum(n.value) from ( "
                     + "\nselect geo.id as geoid , sb.id as sbid from ( " 
                     + "\n    select id from geo_unit where  geo_unit_type_id = " + rowUnitType.id + "  ) as geo";
-                    sqlPart_SearchFor_numPupilsF += "\n   INNER JOIN  school_location as sl  on sl.geo_unit_id=geo.id ";
+                    sqlPart_SearchFor_numRoomsF += "\n   INNER JOIN  school_location as sl  on sl.geo_unit_id=geo.id ";
 
                 }
 
             }
-                sqlPart_SearchFor_numPupilsF +="\n   INNER JOIN school_branch as sb on sb.id=sl.school_branch_id";
+                sqlPart_SearchFor_numRoomsF +="\n   INNER JOIN school_branch as sb on sb.id=sl.school_branch_id";
 
                 //Case Schools are filter with some criteria
                 if (SchoolSectors.Count!=0 && SchoolSectors.Count != MainForm.oedb.Context.school_sector.Count()||
                     school_branch_type.Count >0 && school_branch_type.Count < MainForm.oedb.Context.school_branch_type.Count()
                     || BuildCustomControlQueryParameters()!="")
                 {
-                    sqlPart_SearchFor_numPupilsF += "\n   INNER JOIN school as s on s.id = sb.school_id";
+                    sqlPart_SearchFor_numRoomsF += "\n   INNER JOIN school as s on s.id = sb.school_id";
                     string branchTypeCondition = "";
                    // Case There are filter on school_branch_type
                     if (school_branch_type.Count > 0 && school_branch_type.Count < MainForm.oedb.Context.school_branch_type.Count())
                     {
-                        sqlPart_SearchFor_numPupilsF += "\n   INNER JOIN  school_branch_type as sbt  ON sb.school_branch_type_id=sbt.id ";
+                        sqlPart_SearchFor_numRoomsF += "\n   INNER JOIN  school_branch_type as sbt  ON sb.school_branch_type_id=sbt.id ";
                         branchTypeCondition = " sbt.id in (" + BuildSchoolBranchTypeQueryParameters() + ")";
                     }
-                    sqlPart_SearchFor_numPupilsF += " WHERE " + BuildSchoolQueryParametersClauseOnSchoolSector();
+                    sqlPart_SearchFor_numRoomsF += " WHERE " + BuildSchoolQueryParametersClauseOnSchoolSector();
 
                     if (BuildSchoolQueryParametersClauseOnSchoolSector() != "" && branchTypeCondition != "")
-                        sqlPart_SearchFor_numPupilsF += " and ";
-                    sqlPart_SearchFor_numPupilsF += branchTypeCondition;
+                        sqlPart_SearchFor_numRoomsF += " and ";
+                    sqlPart_SearchFor_numRoomsF += branchTypeCondition;
 
                     if ((BuildSchoolQueryParametersClauseOnSchoolSector() != "" || branchTypeCondition != "") && BuildCustomControlQueryParameters() != "")
-                        sqlPart_SearchFor_numPupilsF += " and ";
-                    sqlPart_SearchFor_numPupilsF += BuildCustomControlQueryParameters();
+                        sqlPart_SearchFor_numRoomsF += " and ";
+                    sqlPart_SearchFor_numRoomsF += BuildCustomControlQueryParameters();
 
                 }
-                sqlPart_SearchFor_numPupilsF +=" ) \nas geo_selected" ;
-                sqlPart_SearchFor_numPupilsF +="\n INNER JOIN nb_rooms as n on n.school_branch_id = geo_selected.sbid";
+                sqlPart_SearchFor_numRoomsF +=" ) \nas geo_selected" ;
+                sqlPart_SearchFor_numRoomsF +="\n INNER JOIN nb_rooms as n on n.school_branch_id = geo_selected.sbid";
 
                 //CASE Education Parameters are set
-                sqlPart_SearchFor_numPupilsF += BuildEducationQueryParameters();
+                sqlPart_SearchFor_numRoomsF += BuildEducationQueryParameters();
                 if (BuildEducationQueryParameters() == "")
                 {
-                    sqlPart_SearchFor_numPupilsF +=  "\n WHERE ( " ;
+                    sqlPart_SearchFor_numRoomsF +=  "\n WHERE ( " ;
                 }else
                 {
-                    sqlPart_SearchFor_numPupilsF += " and ";
+                    sqlPart_SearchFor_numRoomsF += " and ";
                 }
             
-                sqlPart_SearchFor_numPupilsF += " n.y_school_year_id in (" + _schoolYear.id.ToString() + ") ";
+                sqlPart_SearchFor_numRoomsF += " n.y_school_year_id in (" + _schoolYear.id.ToString() + ") ";
                 if (idsCategories!="")
                 {
-                    sqlPart_SearchFor_numPupilsF += " and n.cat_room_id in (" + idsCategories + ") ";
+                    sqlPart_SearchFor_numRoomsF += " and n.cat_room_id in (" + idsCategories + ") ";
                 }
                     if (WallCategories.Count>0 && WallCategories.Count < MainForm.oedb.Context.cat_wall.Count())
                     {
-                        sqlPart_SearchFor_numPupilsF += " AND n.cat_wall_id in ("+GetWallCategoriesIdList()+") \n";
+                        sqlPart_SearchFor_numRoomsF += " AND n.cat_wall_id in ("+GetWallCategoriesIdList()+") \n";
                     }
                     if (Wallstate.Count > 0 && Wallstate.Count < MainForm.oedb.Context.cat_wall_state.Count())
                     {
-                        sqlPart_SearchFor_numPupilsF += " AND n.cat_wall_state_id in (" + GetWallStatesIdList() + ") \n";
+                        sqlPart_SearchFor_numRoomsF += " AND n.cat_wall_state_id in (" + GetWallStatesIdList() + ") \n";
                     }
-             sqlPart_SearchFor_numPupilsF +=  " ) \n";
+             sqlPart_SearchFor_numRoomsF +=  " ) \n";
 
             //Case Education is filters
             if (BuildEducationQueryParameters() != "")
             {
 
-                sqlPart_SearchFor_numPupilsF += " GROUP BY geo_selected.geoid, geo_selected.sbid) AS gg GROUP BY gg.geoid;";
+                sqlPart_SearchFor_numRoomsF += " GROUP BY geo_selected.geoid, geo_selected.sbid) AS gg GROUP BY gg.geoid;";
 
             }
             else
             {
-                sqlPart_SearchFor_numPupilsF += " GROUP BY geo_selected.geoid asc; ";
+                sqlPart_SearchFor_numRoomsF += " GROUP BY geo_selected.geoid asc; ";
             }
             
 
                 // Print the SQL to some console area
-                monitor.message("SQL: \n" + sqlPart_SearchFor_numPupilsF);                
+                monitor.message("SQL: \n" + sqlPart_SearchFor_numRoomsF);                
 
-            ts.setMessage(sqlPart_SearchFor_numPupilsF, threadSQL.queryAgregedBy.byGeo);
+            ts.setMessage(sqlPart_SearchFor_numRoomsF, threadSQL.queryAgregedBy.byGeo);
             Thread oldestThreadF = new Thread(new ThreadStart(ts.start));
             oldestThreadF.Start();
 

@@ -252,14 +252,14 @@ namespace EmisUser.DataEntry.IndividualData
                 {
                     MainForm.oedb.Context.Refresh(System.Data.Objects.RefreshMode.StoreWins,
                                                   MainForm.oedb.Context.i_class);
-                    var class_id = MainForm.oedb.Context.i_class.Where(i => i.id == ((i_class)this.cboClass.SelectedItem).id).First();
+                    var selectedClass = MainForm.oedb.Context.i_class.Where(i => i.id == ((i_class)this.cboClass.SelectedItem).id).First();
 
                     i_teaches newTeaches = new i_teaches();
 
                     newTeaches.es_grade_subject = ((Es_grade_subject_wrapper)cboSubjects.SelectedItem).gs;
                     newTeaches.i_teacher_curriculum = _teacherCurriculum;
                     newTeaches.number_teaching_hours = Convert.ToInt16(SharedMethods.TypedValue(nudTeachingHours));
-                    newTeaches.i_class = class_id;
+                    newTeaches.i_class = selectedClass;
 
                     MainForm.oedb.Context.AddToi_teaches(newTeaches);
                     MainForm.oedb.Context.SaveChanges();
