@@ -838,11 +838,11 @@ namespace EmisUser
                 string value, inputname;
                 for (int i = 0; i < p.Controls.Count; i++)
                 {
-                    TextBox tbx = new TextBox();
-                    NumericUpDown nud = new NumericUpDown();
-                    DateTimePicker dtp = new DateTimePicker();
-                    CheckBox cbx = new CheckBox();
-                    ComboBox comboBox = new ComboBox();
+                    TextBox tbx;
+                    NumericUpDown nud;
+                    DateTimePicker dtp;
+                    CheckBox cbx;
+                    ComboBox comboBox;
 
                     string type = p.Controls[i].GetType().ToString();
 
@@ -885,10 +885,9 @@ namespace EmisUser
                             int bvalue = 0;
                             if (cbx.Checked)
                                 bvalue = 1;
-                            int v = bvalue;
 
                             inputname = cbx.Tag.ToString();
-                            SetCustomColumnValueKeyCollection(tablename, keycollection, inputname, v);
+                            SetCustomColumnValueKeyCollection(tablename, keycollection, inputname, bvalue);
                             break;
                         case "System.Windows.Forms.ComboBox":
                             comboBox = (ComboBox)p.Controls[i];
@@ -916,11 +915,11 @@ namespace EmisUser
                 string value, inputname;
                 for (int i = 0; i < aPanel.Controls.Count; i++)
                 {
-                    TextBox tbx = new TextBox();
-                    NumericUpDown nud = new NumericUpDown();
-                    DateTimePicker dtp = new DateTimePicker();
-                    CheckBox cbx = new CheckBox();
-                    ComboBox comboBox = new ComboBox();
+                    TextBox tbx;
+                    NumericUpDown nud;
+                    DateTimePicker dtp;
+                    CheckBox cbx;
+                    ComboBox comboBox;
 
                     string type = aPanel.Controls[i].GetType().ToString();
 
@@ -963,10 +962,9 @@ namespace EmisUser
                             int bvalue = 0;
                             if (cbx.Checked)
                                 bvalue = 1;
-                            int v = bvalue;
 
                             inputname = cbx.Tag.ToString();
-                            SetCustomColumnValue(aTablename, aId, inputname, v);
+                            SetCustomColumnValue(aTablename, aId, inputname, bvalue);
                             break;
                         case "System.Windows.Forms.ComboBox":
                             comboBox = (ComboBox)aPanel.Controls[i];

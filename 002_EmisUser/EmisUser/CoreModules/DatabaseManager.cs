@@ -448,16 +448,14 @@ namespace EmisUser.CoreModules
 			string list_school_id = "";
 			foreach (school item in L_s)
 			{
-				school item1 = item;
-				list_school_id += item1.id + ",";
+				list_school_id += item.id + ",";
 			}
 			if (list_school_id.Length > 1) list_school_id = list_school_id.Substring(0, list_school_id.Length - 1);
 
 			List<school_branch> all_tes = new List<school_branch>();
 			foreach (school item in L_s)
 			{
-				school local_te = item;
-				all_tes.AddRange(local_te.school_branch);
+				all_tes.AddRange(item.school_branch);
 			}
 			//== Recherche la liste des Id_national administratifs =====
 			List<Int32> ils = new List<int>();
@@ -528,8 +526,7 @@ namespace EmisUser.CoreModules
             string list_school_id = "";
             foreach (school item in L_Schools)
             {
-                school item1 = item;
-                list_school_id += item1.id + ",";
+                list_school_id += item.id + ",";
             }
             if (list_school_id.Length > 1) list_school_id = list_school_id.Substring(0, list_school_id.Length - 1);
 
