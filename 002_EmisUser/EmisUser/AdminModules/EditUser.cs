@@ -71,23 +71,18 @@ namespace EmisUser.AdminModules
             if (_editMode)
             {
                 if (UsernameAlreadyInUse(tbUserName.Text))
-                {
-                    MessageBox.Show(MainForm.locRM.GetString("usernameAlreadyExists"));
-                    return;
-                }
-                _newUser.firstname = tbFirstName.Text;
-                _newUser.lastname = tbLastName.Text;
-                
-                _newUser.banned = cbBanned.Checked ? (byte)1 : (byte)0;
-
-                _newUser.adresse = tbAddress.Text;
-                _newUser.email = tbEmail.Text;
-                _newUser.phone = tbPhone.Text;
-
-                if (UsernameAlreadyInUse(tbUserName.Text))
                     MessageBox.Show(MainForm.locRM.GetString("usernameAlreadyExists"));
                 else
                 {
+                    _newUser.firstname = tbFirstName.Text;
+                    _newUser.lastname = tbLastName.Text;
+                    
+                    _newUser.banned = cbBanned.Checked ? (byte)1 : (byte)0;
+
+                    _newUser.adresse = tbAddress.Text;
+                    _newUser.email = tbEmail.Text;
+                    _newUser.phone = tbPhone.Text;
+
                     _newUser.username = tbUserName.Text;
                 
                     if (CreatedPassword != null)
