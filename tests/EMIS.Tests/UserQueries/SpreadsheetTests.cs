@@ -209,6 +209,17 @@ namespace EMIS.Tests.UserQueries
             teachers.SelectedLevelsIds = new System.Collections.Generic.List<int> { 1 };
             Apply();
             AssertNumbers(2, 1, 0, 0);
+
+            // the finances of the branches that teach a grade of rank 2 (CE1: Alpha and Bêta), by school, sector and region
+            AddColumn("tbtnAddFinanceColumn");
+            Filters("2026-2027", "Masculin", "lst_SchoolBranchType", "lstSchoolSectors", "lstSources", "lstCategories");
+            Sheet.ResultsTable.GetColumn(3).SelectedGradeRanks = new System.Collections.Generic.List<int> { 2 };
+            Apply();
+            AssertNumbers(3, 1500.5, 0, 0);
+            SetRows("rdoSectors");
+            AssertNumbers(3, 1500.5, 0);
+            SetRows("rdoGeoUnits", "Région");
+            AssertNumbers(3, 1500.5, 0);
         }
 
         /// <summary>In the education structure picker, chooses the items named in the list of a panel, then goes to the next step.</summary>
