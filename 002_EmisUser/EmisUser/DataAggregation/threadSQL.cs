@@ -55,10 +55,10 @@ namespace EmisUser.DataAggregation
                 msqlstrb.ConnectionTimeout = 300;
                 using (MySqlConnection conn = new MySqlConnection(msqlstrb.ConnectionString))
                 {
-                    conn.Open();
                     MySqlDataReader reader;
                     try
                     {
+                        conn.Open();
                         reader = new MySqlCommand(message, conn) { CommandTimeout = 300 }.ExecuteReader();
                     }
                     catch (MySqlException e)

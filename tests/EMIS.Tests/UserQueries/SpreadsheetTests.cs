@@ -355,7 +355,18 @@ namespace EMIS.Tests.UserQueries
             Assert.StartsWith(Text("_MysqlError"), gui.Messages.Single());
             AssertColumn(1, "", "", "");
 
+            // the server cannot be reached when the next column is computed: said the same way, the column stays empty
+            uint port = MainForm.oedb.MySQLCSB.Port;
+            MainForm.oedb.MySQLCSB.Port = 1;
+            gui.OnWorkerMessage(DialogResult.OK);
             AddPupils();
+            WaitFor(() => gui.Messages.Count > 1);
+            MainForm.oedb.MySQLCSB.Port = port;
+            gui.AssertAllAnswered();
+            Assert.StartsWith(Text("_MysqlError"), gui.Messages.Last());
+            AssertColumn(2, "", "", "");
+
+            Apply();
             AssertNumbers(2, 15, 28, 30);
         }
     }
