@@ -205,7 +205,7 @@ namespace Shared
 
         public void setSexe(Sexe s)
         {
-            string req = "update gender set name=:name where id=:id";
+            string req = "insert into gender (id, name) values (:id, :name) on duplicate key update name = values(name)";
             using (MySqlCommand com = new MySqlCommand(req, this.conn))
             {
                 com.Parameters.AddWithValue("name", s.Nom);

@@ -108,7 +108,7 @@ namespace EMIS.Tests.Shared
         }
 
         [Fact]
-        public void RenamedGenderIsSaved()
+        public void RenamedAndAddedGendersAreSaved()
         {
             var perso = new Personalisation(db);
             perso.getSexes();
@@ -119,6 +119,11 @@ namespace EMIS.Tests.Shared
             Assert.Equal("Garçons", ((Sexe)db.getSexes()[0]).Nom);
             first.Nom = old;
             perso.SaveSexe();
+
+            perso.AddSexe(new Sexe(0, "Autre"));
+            perso.SaveSexe();
+            Assert.Equal(new[] { old, "Autre" }, new[] { 0, 3 }.Select(i => ((Sexe)db.getSexes()[i]).Nom));
+            new MySqlCommand("DELETE FROM gender WHERE name = 'Autre'", db.CONN).ExecuteNonQuery();
         }
 
         object Scalar(string sql)
