@@ -1000,8 +1000,8 @@ namespace EmisUser.DataAggregation
             // bt_EducStructurePicker
             // 
             resources.ApplyResources(this.bt_EducStructurePicker, "bt_EducStructurePicker");
-            this.bt_EducStructurePicker.Image = global::EmisUser.Properties.Resources.briefcase;
             this.bt_EducStructurePicker.ImageKey = WinFormStrings.SaveUserBeforePermissions;
+            this.bt_EducStructurePicker.Image = global::EmisUser.Properties.Resources.briefcase;
             this.bt_EducStructurePicker.Name = "bt_EducStructurePicker";
             this.bt_EducStructurePicker.UseVisualStyleBackColor = true;
             this.bt_EducStructurePicker.Click += new System.EventHandler(this.bt_EducStructurePicker_Click);
@@ -1062,16 +1062,16 @@ namespace EmisUser.DataAggregation
             // cbxHide
             // 
             resources.ApplyResources(this.cbxHide, "cbxHide");
-            this.cbxHide.Image = global::EmisUser.Properties.Resources.eye__pencil;
             this.cbxHide.ImageKey = WinFormStrings.SaveUserBeforePermissions;
+            this.cbxHide.Image = global::EmisUser.Properties.Resources.eye__pencil;
             this.cbxHide.Name = "cbxHide";
             this.cbxHide.UseVisualStyleBackColor = true;
             // 
             // btnSetQuery
             // 
             resources.ApplyResources(this.btnSetQuery, "btnSetQuery");
-            this.btnSetQuery.Image = global::EmisUser.Properties.Resources.calculator__arrow;
             this.btnSetQuery.ImageKey = WinFormStrings.SaveUserBeforePermissions;
+            this.btnSetQuery.Image = global::EmisUser.Properties.Resources.calculator__arrow;
             this.btnSetQuery.Name = "btnSetQuery";
             this.btnSetQuery.UseVisualStyleBackColor = true;
             this.btnSetQuery.Click += new System.EventHandler(this.btnSetQuery_Click);

@@ -95,8 +95,8 @@ namespace EmisUser.SchoolModules
             // btnGeoUnit
             // 
             resources.ApplyResources(this.btnGeoUnit, "btnGeoUnit");
-            this.btnGeoUnit.Image = global::EmisUser.Properties.Resources.globe_model;
             this.btnGeoUnit.ImageKey = "null";
+            this.btnGeoUnit.Image = global::EmisUser.Properties.Resources.globe_model;
             this.btnGeoUnit.Name = "btnGeoUnit";
             this.btnGeoUnit.UseVisualStyleBackColor = true;
             this.btnGeoUnit.Click += new System.EventHandler(this.btnGeoUnit_Click);
@@ -200,16 +200,16 @@ namespace EmisUser.SchoolModules
             // 
             resources.ApplyResources(this.btnCancel, "btnCancel");
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnCancel.Image = global::EmisUser.Properties.Resources.cross_circle;
             this.btnCancel.ImageKey = "null";
+            this.btnCancel.Image = global::EmisUser.Properties.Resources.cross_circle;
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.UseVisualStyleBackColor = true;
             // 
             // btnSave
             // 
             resources.ApplyResources(this.btnSave, "btnSave");
-            this.btnSave.Image = global::EmisUser.Properties.Resources.saveHS2;
             this.btnSave.ImageKey = "null";
+            this.btnSave.Image = global::EmisUser.Properties.Resources.saveHS2;
             this.btnSave.Name = "btnSave";
             this.btnSave.UseVisualStyleBackColor = true;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click_);

@@ -404,6 +404,7 @@ namespace EMIS.Tests.UserRegisters
             Press(teachers, "tsbCreateNewTeacher");
             gui.AssertAllAnswered();
             TeacherProfile profile = Shown<TeacherProfile>();
+            Assert.All(new[] { "btnAddLivingGeoUnit", "btnClearBirthGeoUnit", "btnNewCurriculum", "btnEditCurriculum" }, b => Assert.NotNull(Field<Button>(profile, b).Image));
             Field<TextBox>(profile, "tbNationalID").Text = "T-001";
             Press(profile, "btnCheckValidity");
             Assert.True(Field<GroupBox>(profile, "gbGeneralInformation").Enabled);

@@ -311,8 +311,8 @@ namespace EmisUser.DataEntry.IndividualData
             // btnCancel
             // 
             resources.ApplyResources(this.btnCancel, "btnCancel");
-            this.btnCancel.Image = global::EmisUser.Properties.Resources.cross_circle;
             this.btnCancel.ImageKey = WinFormStrings.SaveUserBeforePermissions;
+            this.btnCancel.Image = global::EmisUser.Properties.Resources.cross_circle;
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.UseVisualStyleBackColor = true;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
@@ -320,8 +320,8 @@ namespace EmisUser.DataEntry.IndividualData
             // btnSave
             // 
             resources.ApplyResources(this.btnSave, "btnSave");
-            this.btnSave.Image = global::EmisUser.Properties.Resources.saveHS2;
             this.btnSave.ImageKey = WinFormStrings.SaveUserBeforePermissions;
+            this.btnSave.Image = global::EmisUser.Properties.Resources.saveHS2;
             this.btnSave.Name = "btnSave";
             this.btnSave.UseVisualStyleBackColor = true;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);

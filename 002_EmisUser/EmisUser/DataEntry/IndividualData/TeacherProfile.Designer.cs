@@ -171,8 +171,8 @@ namespace EmisUser.DataEntry.IndividualData
             // btnAddLivingGeoUnit
             // 
             resources.ApplyResources(this.btnAddLivingGeoUnit, "btnAddLivingGeoUnit");
-            this.btnAddLivingGeoUnit.Image = global::EmisUser.Properties.Resources.plus;
             this.btnAddLivingGeoUnit.ImageKey = WinFormStrings.SaveUserBeforePermissions;
+            this.btnAddLivingGeoUnit.Image = global::EmisUser.Properties.Resources.plus;
             this.btnAddLivingGeoUnit.Name = "btnAddLivingGeoUnit";
             this.btnAddLivingGeoUnit.UseVisualStyleBackColor = true;
             this.btnAddLivingGeoUnit.Click += new System.EventHandler(this.btnAddLivingGeoUnit_Click);
@@ -180,8 +180,8 @@ namespace EmisUser.DataEntry.IndividualData
             // btnClearLivingGeoUnit
             // 
             resources.ApplyResources(this.btnClearLivingGeoUnit, "btnClearLivingGeoUnit");
-            this.btnClearLivingGeoUnit.Image = global::EmisUser.Properties.Resources.cross_circle;
             this.btnClearLivingGeoUnit.ImageKey = WinFormStrings.SaveUserBeforePermissions;
+            this.btnClearLivingGeoUnit.Image = global::EmisUser.Properties.Resources.cross_circle;
             this.btnClearLivingGeoUnit.Name = "btnClearLivingGeoUnit";
             this.btnClearLivingGeoUnit.UseVisualStyleBackColor = true;
             this.btnClearLivingGeoUnit.Click += new System.EventHandler(this.btnClearLivingGeoUnit_Click);
@@ -233,8 +233,8 @@ namespace EmisUser.DataEntry.IndividualData
             // btnAddBirthGeoUnit
             // 
             resources.ApplyResources(this.btnAddBirthGeoUnit, "btnAddBirthGeoUnit");
-            this.btnAddBirthGeoUnit.Image = global::EmisUser.Properties.Resources.plus;
             this.btnAddBirthGeoUnit.ImageKey = WinFormStrings.SaveUserBeforePermissions;
+            this.btnAddBirthGeoUnit.Image = global::EmisUser.Properties.Resources.plus;
             this.btnAddBirthGeoUnit.Name = "btnAddBirthGeoUnit";
             this.btnAddBirthGeoUnit.UseVisualStyleBackColor = true;
             this.btnAddBirthGeoUnit.Click += new System.EventHandler(this.btnAddBirthGeoUnit_Click);
@@ -242,8 +242,8 @@ namespace EmisUser.DataEntry.IndividualData
             // btnClearBirthGeoUnit
             // 
             resources.ApplyResources(this.btnClearBirthGeoUnit, "btnClearBirthGeoUnit");
-            this.btnClearBirthGeoUnit.Image = global::EmisUser.Properties.Resources.cross_circle;
             this.btnClearBirthGeoUnit.ImageKey = WinFormStrings.SaveUserBeforePermissions;
+            this.btnClearBirthGeoUnit.Image = global::EmisUser.Properties.Resources.cross_circle;
             this.btnClearBirthGeoUnit.Name = "btnClearBirthGeoUnit";
             this.btnClearBirthGeoUnit.UseVisualStyleBackColor = true;
             this.btnClearBirthGeoUnit.Click += new System.EventHandler(this.btnClearBirthGeoUnit_Click);
@@ -380,8 +380,8 @@ namespace EmisUser.DataEntry.IndividualData
             // btnDeleteCurriculum
             // 
             resources.ApplyResources(this.btnDeleteCurriculum, "btnDeleteCurriculum");
-            this.btnDeleteCurriculum.Image = global::EmisUser.Properties.Resources.card__minus;
             this.btnDeleteCurriculum.ImageKey = WinFormStrings.SaveUserBeforePermissions;
+            this.btnDeleteCurriculum.Image = global::EmisUser.Properties.Resources.card__minus;
             this.btnDeleteCurriculum.Name = "btnDeleteCurriculum";
             this.btnDeleteCurriculum.UseVisualStyleBackColor = true;
             this.btnDeleteCurriculum.Click += new System.EventHandler(this.btnDeleteCurriculum_Click);
@@ -389,8 +389,8 @@ namespace EmisUser.DataEntry.IndividualData
             // btnEditCurriculum
             // 
             resources.ApplyResources(this.btnEditCurriculum, "btnEditCurriculum");
-            this.btnEditCurriculum.Image = global::EmisUser.Properties.Resources.card__pencil;
             this.btnEditCurriculum.ImageKey = WinFormStrings.SaveUserBeforePermissions;
+            this.btnEditCurriculum.Image = global::EmisUser.Properties.Resources.card__pencil;
             this.btnEditCurriculum.Name = "btnEditCurriculum";
             this.btnEditCurriculum.UseVisualStyleBackColor = true;
             this.btnEditCurriculum.Click += new System.EventHandler(this.btnEditCurriculum_Click);
@@ -398,8 +398,8 @@ namespace EmisUser.DataEntry.IndividualData
             // btnNewCurriculum
             // 
             resources.ApplyResources(this.btnNewCurriculum, "btnNewCurriculum");
-            this.btnNewCurriculum.Image = global::EmisUser.Properties.Resources.card__plus;
             this.btnNewCurriculum.ImageKey = WinFormStrings.SaveUserBeforePermissions;
+            this.btnNewCurriculum.Image = global::EmisUser.Properties.Resources.card__plus;
             this.btnNewCurriculum.Name = "btnNewCurriculum";
             this.btnNewCurriculum.UseVisualStyleBackColor = true;
             this.btnNewCurriculum.Click += new System.EventHandler(this.btnNewCurriculum_Click);
@@ -407,8 +407,8 @@ namespace EmisUser.DataEntry.IndividualData
             // label10
             // 
             resources.ApplyResources(this.label10, "label10");
-            this.label10.Image = global::EmisUser.Properties.Resources.cards;
             this.label10.ImageKey = WinFormStrings.SaveUserBeforePermissions;
+            this.label10.Image = global::EmisUser.Properties.Resources.cards;
             this.label10.Name = "label10";
             // 
             // contextMenuStrip1
