@@ -24,6 +24,7 @@ namespace EmisUser.Reports
         private int numTab = 0;
         private int rowSchoolBranch = 21;
         private int rowSchoolBranchEducProg = 11;
+        private bool _aggregatedStudents, _aggregatedTeachers, _aggregatedStaff, _aggregatedBuildings, _aggregatedRooms, _aggregatedEquipments, _aggregatedTexbooks, _individualStudents, _individualTeacher;
 
 
         public SchoolReport(school school, y_school_year year, string reportName)
@@ -37,6 +38,15 @@ namespace EmisUser.Reports
         public void GenerateReport(string path, bool aggregatedStudents, bool aggregatedTeachers, bool aggreatedStaff, bool aggregatedBuildings, bool aggregatedRooms, bool aggregatedEquipments, bool aggregatedTexbooks, bool individualStudents, bool individualStaff, bool individualTeacher)
         {
             numTab = 1;
+            _aggregatedStudents = aggregatedStudents;
+            _aggregatedTeachers = aggregatedTeachers;
+            _aggregatedStaff = aggreatedStaff;
+            _aggregatedBuildings = aggregatedBuildings;
+            _aggregatedRooms = aggregatedRooms;
+            _aggregatedEquipments = aggregatedEquipments;
+            _aggregatedTexbooks = aggregatedTexbooks;
+            _individualStudents = individualStudents;
+            _individualTeacher = individualTeacher;
             //If custom path, take custom path 
             string exePath = Application.ExecutablePath;
             FileInfo exeInfo = new FileInfo(exePath);
@@ -116,11 +126,11 @@ namespace EmisUser.Reports
             worksheet.Cells[6, 3].Value = sbep.es_educ_programme.es_prog_orientation.name;
             worksheet.Cells[7, 3].Value = sbep.es_educ_programme.es_field_study.name;
             int row = 15;
-            row = FillaggregatedStudents(worksheet, sbep, row);
-            row = FillAggregatedTeacher(worksheet, sbep, row);
-            row = FillAggregatedTexbooks(worksheet, sbep, row);
-            FillIndividualStudents(sbep);
-            FillIndividualTeacher(sbep);
+            if (_aggregatedStudents) row = FillaggregatedStudents(worksheet, sbep, row);
+            if (_aggregatedTeachers) row = FillAggregatedTeacher(worksheet, sbep, row);
+            if (_aggregatedTexbooks) row = FillAggregatedTexbooks(worksheet, sbep, row);
+            if (_individualStudents) FillIndividualStudents(sbep);
+            if (_individualTeacher) FillIndividualTeacher(sbep);
         }
 
         private void FillGeneralInformationSheet()
@@ -202,10 +212,10 @@ namespace EmisUser.Reports
             }
 
             row = 21;
-            row = FillAggregatedStaff(worksheet, sb, row);
-            row = FillaggregatedBuilding(worksheet, sb, row);
-            row = FillAggRooms(worksheet, sb, row+1);
-            row = FillAggregatedEquipment(worksheet, sb, row+1);
+            if (_aggregatedStaff) row = FillAggregatedStaff(worksheet, sb, row);
+            if (_aggregatedBuildings) row = FillaggregatedBuilding(worksheet, sb, row);
+            if (_aggregatedRooms) row = FillAggRooms(worksheet, sb, row+1);
+            if (_aggregatedEquipments) row = FillAggregatedEquipment(worksheet, sb, row+1);
 
 
             foreach (school_branch_educ_prog ebep in sb.school_branch_educ_prog.Where(s => !s.y_school_year_close.HasValue || MainForm.oedb.Context.y_school_year.Where(y => y.id == s.y_school_year_close).First().date_end > _schoolYear.date_end).ToList())
@@ -578,7 +588,7 @@ namespace EmisUser.Reports
 
         private static DataSet CreateDatasetIndividualStudentCurriiculum(school_branch schoolBranch, es_grade grade, y_school_year year)
         {
-            string sql = @"SELECT DISTINCT i_student.national_id AS `National ID`, i_student.first_name AS `First Name`, i_student.last_name AS `Last Name`, gender.name AS Gender, i_student.date_of_birth AS `Birth Date`, cat_student.name AS `Student Category`, i_student_curriculum.beginning_date AS `Entry Date`, i_student_curriculum.ending_date AS `Head Out Date`, es_diploma.Name AS Diploma, i_student_curriculum.attendance_hours AS `Nb of Attendance Hours`, i_student_curriculum.final_score AS `Final Score`, i_student_curriculum.is_promoted AS `Is Promoted`, i_student_curriculum.has_bed AS `Have Bed`, i_student_curriculum.has_requested_bed AS `Have Requested Bed`, i_student_curriculum.has_scholarship AS `Have Scholarship`, i_student.* FROM i_student_curriculum LEFT OUTER JOIN i_student ON i_student_curriculum.i_student_id = i_student.id LEFT OUTER JOIN gender ON i_student.gender_id = gender.id LEFT OUTER JOIN es_diploma ON i_student_curriculum.es_diploma_id = es_diploma.id AND i_student.father_higher_diploma_id = es_diploma.id AND i_student.mother_higher_diploma_id = es_diploma.id LEFT OUTER JOIN cat_student ON i_student_curriculum.cat_student_id = cat_student.id WHERE i_student_curriculum.y_school_year_id = :yearId AND i_student_curriculum.es_grade_id = :gradeId AND i_student_curriculum.school_branch_id = :branchId AND i_student_curriculum.cat_student_id != 5;";
+            string sql = @"SELECT DISTINCT i_student.national_id AS `National ID`, i_student.first_name AS `First Name`, i_student.last_name AS `Last Name`, gender.name AS Gender, i_student.date_of_birth AS `Birth Date`, cat_student.name AS `Student Category`, i_student_curriculum.beginning_date AS `Entry Date`, i_student_curriculum.ending_date AS `Head Out Date`, es_diploma.Name AS Diploma, i_student_curriculum.attendance_hours AS `Nb of Attendance Hours`, i_student_curriculum.final_score AS `Final Score`, i_student_curriculum.is_promoted AS `Is Promoted`, i_student_curriculum.has_bed AS `Have Bed`, i_student_curriculum.has_requested_bed AS `Have Requested Bed`, i_student_curriculum.has_scholarship AS `Have Scholarship`, i_student.* FROM i_student_curriculum LEFT OUTER JOIN i_student ON i_student_curriculum.i_student_id = i_student.id LEFT OUTER JOIN gender ON i_student.gender_id = gender.id LEFT OUTER JOIN es_diploma ON i_student_curriculum.es_diploma_id = es_diploma.id LEFT OUTER JOIN cat_student ON i_student_curriculum.cat_student_id = cat_student.id WHERE i_student_curriculum.y_school_year_id = :yearId AND i_student_curriculum.es_grade_id = :gradeId AND i_student_curriculum.school_branch_id = :branchId AND i_student_curriculum.cat_student_id != 5;";
             using (MySqlConnection objConn = new MySqlConnection(MainForm.MySQLCSB.ConnectionString))
             {
                 using (MySqlDataAdapter objDataCmd = new MySqlDataAdapter())

@@ -199,12 +199,30 @@ namespace EMIS.Tests.UserDataEntry
             database.Sql("INSERT INTO nb_building (value, y_school_year_id, cat_building_id, cat_building_ownership_id, school_branch_id) VALUES (3, 1, 2, 2, 1)");
             database.Sql("INSERT INTO nb_rooms (value, y_school_year_id, cat_room_id, cat_wall_id, cat_wall_state_id, school_branch_id) VALUES (6, 1, 2, 1, 2, 1)");
             database.Sql("INSERT INTO nb_equipment (value, y_school_year_id, cat_equipment_id, cat_equipment_status_id, school_branch_id) VALUES (120, 1, 1, 1, 1)");
-            string file = Path.Combine(Environment.CurrentDirectory, "rapport.xlsx");
+            // a pupil whose diploma is neither of his parents'
+            database.Sql("INSERT INTO es_diploma (id, Name, es_educ_programme_id) VALUES (1, 'BEPC', 1), (2, 'Licence', 1)");
+            database.Sql("INSERT INTO i_student (id, national_id, first_name, last_name, date_of_birth, gender_id, father_higher_diploma_id) VALUES (1, 'E001', 'Awa', 'Diop', '2014-01-02', 2, 2)");
+            database.Sql("INSERT INTO i_student_curriculum (i_student_id, y_school_year_id, es_grade_id, school_branch_id, cat_student_id, es_diploma_id) VALUES (1, 1, 1, 1, 1, 1)");
+            string file = Path.Combine(Environment.CurrentDirectory, "rapport.xlsx"), partial = Path.Combine(Environment.CurrentDirectory, "partiel.xlsx");
             using (new TemplateBesideTheProgram(true))
             {
                 SchoolReportConfig config = OpenReport(file);
                 Assert.Equal(file, UserGui.Field<TextBox>(config, "tbPath").Text);
                 Assert.Contains(Text("QviewReport"), Generate(config).Single());
+
+                // the sections unticked are left out: no pupils' lists, no rooms
+                UserGui.Field<ToolStripButton>((SchoolManager)Documents(Application.OpenForms.OfType<MainForm>().Single()).ActiveDocument, "tsbReport").PerformClick();
+                config = Application.OpenForms.OfType<SchoolReportConfig>().Single(f => !f.IsDisposed);
+                Choose(config, partial);
+                UserGui.Field<CheckBox>(config, "cbIndividualStudents").Checked = false;
+                UserGui.Field<CheckBox>(config, "cbAggregatedRooms").Checked = false;
+                Generate(config);
+            }
+            using (var package = new ExcelPackage(new FileInfo(partial)))
+            {
+                Assert.Equal(new[] { "main", "1-Site principal", "2-Secondaire général", "3-Site " + Text("TR"), "4-Secondaire technique", "5-Site " + Text("TR") },
+                             package.Workbook.Worksheets.Select(s => s.Name));
+                Assert.DoesNotContain(Text("RoomCat") + " Laboratoire", package.Workbook.Worksheets["1-Site principal"].Cells.Select(c => Convert.ToString(c.Value)));
             }
 
             using (var package = new ExcelPackage(new FileInfo(file)))
@@ -224,6 +242,7 @@ namespace EMIS.Tests.UserDataEntry
                 Assert.Contains("Provisoire", branchTexts);
                 Assert.Contains("Tables-bancs", branchTexts);
                 Assert.Equal(50d, programme.Cells["D13"].Value);
+                Assert.Contains("BEPC", sheets["3-Site " + Text("SR")].Cells.Select(c => Convert.ToString(c.Value)));
             }
         }
 
