@@ -126,6 +126,21 @@ namespace EMIS.Tests.UserDataEntry
         }
 
         [Fact]
+        public void CountsTheNonTeachingStaffOfTheAssignmentsAsFullTimeEquivalents()
+        {
+            // half-time, overtime (counts as one) and an assignment saved with no hours at all
+            database.Sql("INSERT INTO i_staff (id, national_id, first_name, last_name, date_of_birth, current_address, gender_id) VALUES " +
+                         "(1, 'P1', 'Awa', 'Sy', '1980-01-01', 'Dakar', 2), (2, 'P2', 'Ali', 'Ba', '1981-01-01', 'Dakar', 1), (3, 'P3', 'Omar', 'Fall', '1982-01-01', 'Dakar', 1)");
+            database.Sql("INSERT INTO i_staff_curriculum (y_school_year_id, i_staff_id, school_branch_id, cat_staff_id, working_hours, required_hours) VALUES " +
+                         "(1, 1, 1, 1, 20, 40), (1, 2, 1, 1, 45, 40), (1, 3, 1, 1, 0, 0)");
+            MainForm main;
+            SchoolBranchManager branch = OpenBranchCard(out main);
+            var staff = OpenDataEntry<DataEntryNbNonTeachingStaff>(main, branch, "btnNbNonTeachingStaffs", -1);
+            Press(staff, "toolStripButton_calculate", DialogResult.Yes);
+            Assert.Equal(new[] { "1 1.00", "2 0.50", "3 1.50" }, Rows("SELECT gender_id, value FROM nb_staff WHERE cat_staff_id = 1 AND y_school_year_id = 1"));
+        }
+
+        [Fact]
         public void EntersTheTextbooksOfEachSubjectOfAGrade()
         {
             MainForm main;

@@ -74,7 +74,7 @@ UPDATE user SET password = MD5('admin'), lastlogin = NOW() WHERE username = 'adm
         public void Reset()
         {
             foreach (string table in new[] { "nb_student", "nb_students_double_shift", "nb_teacher", "nb_class", "nb_class_multigrade", "nb_textbook",
-                                             "nb_staff", "nb_building", "nb_rooms", "nb_equipment", "geo_demography", "i_student_curriculum", "i_student", "es_diploma" })
+                                             "nb_staff", "nb_building", "nb_rooms", "nb_equipment", "geo_demography", "i_student_curriculum", "i_student", "es_diploma", "i_staff_curriculum", "i_staff" })
                 Sql("DELETE FROM " + table);
             Sql("UPDATE i_teacher_curriculum SET required_hours = IF(i_teacher_id = 1, 18, NULL)");
             Sql("UPDATE y_school_year SET is_available = 1");

@@ -464,14 +464,14 @@ namespace EmisUser.DataEntry.AggregatedData
                     foreach (i_staff_curriculum curri in massList.ToList())
                     {
                         i_staff_curriculum curriculum = curri;
-                        curriTotal = curriculum.working_hours.Value/(double) curriculum.required_hours;
+                        curriTotal = curriculum.required_hours > 0 ? (curriculum.working_hours ?? 0)/(double) curriculum.required_hours : 0;
                         if (curriTotal > 1) ++massTotal;
                         else massTotal = massTotal + curriTotal;
                     }
                     foreach (i_staff_curriculum curri in femalList.ToList())
                     {
                         i_staff_curriculum curriculum = curri;
-                        curriTotal = curriculum.working_hours.Value/(double) curriculum.required_hours;
+                        curriTotal = curriculum.required_hours > 0 ? (curriculum.working_hours ?? 0)/(double) curriculum.required_hours : 0;
                         if (curriTotal > 1) ++femalTotal;
                         else femalTotal = femalTotal + curriTotal;
                     }
