@@ -154,7 +154,7 @@ namespace EmisUser.DataAggregation
 
             if (this._selectedGradeRanks.Count() > 0)
             {
-                sql_aggreated_by_geo_unit += "\n and fsb.school_branch_id in (select sbep.school_branch_id from school_branch_educ_prog as sbep inner join es_grade as g on g.es_educ_programme_id = sbep.es_educ_programme_id where g.rank in (" + BuildGradeRankQueryParameters() + ")) ";
+                sql_aggreated_by_geo_unit += "\n and " + BuildGradeRankBranchClause() + " ";
             }
 
             sql_aggreated_by_geo_unit += "   and fsb.f_source_id IN (" + SourcesIdList + ")" +
@@ -210,7 +210,7 @@ namespace EmisUser.DataAggregation
 
             if (BuildGradeRankQueryParameters() != "")
             {
-                sql_aggreated_by_sector += "fsb.school_branch_id in (select sbep.school_branch_id from school_branch_educ_prog as sbep inner join es_grade as g on g.es_educ_programme_id = sbep.es_educ_programme_id where g.rank in (" + BuildGradeRankQueryParameters() + ")) AND \n";
+                sql_aggreated_by_sector += BuildGradeRankBranchClause() + " AND \n";
             }
             if (school_branch_type.Count > 0 && school_branch_type.Count < MainForm.oedb.Context.school_branch_type.Count())
             {
@@ -272,7 +272,7 @@ namespace EmisUser.DataAggregation
 
             if (BuildGradeRankQueryParameters() != "")
             {
-                sql_aggreated_by_school += "fsb.school_branch_id in (select sbep.school_branch_id from school_branch_educ_prog as sbep inner join es_grade as g on g.es_educ_programme_id = sbep.es_educ_programme_id where g.rank in (" + BuildGradeRankQueryParameters() + ")) AND \n";
+                sql_aggreated_by_school += BuildGradeRankBranchClause() + " AND \n";
             }
             if (school_branch_type.Count > 0 && school_branch_type.Count < MainForm.oedb.Context.school_branch_type.Count())
             {
@@ -301,6 +301,14 @@ namespace EmisUser.DataAggregation
             job.Start();
 
             firstMonitoringPerformance.endMethod();
+        }
+
+        /// <summary>
+        /// Operations of the branches that teach a grade of the selected ranks (an operation has no grade of its own).
+        /// </summary>
+        private string BuildGradeRankBranchClause()
+        {
+            return "fsb.school_branch_id in (select sbep.school_branch_id from school_branch_educ_prog as sbep inner join es_grade as g on g.es_educ_programme_id = sbep.es_educ_programme_id where g.rank in (" + BuildGradeRankQueryParameters() + "))";
         }
 
         private string GetSourcesIdList()
